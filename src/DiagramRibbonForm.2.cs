@@ -49,6 +49,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         // Locks the licence manager once this licence is set.
         Nevron.NLicenseManager.Instance.LockLicense = true;
         InitializeComponent();
+        BuildShapeMasters();
     }
     protected override void Dispose(bool disposing)
     {
