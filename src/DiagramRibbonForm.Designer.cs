@@ -14,6 +14,12 @@ partial class DiagramRibbonForm
         this.ApplicationMenu2 = new DevExpress.XtraBars.Ribbon.ApplicationMenu(this.Components);
         this.StaticItem1 = new DevExpress.XtraBars.BarStaticItem();
         this.StaticItem2 = new DevExpress.XtraBars.BarStaticItem();
+        this.ButtonItem466 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem467 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem468 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem469 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem470 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem471 = new DevExpress.XtraBars.BarButtonItem();
         this.RibbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
         this.RibbonPage2 = new DevExpress.XtraBars.Ribbon.RibbonPage();
         this.RibbonPage3 = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -137,7 +143,13 @@ partial class DiagramRibbonForm
         this.RibbonControl.ApplicationButtonDropDownControl = this.ApplicationMenu;
         this.RibbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.StaticItem1,
-            this.StaticItem2});
+            this.StaticItem2,
+            this.ButtonItem466,
+            this.ButtonItem467,
+            this.ButtonItem468,
+            this.ButtonItem469,
+            this.ButtonItem470,
+            this.ButtonItem471});
         this.RibbonControl.Location = new System.Drawing.Point(0, 0);
         this.RibbonControl.MaxItemId = 2;
         this.RibbonControl.Name = "RibbonControl";
@@ -173,6 +185,48 @@ partial class DiagramRibbonForm
         this.StaticItem2.Caption = "StaticItem2";
         this.StaticItem2.Id = 1;
         this.StaticItem2.Name = "StaticItem2";
+        // 
+        // ButtonItem466
+        // 
+        this.ButtonItem466.Caption = "ButtonItem466";
+        this.ButtonItem466.Id = 466;
+        this.ButtonItem466.Name = "ButtonItem466";
+        this.ButtonItem466.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.FunctionEditorItem_ItemClick);
+        // 
+        // ButtonItem467
+        // 
+        this.ButtonItem467.Caption = "ButtonItem467";
+        this.ButtonItem467.Id = 467;
+        this.ButtonItem467.Name = "ButtonItem467";
+        this.ButtonItem467.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AttributeEntryItem_ItemClick);
+        // 
+        // ButtonItem468
+        // 
+        this.ButtonItem468.Caption = "ButtonItem468";
+        this.ButtonItem468.Id = 468;
+        this.ButtonItem468.Name = "ButtonItem468";
+        this.ButtonItem468.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClassAttributeAddItem_ItemClick);
+        // 
+        // ButtonItem469
+        // 
+        this.ButtonItem469.Caption = "ButtonItem469";
+        this.ButtonItem469.Id = 469;
+        this.ButtonItem469.Name = "ButtonItem469";
+        this.ButtonItem469.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClassAttributeEditItem_ItemClick);
+        // 
+        // ButtonItem470
+        // 
+        this.ButtonItem470.Caption = "ButtonItem470";
+        this.ButtonItem470.Id = 470;
+        this.ButtonItem470.Name = "ButtonItem470";
+        this.ButtonItem470.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClassAttributeViewItem_ItemClick);
+        // 
+        // ButtonItem471
+        // 
+        this.ButtonItem471.Caption = "ButtonItem471";
+        this.ButtonItem471.Id = 471;
+        this.ButtonItem471.Name = "ButtonItem471";
+        this.ButtonItem471.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DataArchiveItem_ItemClick);
         // 
         // RibbonPage1
         // 
@@ -501,6 +555,12 @@ partial class DiagramRibbonForm
         // 
         // PageGroup47
         // 
+        this.PageGroup47.ItemLinks.Add(this.ButtonItem466);
+        this.PageGroup47.ItemLinks.Add(this.ButtonItem467);
+        this.PageGroup47.ItemLinks.Add(this.ButtonItem468);
+        this.PageGroup47.ItemLinks.Add(this.ButtonItem469);
+        this.PageGroup47.ItemLinks.Add(this.ButtonItem470);
+        this.PageGroup47.ItemLinks.Add(this.ButtonItem471);
         this.PageGroup47.Name = "PageGroup47";
         this.PageGroup47.Text = "PageGroup47";
         // 
@@ -738,6 +798,18 @@ partial class DiagramRibbonForm
         this.LibraryView9.Dock = System.Windows.Forms.DockStyle.Fill;
         this.LibraryView9.Document = this.LibraryDocument9;
         this.LibraryView9.Name = "LibraryView9";
+        // 
+        // XPCollection1
+        // 
+        this.XPCollection1.ObjectType = typeof(SoftwareSystemDesignModeling.ObjectAttribute);
+        // 
+        // XPCollection2
+        // 
+        this.XPCollection2.ObjectType = typeof(SoftwareSystemDesignModeling.ObjectFuntion);
+        // 
+        // XPCollection3
+        // 
+        this.XPCollection3.ObjectType = typeof(SoftwareSystemDesignModeling.ClassAttribute);
         // 
         // TabbedMdiManager
         // 

@@ -1,3 +1,46 @@
+using System;
+using SoftwareSystemDesignModeling;
+
+/// <summary>
+/// Opens the record dialogs over the main window's collections.
+/// </summary>
 public sealed partial class DiagramRibbonForm
 {
+    private void FunctionEditorItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new FunctionEditorForm(XPCollection2).ShowDialog();
+    }
+
+    private void AttributeEntryItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new AttributeEntryForm(XPCollection1).ShowDialog();
+    }
+
+    private void ClassAttributeAddItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new ClassAttributeEditForm(XPCollection3, null, String.Empty).ShowDialog();
+    }
+
+    private void ClassAttributeEditItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new ClassAttributeEditForm(XPCollection3, true, FirstClassAttributeKey()).ShowDialog();
+    }
+
+    private void ClassAttributeViewItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new ClassAttributeEditForm(XPCollection3, false, FirstClassAttributeKey()).ShowDialog();
+    }
+
+    /// <summary>The key of the first stored class attribute, or empty when there is none.</summary>
+    private string FirstClassAttributeKey()
+    {
+        foreach (ClassAttribute attribute in XPCollection3)
+            if (attribute.Oid != 0) return attribute.Oid.ToString();
+        return String.Empty;
+    }
+
+    private void DataArchiveItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new DataArchiveForm().ShowDialog();
+    }
 }

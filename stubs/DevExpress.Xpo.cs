@@ -37,13 +37,17 @@ namespace DevExpress.Data.Filtering
 
 namespace DevExpress.Xpo.Metadata
 {
+    /// <summary>
+    /// A class's members as the component model gives them (TypeDescriptor), so members a class adds
+    /// through a TypeDescriptionProvider are found as well as its declared properties.
+    /// </summary>
     public class XPClassInfo
     {
         readonly Type type;
         internal XPClassInfo(Type type) { this.type = type; }
         public XPMemberInfo GetMember(string name)
         {
-            PropertyInfo p = type.GetProperty(name);
+            PropertyDescriptor p = TypeDescriptor.GetProperties(type).Find(name, false);
             if (p == null) throw new ArgumentException("The class " + type.FullName + " has no member '" + name + "'.");
             return new XPMemberInfo(p);
         }
@@ -51,10 +55,10 @@ namespace DevExpress.Xpo.Metadata
 
     public class XPMemberInfo
     {
-        readonly PropertyInfo property;
-        internal XPMemberInfo(PropertyInfo property) { this.property = property; }
+        readonly PropertyDescriptor property;
+        internal XPMemberInfo(PropertyDescriptor property) { this.property = property; }
         internal Type MemberType => property.PropertyType;
-        public object GetValue(object obj) => property.GetValue(obj, null);
+        public object GetValue(object obj) => property.GetValue(obj);
     }
 }
 
