@@ -208,7 +208,7 @@ public sealed partial class DesignWorkspaceForm : System.Windows.Forms.Form {
 
     public DesignWorkspaceForm(bool editable, int ownerKey) {
         ownerId = ownerKey;
-        isReadOnly = editable;
+        isReadOnly = !editable;
         InitializeComponent();
         if (editable) {
             nameEdit.Properties.ReadOnly = false;
@@ -220,7 +220,7 @@ public sealed partial class DesignWorkspaceForm : System.Windows.Forms.Form {
             typeComboBox.Properties.ReadOnly = false;
             tagComboBox.Properties.ReadOnly = false;
             enableEditingItem.Enabled = true;
-            readOnlyToggleItem.Enabled = false;
+            readOnlyToggleItem.Enabled = true;
         }
 
 
@@ -231,7 +231,7 @@ public sealed partial class DesignWorkspaceForm : System.Windows.Forms.Form {
             categoryComboBox.Properties.ReadOnly = true;
             contentEditor.ReadOnly = true;
             enableEditingItem.Enabled = false;
-            readOnlyToggleItem.Enabled = true;
+            readOnlyToggleItem.Enabled = false;
             richEditor.ReadOnly = true;
             typeComboBox.Properties.ReadOnly = true;
             tagComboBox.Properties.ReadOnly = true;

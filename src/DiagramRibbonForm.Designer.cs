@@ -20,6 +20,9 @@ partial class DiagramRibbonForm
         this.ButtonItem469 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem470 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem471 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem430 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem431 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem432 = new DevExpress.XtraBars.BarButtonItem();
         this.RibbonPage1 = new DevExpress.XtraBars.Ribbon.RibbonPage();
         this.RibbonPage2 = new DevExpress.XtraBars.Ribbon.RibbonPage();
         this.RibbonPage3 = new DevExpress.XtraBars.Ribbon.RibbonPage();
@@ -149,7 +152,10 @@ partial class DiagramRibbonForm
             this.ButtonItem468,
             this.ButtonItem469,
             this.ButtonItem470,
-            this.ButtonItem471});
+            this.ButtonItem471,
+            this.ButtonItem430,
+            this.ButtonItem431,
+            this.ButtonItem432});
         this.RibbonControl.Location = new System.Drawing.Point(0, 0);
         this.RibbonControl.MaxItemId = 2;
         this.RibbonControl.Name = "RibbonControl";
@@ -227,6 +233,27 @@ partial class DiagramRibbonForm
         this.ButtonItem471.Id = 471;
         this.ButtonItem471.Name = "ButtonItem471";
         this.ButtonItem471.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DataArchiveItem_ItemClick);
+        // 
+        // ButtonItem430
+        // 
+        this.ButtonItem430.Caption = "ButtonItem430";
+        this.ButtonItem430.Id = 430;
+        this.ButtonItem430.Name = "ButtonItem430";
+        this.ButtonItem430.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DesignWorkspaceEditItem_ItemClick);
+        // 
+        // ButtonItem431
+        // 
+        this.ButtonItem431.Caption = "ButtonItem431";
+        this.ButtonItem431.Id = 431;
+        this.ButtonItem431.Name = "ButtonItem431";
+        this.ButtonItem431.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DesignWorkspaceViewItem_ItemClick);
+        // 
+        // ButtonItem432
+        // 
+        this.ButtonItem432.Caption = "ButtonItem432";
+        this.ButtonItem432.Id = 432;
+        this.ButtonItem432.Name = "ButtonItem432";
+        this.ButtonItem432.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DocumentEditorItem_ItemClick);
         // 
         // RibbonPage1
         // 
@@ -550,6 +577,9 @@ partial class DiagramRibbonForm
         // 
         // PageGroup46
         // 
+        this.PageGroup46.ItemLinks.Add(this.ButtonItem430);
+        this.PageGroup46.ItemLinks.Add(this.ButtonItem431);
+        this.PageGroup46.ItemLinks.Add(this.ButtonItem432);
         this.PageGroup46.Name = "PageGroup46";
         this.PageGroup46.Text = "PageGroup46";
         // 

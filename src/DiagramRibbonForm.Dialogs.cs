@@ -1,4 +1,5 @@
 using System;
+using DevExpress.Xpo;
 using SoftwareSystemDesignModeling;
 
 /// <summary>
@@ -42,5 +43,28 @@ public sealed partial class DiagramRibbonForm
     private void DataArchiveItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
         new DataArchiveForm().ShowDialog();
+    }
+
+    private void DesignWorkspaceEditItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new DesignWorkspaceForm(true, FirstProjectKey()).Show();
+    }
+
+    private void DesignWorkspaceViewItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new DesignWorkspaceForm(false, FirstProjectKey()).Show();
+    }
+
+    /// <summary>The key of the first stored project record, or 0 when there is none.</summary>
+    private static int FirstProjectKey()
+    {
+        foreach (SystemComponent project in new XPCollection { ObjectType = typeof(SystemComponent) })
+            return project.Oid;
+        return 0;
+    }
+
+    private void DocumentEditorItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+    {
+        new DocumentEditorForm().Show();
     }
 }

@@ -82,7 +82,7 @@ public sealed partial class DocumentEditorForm : System.Windows.Forms.Form
     private DevExpress.XtraRichEdit.UI.FontSizeIncreaseItem increaseFontSizeItem;
     private DevExpress.XtraRichEdit.UI.FontSizeDecreaseItem decreaseFontSizeItem;
     private DevExpress.XtraRichEdit.UI.ShowFontFormItem showFontFormItem;
-    private DevExpress.XtraBars.BarButtonGroup buttonGroup;
+    private DevExpress.XtraBars.BarButtonGroup fontButtonGroup;
     private DevExpress.XtraRichEdit.UI.CutItem cutItem;
     private DevExpress.XtraRichEdit.UI.CopyItem copyItem;
     private DevExpress.XtraRichEdit.UI.PasteItem pasteItem;

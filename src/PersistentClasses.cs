@@ -41,12 +41,20 @@ namespace SoftwareSystemDesignModeling
     }
 
     /// <summary>
-    /// The project record DataArchiveForm shows and logs.
+    /// The project record DataArchiveForm shows and logs. DesignWorkspaceForm shows and edits its
+    /// basic data (developer, name, test time, testers, description) and its function specification.
     /// </summary>
     public class SystemComponent : XPObject
     {
         public string ProjectName { get; set; }
         public DateTime DateAdded { get; set; }
+        public string Developer { get; set; }
+        public DateTime TestTime { get; set; }
+        public string Testers { get; set; }
+        public string Description { get; set; }
+        public string FunctionName { get; set; }
+        public string FunctionProcedures { get; set; }
+        public string FunctionDescription { get; set; }
     }
 
     public class TestProcedure : XPObject

@@ -87,6 +87,12 @@ namespace DevExpress.Xpo.DB
             if (old != null) old.ReplaceWith(record); else doc.Root.Add(record);
             doc.Save(FileName);
         }
+
+        internal void Remove(Type type, int oid)
+        {
+            Records(type).Where(e => (int)e.Attribute("Oid") == oid).Remove();
+            doc.Save(FileName);
+        }
     }
 }
 
@@ -132,14 +138,21 @@ namespace DevExpress.Xpo
             loaded[type.Name + ":" + obj.oid] = obj;
             Store.Write(type, obj.oid, obj);
         }
+
+        internal void Delete(XPObject obj)
+        {
+            loaded.Remove(obj.GetType().Name + ":" + obj.oid);
+            Store.Remove(obj.GetType(), obj.oid);
+        }
     }
 
-    /// <summary>A persistent object with an integer key Oid, given on its first Save.</summary>
+    /// <summary>A persistent object with an integer key Oid, given on its first Save; Delete removes its record.</summary>
     public class XPObject
     {
         internal int oid;
         public int Oid => oid;
         public void Save() => Session.DefaultSession.Save(this);
+        public void Delete() => Session.DefaultSession.Delete(this);
     }
 
     /// <summary>

@@ -16,7 +16,7 @@ namespace DevExpress.XtraRichEdit
     {
         internal string FileName;
 
-        internal void LoadDocument(string fileName)
+        public void LoadDocument(string fileName)
         {
             if (Path.GetExtension(fileName).ToLowerInvariant() == ".rtf") LoadFile(fileName, RichTextBoxStreamType.RichText); else LoadFile(fileName, RichTextBoxStreamType.PlainText);
             FileName = fileName;
@@ -28,21 +28,71 @@ namespace DevExpress.XtraRichEdit
             FileName = fileName;
         }
 
+        /// <summary>Asks for a file and loads it.</summary>
+        public void LoadDocument()
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt|All files (*.*)|*.*" })
+                if (dialog.ShowDialog(FindForm()) == DialogResult.OK) LoadDocument(dialog.FileName);
+        }
+
+        /// <summary>Asks for a file name and saves to it.</summary>
+        public void SaveDocumentAs()
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt", FileName = FileName })
+                if (dialog.ShowDialog(FindForm()) == DialogResult.OK) SaveDocument(dialog.FileName);
+        }
+
+        /// <summary>Saves to the control's file, asking for one the first time.</summary>
+        public void SaveDocument() { if (FileName == null) SaveDocumentAs(); else SaveDocument(FileName); }
+
         /// <summary>The text printed plainly in the control's font, page after page.</summary>
         internal PrintDocument CreatePrintDocument()
         {
             PrintDocument document = new PrintDocument();
             int start = 0;
             document.BeginPrint += delegate { start = 0; };
-            document.PrintPage += delegate (object sender, PrintPageEventArgs e)
-            {
-                int chars, lines;
-                e.Graphics.MeasureString(Text.Substring(start), Font, e.MarginBounds.Size, StringFormat.GenericTypographic, out chars, out lines);
-                e.Graphics.DrawString(Text.Substring(start, chars), Font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
-                start += chars;
-                e.HasMorePages = chars > 0 && start < Text.Length;
-            };
+            document.PrintPage += delegate (object sender, PrintPageEventArgs e) { e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds, ref start); };
             return document;
+        }
+
+        /// <summary>Draws the text from start that fits bounds; true while text is left.</summary>
+        private bool DrawPage(Graphics graphics, Rectangle bounds, ref int start)
+        {
+            int chars, lines;
+            graphics.MeasureString(Text.Substring(start), Font, bounds.Size, StringFormat.GenericTypographic, out chars, out lines);
+            graphics.DrawString(Text.Substring(start, chars), Font, Brushes.Black, bounds, StringFormat.GenericTypographic);
+            start += chars;
+            return chars > 0 && start < Text.Length;
+        }
+
+        /// <summary>
+        /// Prints through the printer, asking first when ask is set; with no printer installed
+        /// (PrintDocument then throws) the pages are shown in the preview instead.
+        /// </summary>
+        internal void Print(bool ask)
+        {
+            PrintDocument document = CreatePrintDocument();
+            if (!document.PrinterSettings.IsValid) { ShowPrintPreview(); return; }
+            if (!ask) { document.Print(); return; }
+            using (PrintDialog dialog = new PrintDialog { Document = document })
+                if (dialog.ShowDialog(FindForm()) == DialogResult.OK) document.Print();
+        }
+
+        /// <summary>The pages drawn on letter-sized images at 100 dpi, shown in a window of their own.</summary>
+        public void ShowPrintPreview()
+        {
+            Form preview = new Form { Text = "Print Preview", Size = new Size(900, 700) };
+            FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = SystemColors.AppWorkspace };
+            int start = 0;
+            bool more = true;
+            while (more)
+            {
+                Bitmap page = new Bitmap(850, 1100);
+                using (Graphics graphics = Graphics.FromImage(page)) { graphics.Clear(Color.White); more = DrawPage(graphics, new Rectangle(100, 100, 650, 900), ref start); }
+                pages.Controls.Add(new PictureBox { Image = page, Size = page.Size });
+            }
+            preview.Controls.Add(pages);
+            preview.Show(FindForm());
         }
     }
 }
@@ -68,49 +118,13 @@ namespace DevExpress.XtraRichEdit.UI
     public partial class PasteItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Paste(); } }
     public partial class FileNewItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Clear(); editor.FileName = null; } }
 
-    public partial class FileOpenItem : RichEditCommandBarButtonItem
-    {
-        protected override void Execute(RichEditControl editor)
-        {
-            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt|All files (*.*)|*.*" })
-                if (dialog.ShowDialog(editor.FindForm()) == DialogResult.OK) editor.LoadDocument(dialog.FileName);
-        }
-    }
-
-    public partial class FileSaveAsItem : RichEditCommandBarButtonItem
-    {
-        protected override void Execute(RichEditControl editor)
-        {
-            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Rich Text (*.rtf)|*.rtf|Text (*.txt)|*.txt", FileName = editor.FileName })
-                if (dialog.ShowDialog(editor.FindForm()) == DialogResult.OK) editor.SaveDocument(dialog.FileName);
-        }
-    }
-
+    public partial class FileOpenItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.LoadDocument(); } }
+    public partial class FileSaveAsItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.SaveDocumentAs(); } }
     /// <summary>Saves to the editor's file, asking for one the first time.</summary>
-    public partial class FileSaveItem : FileSaveAsItem
-    {
-        protected override void Execute(RichEditControl editor) { if (editor.FileName == null) base.Execute(editor); else editor.SaveDocument(editor.FileName); }
-    }
-
-    public partial class QuickPrintItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.CreatePrintDocument().Print(); } }
-
-    public partial class PrintItem : RichEditCommandBarButtonItem
-    {
-        protected override void Execute(RichEditControl editor)
-        {
-            PrintDocument document = editor.CreatePrintDocument();
-            using (PrintDialog dialog = new PrintDialog { Document = document })
-                if (dialog.ShowDialog(editor.FindForm()) == DialogResult.OK) document.Print();
-        }
-    }
-
-    public partial class PrintPreviewItem : RichEditCommandBarButtonItem
-    {
-        protected override void Execute(RichEditControl editor)
-        {
-            using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = editor.CreatePrintDocument() }) dialog.ShowDialog(editor.FindForm());
-        }
-    }
+    public partial class FileSaveItem : FileSaveAsItem { protected override void Execute(RichEditControl editor) { editor.SaveDocument(); } }
+    public partial class QuickPrintItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Print(false); } }
+    public partial class PrintItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Print(true); } }
+    public partial class PrintPreviewItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.ShowPrintPreview(); } }
 
     /// <summary>A ribbon page group for a rich edit control's items.</summary>
     public partial class RichEditControlRibbonPageGroupBase : RibbonPageGroup
@@ -131,7 +145,15 @@ namespace DevExpress.XtraRichEdit.UI
         public RichEditControl RichEditControl
         {
             get { return richEditControl; }
-            set { richEditControl = value; foreach (BarItem item in barItems) if (item is RichEditCommandBarButtonItem) ((RichEditCommandBarButtonItem)item).RichEditControl = value; }
+            set
+            {
+                richEditControl = value;
+                foreach (BarItem item in barItems)
+                {
+                    if (item is RichEditCommandBarButtonItem) ((RichEditCommandBarButtonItem)item).RichEditControl = value;
+                    if (item is RichEditCommandBarEditItem) ((RichEditCommandBarEditItem)item).RichEditControl = value;
+                }
+            }
         }
         public void BeginInit() { }
         public void EndInit() { RichEditControl = richEditControl; }
