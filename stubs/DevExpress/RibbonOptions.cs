@@ -51,5 +51,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>The ribbon keeps room for its groups (140 pixels) whatever height it is given.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, System.Windows.Forms.BoundsSpecified specified) { base.SetBoundsCore(x, y, width, System.Math.Max(height, 140), specified); }
     }
 }

@@ -18,8 +18,31 @@ namespace DevExpress.XtraRichEdit
 
         public void LoadDocument(string fileName)
         {
-            if (Path.GetExtension(fileName).ToLowerInvariant() == ".rtf") LoadFile(fileName, RichTextBoxStreamType.RichText); else LoadFile(fileName, RichTextBoxStreamType.PlainText);
+            if (Path.GetExtension(fileName).ToLowerInvariant() == ".rtf") ReadRtf(File.ReadAllText(fileName)); else LoadFile(fileName, RichTextBoxStreamType.PlainText);
             FileName = fileName;
+        }
+
+        /// <summary>Mono's RTF reader turns a document's closing \par into a line break of its own; it is dropped.</summary>
+        internal void ReadRtf(string rtf)
+        {
+            Rtf = rtf;
+            if (rtf.TrimEnd().TrimEnd('}').TrimEnd().EndsWith("\\par") && Text.EndsWith("\n")) DropLastBreak();
+        }
+
+        /// <summary>Pastes the clipboard; the line break Mono's RTF reader adds at the document's end is dropped.</summary>
+        internal void PasteClipboard()
+        {
+            int length = TextLength - SelectionLength + Clipboard.GetText().Replace("\r\n", "\n").Length;
+            Paste();
+            if (TextLength == length + 1 && Text.EndsWith("\n")) DropLastBreak();
+        }
+
+        private void DropLastBreak()
+        {
+            int caret = SelectionStart;
+            Select(TextLength - 1, 1);
+            SelectedText = "";
+            Select(Math.Min(caret, TextLength), 0);
         }
 
         internal void SaveDocument(string fileName)
@@ -115,7 +138,7 @@ namespace DevExpress.XtraRichEdit.UI
     public partial class RedoItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Redo(); } }
     public partial class CutItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Cut(); } }
     public partial class CopyItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Copy(); } }
-    public partial class PasteItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Paste(); } }
+    public partial class PasteItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.PasteClipboard(); } }
     public partial class FileNewItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Clear(); editor.FileName = null; } }
 
     public partial class FileOpenItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.LoadDocument(); } }

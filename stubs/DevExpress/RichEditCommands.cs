@@ -18,7 +18,7 @@ namespace DevExpress.XtraRichEdit
         public object MenuManager { get; set; }
         public RichEditControlOptions Options { get; } = new RichEditControlOptions();
         public DevExpress.XtraSpellChecker.SpellChecker SpellChecker { get; set; }
-        public string RtfText { get { return Rtf; } set { if (string.IsNullOrEmpty(value)) Clear(); else Rtf = value; } }
+        public string RtfText { get { return Rtf; } set { if (string.IsNullOrEmpty(value)) Clear(); else ReadRtf(value); } }
 
         /// <summary>The selection's font with style toggled, or resized by step points.</summary>
         internal void ToggleStyle(FontStyle style) { Font font = SelectionFont ?? Font; SelectionFont = new Font(font, font.Style ^ style); }
@@ -41,10 +41,13 @@ namespace DevExpress.XtraRichEdit.UI
     public partial class RichEditControlRibbonPageGroupBase { public DevExpress.XtraBars.Commands.Ribbon.ShowCaptionButtonMode ShowCaptionButtonMode { get; set; } }
     public partial class HomeRibbonPage : RibbonPage { }
 
+    /// <summary>Until the designer gives one, an item's caption is its command's name (CutItem shows "Cut").</summary>
+    public abstract partial class RichEditCommandBarButtonItem { protected RichEditCommandBarButtonItem() { Caption = GetType().Name.Replace("Toggle", "").Replace("Item", ""); } }
+
     /// <summary>An edit item whose value, once changed, is applied to its rich edit control's selection.</summary>
     public abstract partial class RichEditCommandBarEditItem : BarEditItem
     {
-        protected RichEditCommandBarEditItem() { EditValueChanged += delegate { if (RichEditControl != null && EditValue != null && EditValue.ToString() != "") Apply(RichEditControl, EditValue.ToString()); }; }
+        protected RichEditCommandBarEditItem() { Caption = GetType().Name.Replace("Change", "").Replace("Item", ""); EditValueChanged += delegate { if (RichEditControl != null && EditValue != null && EditValue.ToString() != "") Apply(RichEditControl, EditValue.ToString()); }; }
         public RichEditControl RichEditControl { get; set; }
         protected abstract void Apply(RichEditControl editor, string value);
     }

@@ -383,7 +383,7 @@ namespace DevExpress.XtraBars.Ribbon
                 {
                     if (!group.Visible) continue;
                     GroupBox box = new GroupBox { Text = group.Text, AutoSize = true, Height = 100, MinimumSize = new Size(60, 100) };
-                    FlowLayoutPanel cells = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, AutoSize = true, MaximumSize = new Size(0, 80) };
+                    FlowLayoutPanel cells = new FlowLayoutPanel { Location = new Point(3, 16), FlowDirection = FlowDirection.TopDown, AutoSize = true, MaximumSize = new Size(0, 80) };
                     foreach (BarItemLink link in group.ItemLinks) cells.Controls.Add(link.Item.CreateControl(link));
                     box.Controls.Add(cells);
                     strip.Controls.Add(box);
