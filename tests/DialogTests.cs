@@ -166,6 +166,7 @@ public class DialogTests
         finally
         {
             if (Directory.Exists(projectDir)) Directory.Delete(projectDir, true);
+            if (!Directory.EnumerateFileSystemEntries(Path.GetDirectoryName(projectDir)).Any()) Directory.Delete(Path.GetDirectoryName(projectDir));
             Directory.Delete(temp, true);
             if (before == null) File.Delete(log); else File.WriteAllText(log, before);
         }
@@ -255,10 +256,13 @@ internal static class Dialogs
     [DllImport("libX11")] private static extern int XFlush(IntPtr display);
     private static IntPtr display;
     private static Exception error;
+    private static string dataFile;
 
+    /// <summary>Points the session at a new data file (and drops the one the last test used).</summary>
     public static string FreshDataFile()
     {
-        return Session.DefaultSession.DataFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+        if (dataFile != null) File.Delete(dataFile);
+        return Session.DefaultSession.DataFile = dataFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
     }
 
     public static void StoreClassAttribute(string name, string description)
@@ -276,7 +280,7 @@ internal static class Dialogs
         IntPtr window = form.Handle;
         XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
         XFlush(display);
-        for (int i = 0; i < 20 && Form.ActiveForm != form; i++) { Thread.Sleep(10); Application.DoEvents(); }
+        for (int i = 0; i < 100 && Form.ActiveForm != form; i++) { Thread.Sleep(10); Application.DoEvents(); }
     }
 
     /// <summary>
