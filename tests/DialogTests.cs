@@ -131,7 +131,7 @@ public class DialogTests
         File.WriteAllText(Path.Combine(temp, "a.hcl"), "first drawing");
         File.WriteAllText(Path.Combine(temp, "b.hcl"), "second drawing");
         File.WriteAllText(Path.Combine(temp, "notes.txt"), "not a drawing");
-        string before = File.Exists(log) ? File.ReadAllText(log) : null;
+        string before = File.Exists(log) ? File.ReadAllText(log) : null, workFolder = DataPaths.projectDirTemp;
         try
         {
             // Application.Exit ends the message loops of the thread it runs on, so this test has a thread of its own.
@@ -166,9 +166,11 @@ public class DialogTests
         finally
         {
             if (Directory.Exists(projectDir)) Directory.Delete(projectDir, true);
-            if (!Directory.EnumerateFileSystemEntries(Path.GetDirectoryName(projectDir)).Any()) Directory.Delete(Path.GetDirectoryName(projectDir));
+            string projects = Path.GetDirectoryName(projectDir);
+            if (Directory.Exists(projects) && !Directory.EnumerateFileSystemEntries(projects).Any()) Directory.Delete(projects);
             Directory.Delete(temp, true);
             if (before == null) File.Delete(log); else File.WriteAllText(log, before);
+            DataPaths.projectDirTemp = workFolder;
         }
     }
 
