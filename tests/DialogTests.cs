@@ -131,7 +131,7 @@ public class DialogTests
         File.WriteAllText(Path.Combine(temp, "a.hcl"), "first drawing");
         File.WriteAllText(Path.Combine(temp, "b.hcl"), "second drawing");
         File.WriteAllText(Path.Combine(temp, "notes.txt"), "not a drawing");
-        string before = File.Exists(log) ? File.ReadAllText(log) : null;
+        string before = File.Exists(log) ? File.ReadAllText(log) : null, workFolder = DataPaths.projectDirTemp;
         try
         {
             // Application.Exit ends the message loops of the thread it runs on, so this test has a thread of its own.
@@ -166,8 +166,11 @@ public class DialogTests
         finally
         {
             if (Directory.Exists(projectDir)) Directory.Delete(projectDir, true);
+            string projects = Path.GetDirectoryName(projectDir);
+            if (Directory.Exists(projects) && !Directory.EnumerateFileSystemEntries(projects).Any()) Directory.Delete(projects);
             Directory.Delete(temp, true);
             if (before == null) File.Delete(log); else File.WriteAllText(log, before);
+            DataPaths.projectDirTemp = workFolder;
         }
     }
 
@@ -255,10 +258,13 @@ internal static class Dialogs
     [DllImport("libX11")] private static extern int XFlush(IntPtr display);
     private static IntPtr display;
     private static Exception error;
+    private static string dataFile;
 
+    /// <summary>Points the session at a new data file (and drops the one the last test used).</summary>
     public static string FreshDataFile()
     {
-        return Session.DefaultSession.DataFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+        if (dataFile != null) File.Delete(dataFile);
+        return Session.DefaultSession.DataFile = dataFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
     }
 
     public static void StoreClassAttribute(string name, string description)
@@ -276,7 +282,7 @@ internal static class Dialogs
         IntPtr window = form.Handle;
         XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, ref window, 1);
         XFlush(display);
-        for (int i = 0; i < 20 && Form.ActiveForm != form; i++) { Thread.Sleep(10); Application.DoEvents(); }
+        for (int i = 0; i < 100 && Form.ActiveForm != form; i++) { Thread.Sleep(10); Application.DoEvents(); }
     }
 
     /// <summary>
