@@ -420,7 +420,7 @@ namespace Nevron.Diagram
     /// <summary>A port kept at a fixed relative spot of its shape's bounds, so it follows moves and resizes.</summary>
     public class NDynamicPort : NPort
     {
-        private float fx, fy;
+        internal float fx, fy;
         public NDynamicPort(Guid shapeUniqueId, ContentAlignment alignment, DynamicPortGlueMode glueMode)
         {
             GlueMode = glueMode;
