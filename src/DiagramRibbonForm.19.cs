@@ -29,10 +29,34 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         // equal the resource string character for character.
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600055822)) {
             diagramForm1 = CreateDiagramForm(ResourceStrings.GetString(600055822));
+            activeFormText = diagramForm1.Text;
             diagramView1.Document = diagramDocument1;
             diagramView1.Parent = diagramForm1;
             diagramView1.Dock = DockStyle.Fill;
             diagramForm1.Show();
+            diagramView1.BeginInit();
+            diagramDocument1.BeginInit();
+            diagramDocument1.Settings.PageSettings.Landscape = true;
+            diagramDocument1.Width = 1400;
+            diagramDocument1.Height = 1000;
+            diagramView1.Grid.GridStyle = (Nevron.Diagram.WinForm.GridStyle)(1);
+            diagramView1.Grid.CellSizeMode = (Nevron.Diagram.WinForm.AutoStepMode)(3);
+            diagramView1.Grid.MajorLinesStrokeStyle.Color = System.Drawing.Color.Black;
+            diagramView1.Grid.FixedCellSize = new NSizeF(15, 15);
+            diagramView1.Grid.MajorLinesStrokeStyle.Width = new Nevron.GraphicsCore.NLength(1);
+            diagramDocument1.BridgeManager.Enabled = false;
+            diagramView1.TrackersManager.ShowPinPointTrackers = false;
+            diagramDocument1.EndInit();
+            diagramView1.EndInit();
+            DrawDiagram(diagramDocument1);
+            diagramDocument1.EventSinkService.NodeInserted += HandleChildNodeAdded;
+            diagramDocument1.EventSinkService.NodeRemoving += HandleChildNodeAdding;
+            diagramView1.EventSinkService.NodeSelected += UpdateToolbarState;
+            diagramView1.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
+            diagramView1.MouseUp += DiagramView1_MouseUp;
+            diagramForm1.Enter += DiagramForm1_Enter;
+            diagramView1.MouseMove += DiagramView1_MouseMove;
+            diagramView1.MouseDown += DiagramView1_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600055836)) {
             // CreateDiagramForm runs on every selection and its result replaces whatever
@@ -90,10 +114,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramView2.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
             // Mouse and Enter handlers are bound per diagram, one set for each numbered view and
             // form.
-            diagramView2.MouseUp += OnDiagramView2MouseUp;
-            diagramForm2.Enter += OnDiagramForm2Enter;
-            diagramView2.MouseMove += OnDiagramView2MouseMove;
-            diagramView2.MouseDown += OnDiagramView2MouseDown;
+            diagramView2.MouseUp += DiagramView2_MouseUp;
+            diagramForm2.Enter += DiagramForm2_Enter;
+            diagramView2.MouseMove += DiagramView2_MouseMove;
+            diagramView2.MouseDown += DiagramView2_MouseDown;
         }
         // Every branch from here to the end repeats the steps above with its own numbered form,
         // view and document. A change to the page size, grid, init nesting or to DrawDiagram
@@ -132,10 +156,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument3.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView3.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView3.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView3.MouseUp += OnDiagramView3MouseUp;
-            diagramForm3.Enter += OnDiagramForm3Enter;
-            diagramView3.MouseMove += OnDiagramView3MouseMove;
-            diagramView3.MouseDown += OnDiagramView3MouseDown;
+            diagramView3.MouseUp += DiagramView3_MouseUp;
+            diagramForm3.Enter += DiagramForm3_Enter;
+            diagramView3.MouseMove += DiagramView3_MouseMove;
+            diagramView3.MouseDown += DiagramView3_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600056022)) {
             diagramForm4 = CreateDiagramForm(ResourceStrings.GetString(600056022));
@@ -166,10 +190,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument4.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView4.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView4.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView4.MouseUp += OnDiagramView4MouseUp;
-            diagramForm4.Enter += OnDiagramForm4Enter;
-            diagramView4.MouseMove += OnDiagramView4MouseMove;
-            diagramView4.MouseDown += OnDiagramView4MouseDown;
+            diagramView4.MouseUp += DiagramView4_MouseUp;
+            diagramForm4.Enter += DiagramForm4_Enter;
+            diagramView4.MouseMove += DiagramView4_MouseMove;
+            diagramView4.MouseDown += DiagramView4_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600056049)) {
             diagramForm5 = CreateDiagramForm(ResourceStrings.GetString(600056049));
@@ -199,10 +223,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument5.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView5.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView5.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView5.MouseUp += OnDiagramView5MouseUp;
-            diagramForm5.Enter += OnDiagramForm5Enter;
-            diagramView5.MouseMove += OnDiagramView5MouseMove;
-            diagramView5.MouseDown += OnDiagramView5MouseDown;
+            diagramView5.MouseUp += DiagramView5_MouseUp;
+            diagramForm5.Enter += DiagramForm5_Enter;
+            diagramView5.MouseMove += DiagramView5_MouseMove;
+            diagramView5.MouseDown += DiagramView5_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600055958)) {
             diagramForm6 = CreateDiagramForm(ResourceStrings.GetString(600055958));
@@ -232,12 +256,12 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument6.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView6.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView6.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView6.MouseUp += OnDiagramView6MouseUp;
-            diagramView6.MouseMove += OnDiagramView6MouseMove;
-            diagramView6.MouseDown += OnDiagramView6MouseDown;
+            diagramView6.MouseUp += DiagramView6_MouseUp;
+            diagramView6.MouseMove += DiagramView6_MouseMove;
+            diagramView6.MouseDown += DiagramView6_MouseDown;
             // The Enter handler is attached last here. Each handler is independent of the others,
             // so their order within this group does not matter.
-            diagramForm6.Enter += OnDiagramForm6Enter;
+            diagramForm6.Enter += DiagramForm6_Enter;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600055985)) {
             diagramForm7 = CreateDiagramForm(ResourceStrings.GetString(600055985));
@@ -267,10 +291,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument7.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView7.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView7.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView7.MouseUp += OnDiagramView7MouseUp;
-            diagramForm7.Enter += OnDiagramForm7Enter;
-            diagramView7.MouseMove += OnDiagramView7MouseMove;
-            diagramView7.MouseDown += OnDiagramView7MouseDown;
+            diagramView7.MouseUp += DiagramView7_MouseUp;
+            diagramForm7.Enter += DiagramForm7_Enter;
+            diagramView7.MouseMove += DiagramView7_MouseMove;
+            diagramView7.MouseDown += DiagramView7_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600063827)) {
             diagramForm8 = CreateDiagramForm(ResourceStrings.GetString(600063827));
@@ -300,10 +324,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument8.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView8.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView8.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView8.MouseUp += OnDiagramView8MouseUp;
-            diagramForm8.Enter += OnDiagramForm8Enter;
-            diagramView8.MouseMove += OnDiagramView8MouseMove;
-            diagramView8.MouseDown += OnDiagramView8MouseDown;
+            diagramView8.MouseUp += DiagramView8_MouseUp;
+            diagramForm8.Enter += DiagramForm8_Enter;
+            diagramView8.MouseMove += DiagramView8_MouseMove;
+            diagramView8.MouseDown += DiagramView8_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600063851)) {
             diagramForm9 = CreateDiagramForm(ResourceStrings.GetString(600063851));
@@ -333,10 +357,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument9.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView9.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView9.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView9.MouseUp += OnDiagramView9MouseUp;
-            diagramForm9.Enter += OnDiagramForm9Enter;
-            diagramView9.MouseMove += OnDiagramView9MouseMove;
-            diagramView9.MouseDown += OnDiagramView9MouseDown;
+            diagramView9.MouseUp += DiagramView9_MouseUp;
+            diagramForm9.Enter += DiagramForm9_Enter;
+            diagramView9.MouseMove += DiagramView9_MouseMove;
+            diagramView9.MouseDown += DiagramView9_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600063748)) {
             diagramForm10 = CreateDiagramForm(ResourceStrings.GetString(600063748));
@@ -366,10 +390,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument10.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView10.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView10.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView10.MouseUp += OnDiagramView10MouseUp;
-            diagramForm10.Enter += OnDiagramForm10Enter;
-            diagramView10.MouseMove += OnDiagramView10MouseMove;
-            diagramView10.MouseDown += OnDiagramView10MouseDown;
+            diagramView10.MouseUp += DiagramView10_MouseUp;
+            diagramForm10.Enter += DiagramForm10_Enter;
+            diagramView10.MouseMove += DiagramView10_MouseMove;
+            diagramView10.MouseDown += DiagramView10_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600063779)) {
             diagramForm11 = CreateDiagramForm(ResourceStrings.GetString(600063779));
@@ -399,8 +423,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument11.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView11.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView11.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView11.MouseUp += OnDiagramView11MouseUp;
-            diagramForm11.Enter += OnDiagramForm11Enter;
+            diagramView11.MouseUp += DiagramView11_MouseUp;
+            diagramForm11.Enter += DiagramForm11_Enter;
+            diagramView11.MouseMove += DiagramView11_MouseMove;
+            diagramView11.MouseDown += DiagramView11_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600063802)) {
             diagramForm12 = CreateDiagramForm(ResourceStrings.GetString(600063802));
@@ -430,10 +456,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument12.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView12.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView12.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView12.MouseUp += OnDiagramView12MouseUp;
-            diagramForm12.Enter += OnDiagramForm12Enter;
-            diagramView12.MouseMove += OnDiagramView12MouseMove;
-            diagramView12.MouseDown += OnDiagramView12MouseDown;
+            diagramView12.MouseUp += DiagramView12_MouseUp;
+            diagramForm12.Enter += DiagramForm12_Enter;
+            diagramView12.MouseMove += DiagramView12_MouseMove;
+            diagramView12.MouseDown += DiagramView12_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600063957)) {
             diagramForm13 = CreateDiagramForm(ResourceStrings.GetString(600063957));
@@ -463,10 +489,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramDocument13.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             diagramView13.EventSinkService.NodeSelected += UpdateToolbarState;
             diagramView13.EventSinkService.NodeDeselected += UpdateLayoutCommandStates;
-            diagramView13.MouseUp += OnDiagramView13MouseUp;
-            diagramForm13.Enter += OnDiagramForm13Enter;
-            diagramView13.MouseMove += OnDiagramView13MouseMove;
-            diagramView13.MouseDown += OnDiagramView13MouseDown;
+            diagramView13.MouseUp += DiagramView13_MouseUp;
+            diagramForm13.Enter += DiagramForm13_Enter;
+            diagramView13.MouseMove += DiagramView13_MouseMove;
+            diagramView13.MouseDown += DiagramView13_MouseDown;
         }
     }
 }

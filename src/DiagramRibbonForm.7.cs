@@ -287,10 +287,10 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         {
             Flag7 = diagramView2.Selection.BatchLayout.CanMakeHorizontalSpacingEqual();
             Flag10 = diagramView2.Selection.BatchLayout.CanMakeVerticalSpacingEqual();
-            Flag8 = diagramView2.Selection.BatchLayout.CanIncreaseHorizontalSpacing(diagramView2.Selection.AnchorNode, diagramDocument3.Settings.HorizontalSpacingStep);
-            Flag11 = diagramView2.Selection.BatchLayout.CanIncreaseVerticalSpacing(diagramView2.Selection.AnchorNode, diagramDocument3.Settings.VerticalSpacingStep);
-            Flag9 = diagramView2.Selection.BatchLayout.CanDecreaseHorizontalSpacing(diagramView2.Selection.AnchorNode, diagramDocument3.Settings.HorizontalSpacingStep);
-            Flag12 = diagramView2.Selection.BatchLayout.CanDecreaseVerticalSpacing(diagramView2.Selection.AnchorNode, diagramDocument3.Settings.VerticalSpacingStep);
+            Flag8 = diagramView2.Selection.BatchLayout.CanIncreaseHorizontalSpacing(diagramView2.Selection.AnchorNode, diagramDocument2.Settings.HorizontalSpacingStep);
+            Flag11 = diagramView2.Selection.BatchLayout.CanIncreaseVerticalSpacing(diagramView2.Selection.AnchorNode, diagramDocument2.Settings.VerticalSpacingStep);
+            Flag9 = diagramView2.Selection.BatchLayout.CanDecreaseHorizontalSpacing(diagramView2.Selection.AnchorNode, diagramDocument2.Settings.HorizontalSpacingStep);
+            Flag12 = diagramView2.Selection.BatchLayout.CanDecreaseVerticalSpacing(diagramView2.Selection.AnchorNode, diagramDocument2.Settings.VerticalSpacingStep);
             ButtonItem137.Enabled = Flag7;
             ButtonItem140.Enabled = Flag10;
             ButtonItem138.Enabled = Flag8;

@@ -121,6 +121,70 @@ partial class DiagramRibbonForm
         this.XPCollection4 = new DevExpress.Xpo.XPCollection();
         this.XPCollection5 = new DevExpress.Xpo.XPCollection();
         this.TabbedMdiManager = new DevExpress.XtraTabbedMdi.XtraTabbedMdiManager(this.Components);
+        this.ButtonItem31 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem32 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem33 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem34 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem35 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem131 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem132 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem133 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem134 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem135 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem136 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem137 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem138 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem139 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem140 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem141 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem142 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem36 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem37 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem38 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem39 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem41 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem42 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem43 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem44 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem45 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem59 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem61 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem62 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem63 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem64 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem65 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem98 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem113 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem114 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem115 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem116 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem117 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem118 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem119 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem120 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem121 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem122 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem123 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem124 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem125 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem126 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem127 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem128 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem129 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem130 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem153 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem154 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem155 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem156 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem157 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem158 = new DevExpress.XtraBars.BarButtonItem();
+        this.CheckItem4 = new DevExpress.XtraBars.BarCheckItem();
+        this.ButtonItem173 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem261 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem262 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem471 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem472 = new DevExpress.XtraBars.BarButtonItem();
+        this.ActionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.DockPanelA.SuspendLayout();
         this.DockPanelD.SuspendLayout();
         this.DockPanelE.SuspendLayout();
@@ -137,9 +201,72 @@ partial class DiagramRibbonForm
         this.RibbonControl.ApplicationButtonDropDownControl = this.ApplicationMenu;
         this.RibbonControl.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
             this.StaticItem1,
-            this.StaticItem2});
+            this.StaticItem2,
+            this.ButtonItem31,
+            this.ButtonItem32,
+            this.ButtonItem33,
+            this.ButtonItem34,
+            this.ButtonItem35,
+            this.ButtonItem131,
+            this.ButtonItem132,
+            this.ButtonItem133,
+            this.ButtonItem134,
+            this.ButtonItem135,
+            this.ButtonItem136,
+            this.ButtonItem137,
+            this.ButtonItem138,
+            this.ButtonItem139,
+            this.ButtonItem140,
+            this.ButtonItem141,
+            this.ButtonItem142,
+            this.ButtonItem36,
+            this.ButtonItem37,
+            this.ButtonItem38,
+            this.ButtonItem39,
+            this.ButtonItem41,
+            this.ButtonItem42,
+            this.ButtonItem43,
+            this.ButtonItem44,
+            this.ButtonItem45,
+            this.ButtonItem59,
+            this.ButtonItem61,
+            this.ButtonItem62,
+            this.ButtonItem63,
+            this.ButtonItem64,
+            this.ButtonItem65,
+            this.ButtonItem98,
+            this.ButtonItem113,
+            this.ButtonItem114,
+            this.ButtonItem115,
+            this.ButtonItem116,
+            this.ButtonItem117,
+            this.ButtonItem118,
+            this.ButtonItem119,
+            this.ButtonItem120,
+            this.ButtonItem121,
+            this.ButtonItem122,
+            this.ButtonItem123,
+            this.ButtonItem124,
+            this.ButtonItem125,
+            this.ButtonItem126,
+            this.ButtonItem127,
+            this.ButtonItem128,
+            this.ButtonItem129,
+            this.ButtonItem130,
+            this.ButtonItem153,
+            this.ButtonItem154,
+            this.ButtonItem155,
+            this.ButtonItem156,
+            this.ButtonItem157,
+            this.ButtonItem158,
+            this.CheckItem4,
+            this.ButtonItem173,
+            this.ButtonItem261,
+            this.ButtonItem262,
+            this.ButtonItem471,
+            this.ButtonItem472});
         this.RibbonControl.Location = new System.Drawing.Point(0, 0);
-        this.RibbonControl.MaxItemId = 2;
+        this.RibbonControl.MaxItemId = 65;
         this.RibbonControl.Name = "RibbonControl";
         this.RibbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.RibbonPage1,
@@ -174,6 +301,391 @@ partial class DiagramRibbonForm
         this.StaticItem2.Id = 1;
         this.StaticItem2.Name = "StaticItem2";
         // 
+        // ButtonItem31
+        // 
+        this.ButtonItem31.Caption = "ButtonItem31";
+        this.ButtonItem31.Id = 2;
+        this.ButtonItem31.Name = "ButtonItem31";
+        // 
+        // ButtonItem32
+        // 
+        this.ButtonItem32.Caption = "ButtonItem32";
+        this.ButtonItem32.Id = 3;
+        this.ButtonItem32.Name = "ButtonItem32";
+        // 
+        // ButtonItem33
+        // 
+        this.ButtonItem33.Caption = "ButtonItem33";
+        this.ButtonItem33.Id = 4;
+        this.ButtonItem33.Name = "ButtonItem33";
+        // 
+        // ButtonItem34
+        // 
+        this.ButtonItem34.Caption = "ButtonItem34";
+        this.ButtonItem34.Id = 5;
+        this.ButtonItem34.Name = "ButtonItem34";
+        // 
+        // ButtonItem35
+        // 
+        this.ButtonItem35.Caption = "ButtonItem35";
+        this.ButtonItem35.Id = 6;
+        this.ButtonItem35.Name = "ButtonItem35";
+        // 
+        // ButtonItem131
+        // 
+        this.ButtonItem131.Caption = "ButtonItem131";
+        this.ButtonItem131.Id = 7;
+        this.ButtonItem131.Name = "ButtonItem131";
+        // 
+        // ButtonItem132
+        // 
+        this.ButtonItem132.Caption = "ButtonItem132";
+        this.ButtonItem132.Id = 8;
+        this.ButtonItem132.Name = "ButtonItem132";
+        // 
+        // ButtonItem133
+        // 
+        this.ButtonItem133.Caption = "ButtonItem133";
+        this.ButtonItem133.Id = 9;
+        this.ButtonItem133.Name = "ButtonItem133";
+        // 
+        // ButtonItem134
+        // 
+        this.ButtonItem134.Caption = "ButtonItem134";
+        this.ButtonItem134.Id = 10;
+        this.ButtonItem134.Name = "ButtonItem134";
+        // 
+        // ButtonItem135
+        // 
+        this.ButtonItem135.Caption = "ButtonItem135";
+        this.ButtonItem135.Id = 11;
+        this.ButtonItem135.Name = "ButtonItem135";
+        // 
+        // ButtonItem136
+        // 
+        this.ButtonItem136.Caption = "ButtonItem136";
+        this.ButtonItem136.Id = 12;
+        this.ButtonItem136.Name = "ButtonItem136";
+        // 
+        // ButtonItem137
+        // 
+        this.ButtonItem137.Caption = "ButtonItem137";
+        this.ButtonItem137.Id = 13;
+        this.ButtonItem137.Name = "ButtonItem137";
+        // 
+        // ButtonItem138
+        // 
+        this.ButtonItem138.Caption = "ButtonItem138";
+        this.ButtonItem138.Id = 14;
+        this.ButtonItem138.Name = "ButtonItem138";
+        // 
+        // ButtonItem139
+        // 
+        this.ButtonItem139.Caption = "ButtonItem139";
+        this.ButtonItem139.Id = 15;
+        this.ButtonItem139.Name = "ButtonItem139";
+        // 
+        // ButtonItem140
+        // 
+        this.ButtonItem140.Caption = "ButtonItem140";
+        this.ButtonItem140.Id = 16;
+        this.ButtonItem140.Name = "ButtonItem140";
+        // 
+        // ButtonItem141
+        // 
+        this.ButtonItem141.Caption = "ButtonItem141";
+        this.ButtonItem141.Id = 17;
+        this.ButtonItem141.Name = "ButtonItem141";
+        // 
+        // ButtonItem142
+        // 
+        this.ButtonItem142.Caption = "ButtonItem142";
+        this.ButtonItem142.Id = 18;
+        this.ButtonItem142.Name = "ButtonItem142";
+        // 
+        // ButtonItem36
+        // 
+        this.ButtonItem36.Caption = "ButtonItem36";
+        this.ButtonItem36.Id = 19;
+        this.ButtonItem36.Name = "ButtonItem36";
+        // 
+        // ButtonItem37
+        // 
+        this.ButtonItem37.Caption = "ButtonItem37";
+        this.ButtonItem37.Id = 20;
+        this.ButtonItem37.Name = "ButtonItem37";
+        // 
+        // ButtonItem38
+        // 
+        this.ButtonItem38.Caption = "ButtonItem38";
+        this.ButtonItem38.Id = 21;
+        this.ButtonItem38.Name = "ButtonItem38";
+        // 
+        // ButtonItem39
+        // 
+        this.ButtonItem39.Caption = "ButtonItem39";
+        this.ButtonItem39.Id = 22;
+        this.ButtonItem39.Name = "ButtonItem39";
+        // 
+        // ButtonItem41
+        // 
+        this.ButtonItem41.Caption = "ButtonItem41";
+        this.ButtonItem41.Id = 23;
+        this.ButtonItem41.Name = "ButtonItem41";
+        // 
+        // ButtonItem42
+        // 
+        this.ButtonItem42.Caption = "ButtonItem42";
+        this.ButtonItem42.Id = 24;
+        this.ButtonItem42.Name = "ButtonItem42";
+        // 
+        // ButtonItem43
+        // 
+        this.ButtonItem43.Caption = "ButtonItem43";
+        this.ButtonItem43.Id = 25;
+        this.ButtonItem43.Name = "ButtonItem43";
+        // 
+        // ButtonItem44
+        // 
+        this.ButtonItem44.Caption = "ButtonItem44";
+        this.ButtonItem44.Id = 26;
+        this.ButtonItem44.Name = "ButtonItem44";
+        // 
+        // ButtonItem45
+        // 
+        this.ButtonItem45.Caption = "ButtonItem45";
+        this.ButtonItem45.Id = 27;
+        this.ButtonItem45.Name = "ButtonItem45";
+        // 
+        // ButtonItem59
+        // 
+        this.ButtonItem59.Caption = "ButtonItem59";
+        this.ButtonItem59.Id = 28;
+        this.ButtonItem59.Name = "ButtonItem59";
+        // 
+        // ButtonItem61
+        // 
+        this.ButtonItem61.Caption = "ButtonItem61";
+        this.ButtonItem61.Id = 29;
+        this.ButtonItem61.Name = "ButtonItem61";
+        // 
+        // ButtonItem62
+        // 
+        this.ButtonItem62.Caption = "ButtonItem62";
+        this.ButtonItem62.Id = 30;
+        this.ButtonItem62.Name = "ButtonItem62";
+        // 
+        // ButtonItem63
+        // 
+        this.ButtonItem63.Caption = "ButtonItem63";
+        this.ButtonItem63.Id = 31;
+        this.ButtonItem63.Name = "ButtonItem63";
+        // 
+        // ButtonItem64
+        // 
+        this.ButtonItem64.Caption = "ButtonItem64";
+        this.ButtonItem64.Id = 32;
+        this.ButtonItem64.Name = "ButtonItem64";
+        // 
+        // ButtonItem65
+        // 
+        this.ButtonItem65.Caption = "ButtonItem65";
+        this.ButtonItem65.Id = 33;
+        this.ButtonItem65.Name = "ButtonItem65";
+        // 
+        // ButtonItem98
+        // 
+        this.ButtonItem98.Caption = "ButtonItem98";
+        this.ButtonItem98.Id = 34;
+        this.ButtonItem98.Name = "ButtonItem98";
+        // 
+        // ButtonItem113
+        // 
+        this.ButtonItem113.Caption = "ButtonItem113";
+        this.ButtonItem113.Id = 35;
+        this.ButtonItem113.Name = "ButtonItem113";
+        // 
+        // ButtonItem114
+        // 
+        this.ButtonItem114.Caption = "ButtonItem114";
+        this.ButtonItem114.Id = 36;
+        this.ButtonItem114.Name = "ButtonItem114";
+        // 
+        // ButtonItem115
+        // 
+        this.ButtonItem115.Caption = "ButtonItem115";
+        this.ButtonItem115.Id = 37;
+        this.ButtonItem115.Name = "ButtonItem115";
+        // 
+        // ButtonItem116
+        // 
+        this.ButtonItem116.Caption = "ButtonItem116";
+        this.ButtonItem116.Id = 38;
+        this.ButtonItem116.Name = "ButtonItem116";
+        // 
+        // ButtonItem117
+        // 
+        this.ButtonItem117.Caption = "ButtonItem117";
+        this.ButtonItem117.Id = 39;
+        this.ButtonItem117.Name = "ButtonItem117";
+        // 
+        // ButtonItem118
+        // 
+        this.ButtonItem118.Caption = "ButtonItem118";
+        this.ButtonItem118.Id = 40;
+        this.ButtonItem118.Name = "ButtonItem118";
+        // 
+        // ButtonItem119
+        // 
+        this.ButtonItem119.Caption = "ButtonItem119";
+        this.ButtonItem119.Id = 41;
+        this.ButtonItem119.Name = "ButtonItem119";
+        // 
+        // ButtonItem120
+        // 
+        this.ButtonItem120.Caption = "ButtonItem120";
+        this.ButtonItem120.Id = 42;
+        this.ButtonItem120.Name = "ButtonItem120";
+        // 
+        // ButtonItem121
+        // 
+        this.ButtonItem121.Caption = "ButtonItem121";
+        this.ButtonItem121.Id = 43;
+        this.ButtonItem121.Name = "ButtonItem121";
+        // 
+        // ButtonItem122
+        // 
+        this.ButtonItem122.Caption = "ButtonItem122";
+        this.ButtonItem122.Id = 44;
+        this.ButtonItem122.Name = "ButtonItem122";
+        // 
+        // ButtonItem123
+        // 
+        this.ButtonItem123.Caption = "ButtonItem123";
+        this.ButtonItem123.Id = 45;
+        this.ButtonItem123.Name = "ButtonItem123";
+        // 
+        // ButtonItem124
+        // 
+        this.ButtonItem124.Caption = "ButtonItem124";
+        this.ButtonItem124.Id = 46;
+        this.ButtonItem124.Name = "ButtonItem124";
+        // 
+        // ButtonItem125
+        // 
+        this.ButtonItem125.Caption = "ButtonItem125";
+        this.ButtonItem125.Id = 47;
+        this.ButtonItem125.Name = "ButtonItem125";
+        // 
+        // ButtonItem126
+        // 
+        this.ButtonItem126.Caption = "ButtonItem126";
+        this.ButtonItem126.Id = 48;
+        this.ButtonItem126.Name = "ButtonItem126";
+        // 
+        // ButtonItem127
+        // 
+        this.ButtonItem127.Caption = "ButtonItem127";
+        this.ButtonItem127.Id = 49;
+        this.ButtonItem127.Name = "ButtonItem127";
+        // 
+        // ButtonItem128
+        // 
+        this.ButtonItem128.Caption = "ButtonItem128";
+        this.ButtonItem128.Id = 50;
+        this.ButtonItem128.Name = "ButtonItem128";
+        // 
+        // ButtonItem129
+        // 
+        this.ButtonItem129.Caption = "ButtonItem129";
+        this.ButtonItem129.Id = 51;
+        this.ButtonItem129.Name = "ButtonItem129";
+        // 
+        // ButtonItem130
+        // 
+        this.ButtonItem130.Caption = "ButtonItem130";
+        this.ButtonItem130.Id = 52;
+        this.ButtonItem130.Name = "ButtonItem130";
+        // 
+        // ButtonItem153
+        // 
+        this.ButtonItem153.Caption = "ButtonItem153";
+        this.ButtonItem153.Id = 53;
+        this.ButtonItem153.Name = "ButtonItem153";
+        // 
+        // ButtonItem154
+        // 
+        this.ButtonItem154.Caption = "ButtonItem154";
+        this.ButtonItem154.Id = 54;
+        this.ButtonItem154.Name = "ButtonItem154";
+        // 
+        // ButtonItem155
+        // 
+        this.ButtonItem155.Caption = "ButtonItem155";
+        this.ButtonItem155.Id = 55;
+        this.ButtonItem155.Name = "ButtonItem155";
+        // 
+        // ButtonItem156
+        // 
+        this.ButtonItem156.Caption = "ButtonItem156";
+        this.ButtonItem156.Id = 56;
+        this.ButtonItem156.Name = "ButtonItem156";
+        // 
+        // ButtonItem157
+        // 
+        this.ButtonItem157.Caption = "ButtonItem157";
+        this.ButtonItem157.Id = 57;
+        this.ButtonItem157.Name = "ButtonItem157";
+        // 
+        // ButtonItem158
+        // 
+        this.ButtonItem158.Caption = "ButtonItem158";
+        this.ButtonItem158.Id = 58;
+        this.ButtonItem158.Name = "ButtonItem158";
+        // 
+        // CheckItem4
+        // 
+        this.CheckItem4.Caption = "CheckItem4";
+        this.CheckItem4.Id = 59;
+        this.CheckItem4.Name = "CheckItem4";
+        // 
+        // ButtonItem173
+        // 
+        this.ButtonItem173.Caption = "ButtonItem173";
+        this.ButtonItem173.Id = 60;
+        this.ButtonItem173.Name = "ButtonItem173";
+        // 
+        // ButtonItem261
+        // 
+        this.ButtonItem261.Caption = "ButtonItem261";
+        this.ButtonItem261.Id = 61;
+        this.ButtonItem261.Name = "ButtonItem261";
+        // 
+        // ButtonItem262
+        // 
+        this.ButtonItem262.Caption = "ButtonItem262";
+        this.ButtonItem262.Id = 62;
+        this.ButtonItem262.Name = "ButtonItem262";
+        // 
+        // ButtonItem471
+        // 
+        this.ButtonItem471.Caption = "ButtonItem471";
+        this.ButtonItem471.Id = 63;
+        this.ButtonItem471.Name = "ButtonItem471";
+        this.ButtonItem471.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnShowSetupClick);
+        // 
+        // ButtonItem472
+        // 
+        this.ButtonItem472.Caption = "ButtonItem472";
+        this.ButtonItem472.Id = 64;
+        this.ButtonItem472.Name = "ButtonItem472";
+        this.ButtonItem472.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnConnectorToolClick);
+        // 
+        // ActionMenuItem
+        // 
+        this.ActionMenuItem.Name = "ActionMenuItem";
+        this.ActionMenuItem.Text = "ActionMenuItem";
+        // 
         // RibbonPage1
         // 
         this.RibbonPage1.Groups.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPageGroup[] {
@@ -188,6 +700,8 @@ partial class DiagramRibbonForm
         // 
         // PageGroup1
         // 
+        this.PageGroup1.ItemLinks.Add(this.ButtonItem471);
+        this.PageGroup1.ItemLinks.Add(this.ButtonItem472);
         this.PageGroup1.Name = "PageGroup1";
         this.PageGroup1.Text = "PageGroup1";
         // 
@@ -230,31 +744,70 @@ partial class DiagramRibbonForm
         // 
         // PageGroup7
         // 
+        this.PageGroup7.ItemLinks.Add(this.ButtonItem31);
+        this.PageGroup7.ItemLinks.Add(this.ButtonItem32);
+        this.PageGroup7.ItemLinks.Add(this.ButtonItem33);
+        this.PageGroup7.ItemLinks.Add(this.ButtonItem34);
+        this.PageGroup7.ItemLinks.Add(this.ButtonItem35);
         this.PageGroup7.Name = "PageGroup7";
         this.PageGroup7.Text = "PageGroup7";
         // 
         // PageGroup8
         // 
+        this.PageGroup8.ItemLinks.Add(this.ButtonItem131);
+        this.PageGroup8.ItemLinks.Add(this.ButtonItem132);
+        this.PageGroup8.ItemLinks.Add(this.ButtonItem133);
+        this.PageGroup8.ItemLinks.Add(this.ButtonItem134);
+        this.PageGroup8.ItemLinks.Add(this.ButtonItem135);
+        this.PageGroup8.ItemLinks.Add(this.ButtonItem136);
         this.PageGroup8.Name = "PageGroup8";
         this.PageGroup8.Text = "PageGroup8";
         // 
         // PageGroup9
         // 
+        this.PageGroup9.ItemLinks.Add(this.ButtonItem137);
+        this.PageGroup9.ItemLinks.Add(this.ButtonItem138);
+        this.PageGroup9.ItemLinks.Add(this.ButtonItem139);
+        this.PageGroup9.ItemLinks.Add(this.ButtonItem140);
+        this.PageGroup9.ItemLinks.Add(this.ButtonItem141);
+        this.PageGroup9.ItemLinks.Add(this.ButtonItem142);
         this.PageGroup9.Name = "PageGroup9";
         this.PageGroup9.Text = "PageGroup9";
         // 
         // PageGroup10
         // 
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem36);
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem37);
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem38);
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem39);
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem41);
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem42);
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem43);
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem44);
+        this.PageGroup10.ItemLinks.Add(this.ButtonItem45);
         this.PageGroup10.Name = "PageGroup10";
         this.PageGroup10.Text = "PageGroup10";
         // 
         // PageGroup11
         // 
+        this.PageGroup11.ItemLinks.Add(this.ButtonItem59);
+        this.PageGroup11.ItemLinks.Add(this.ButtonItem61);
+        this.PageGroup11.ItemLinks.Add(this.ButtonItem62);
+        this.PageGroup11.ItemLinks.Add(this.ButtonItem63);
+        this.PageGroup11.ItemLinks.Add(this.ButtonItem64);
+        this.PageGroup11.ItemLinks.Add(this.ButtonItem65);
+        this.PageGroup11.ItemLinks.Add(this.ButtonItem98);
         this.PageGroup11.Name = "PageGroup11";
         this.PageGroup11.Text = "PageGroup11";
         // 
         // PageGroup12
         // 
+        this.PageGroup12.ItemLinks.Add(this.ButtonItem113);
+        this.PageGroup12.ItemLinks.Add(this.ButtonItem114);
+        this.PageGroup12.ItemLinks.Add(this.ButtonItem115);
+        this.PageGroup12.ItemLinks.Add(this.ButtonItem116);
+        this.PageGroup12.ItemLinks.Add(this.ButtonItem117);
+        this.PageGroup12.ItemLinks.Add(this.ButtonItem118);
         this.PageGroup12.Name = "PageGroup12";
         this.PageGroup12.Text = "PageGroup12";
         // 
@@ -272,16 +825,38 @@ partial class DiagramRibbonForm
         // 
         // PageGroup13
         // 
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem119);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem120);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem121);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem122);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem123);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem124);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem125);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem126);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem127);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem128);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem129);
+        this.PageGroup13.ItemLinks.Add(this.ButtonItem130);
         this.PageGroup13.Name = "PageGroup13";
         this.PageGroup13.Text = "PageGroup13";
         // 
         // PageGroup14
         // 
+        this.PageGroup14.ItemLinks.Add(this.ButtonItem153);
+        this.PageGroup14.ItemLinks.Add(this.ButtonItem154);
+        this.PageGroup14.ItemLinks.Add(this.ButtonItem155);
+        this.PageGroup14.ItemLinks.Add(this.ButtonItem156);
+        this.PageGroup14.ItemLinks.Add(this.ButtonItem157);
+        this.PageGroup14.ItemLinks.Add(this.ButtonItem158);
+        this.PageGroup14.ItemLinks.Add(this.CheckItem4);
         this.PageGroup14.Name = "PageGroup14";
         this.PageGroup14.Text = "PageGroup14";
         // 
         // PageGroup15
         // 
+        this.PageGroup15.ItemLinks.Add(this.ButtonItem173);
+        this.PageGroup15.ItemLinks.Add(this.ButtonItem261);
+        this.PageGroup15.ItemLinks.Add(this.ButtonItem262);
         this.PageGroup15.Name = "PageGroup15";
         this.PageGroup15.Text = "PageGroup15";
         // 
@@ -579,6 +1154,35 @@ partial class DiagramRibbonForm
             this.TreeColumn20});
         this.ToolSet1.Dock = System.Windows.Forms.DockStyle.Fill;
         this.ToolSet1.Name = "ToolSet1";
+        this.ToolSet1.BeginUnboundLoad();
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600055822)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600055836)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600055864)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600056022)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600056049)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600055958)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600055985)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600063827)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600063851)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600063748)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600063779)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600063802)}, -1);
+        this.ToolSet1.AppendNode(new object[] {
+            ResourceStrings.GetString(600063957)}, -1);
+        this.ToolSet1.EndUnboundLoad();
+        this.ToolSet1.DoubleClick += new System.EventHandler(this.ShowDiagramForFocusedNode);
         // 
         // TreeColumn20
         // 
@@ -739,6 +1343,10 @@ partial class DiagramRibbonForm
         this.LibraryView9.Document = this.LibraryDocument9;
         this.LibraryView9.Name = "LibraryView9";
         // 
+        // XPCollection4
+        // 
+        this.XPCollection4.ObjectType = typeof(SoftwareSystemDesignModeling.SystemComponent);
+        // 
         // TabbedMdiManager
         // 
         this.TabbedMdiManager.MdiParent = this;
@@ -759,6 +1367,7 @@ partial class DiagramRibbonForm
         this.Ribbon = this.RibbonControl;
         this.Text = "DiagramRibbonForm";
         this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+        this.Load += new System.EventHandler(this.DiagramRibbonForm_Load);
         this.DockPanelA.ResumeLayout(false);
         this.DockPanelD.ResumeLayout(false);
         this.DockPanelE.ResumeLayout(false);
