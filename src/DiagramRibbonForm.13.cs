@@ -16,7 +16,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 {
     /// <summary>
     /// Flips the vertical ruler of whichever of the thirteen diagram views belongs to the active
-    /// window, then sets ButtonItem252's caption to match the new state. The window is matched by
+    /// window, then sets ButtonItem253's caption to match the new state. The window is matched by
     /// comparing activeFormText with each form's Text, not by object reference. If no form's Text
     /// matches, nothing changes, not even the caption. If several forms share the same Text, every
     /// one of them is toggled, and the caption reflects the last one matched.
@@ -41,16 +41,16 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                 // Only the vertical ruler is touched. The horizontal ruler keeps whatever state it
                 // had.
                 this.diagramView1.VerticalRuler.Visible = false;
-                // ButtonItem252 is a single shared button, so its caption follows the view just
+                // ButtonItem253 is a single shared button, so its caption follows the view just
                 // toggled. It is not updated here when the active window changes without a click.
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             // This is a separate if rather than an else. That is only correct because flag2 was
             // captured before the first branch ran.
             if (!flag2)
             {
                 this.diagramView1.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         // The blocks do not return after a match. Each later form is still tested, so every form
@@ -61,12 +61,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView2.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView2.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm3 != null) && (this.activeFormText == this.diagramForm3.Text))
@@ -75,12 +75,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView3.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView3.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm4 != null) && (this.activeFormText == this.diagramForm4.Text))
@@ -89,12 +89,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView4.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView4.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm5 != null) && (this.activeFormText == this.diagramForm5.Text))
@@ -103,12 +103,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView5.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView5.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm6 != null) && (this.activeFormText == this.diagramForm6.Text))
@@ -117,12 +117,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView6.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView6.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm7 != null) && (this.activeFormText == this.diagramForm7.Text))
@@ -131,12 +131,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView7.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView7.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm8 != null) && (this.activeFormText == this.diagramForm8.Text))
@@ -145,12 +145,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView8.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView8.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm9 != null) && (this.activeFormText == this.diagramForm9.Text))
@@ -159,12 +159,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView9.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView9.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm10 != null) && (this.activeFormText == this.diagramForm10.Text))
@@ -173,12 +173,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView10.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView10.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm11 != null) && (this.activeFormText == this.diagramForm11.Text))
@@ -187,12 +187,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView11.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView11.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         if ((this.diagramForm12 != null) && (this.activeFormText == this.diagramForm12.Text))
@@ -201,12 +201,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView12.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView12.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
         // Thirteen is a fixed limit: a diagram window held outside diagramForm1 to diagramForm13
@@ -217,12 +217,12 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (flag2)
             {
                 this.diagramView13.VerticalRuler.Visible = false;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600107310);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
             if (!flag2)
             {
                 this.diagramView13.VerticalRuler.Visible = true;
-                this.ButtonItem252.Caption = ResourceStrings.mdr(600549354);
+                this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
             }
         }
     }

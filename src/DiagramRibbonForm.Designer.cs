@@ -184,6 +184,43 @@ partial class DiagramRibbonForm
         this.ButtonItem262 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem471 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem472 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem186 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem187 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem188 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem189 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem190 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem191 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem192 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem193 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem194 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem195 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem196 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem197 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem198 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem199 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem200 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem201 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem202 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem203 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem204 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem205 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem206 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem207 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem208 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem209 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem210 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem211 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem212 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem213 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem214 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem252 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem253 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem99 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem105 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem215 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem216 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem217 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem218 = new DevExpress.XtraBars.BarButtonItem();
         this.ActionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.DockPanelA.SuspendLayout();
         this.DockPanelD.SuspendLayout();
@@ -264,9 +301,46 @@ partial class DiagramRibbonForm
             this.ButtonItem261,
             this.ButtonItem262,
             this.ButtonItem471,
-            this.ButtonItem472});
+            this.ButtonItem472,
+            this.ButtonItem186,
+            this.ButtonItem187,
+            this.ButtonItem188,
+            this.ButtonItem189,
+            this.ButtonItem190,
+            this.ButtonItem191,
+            this.ButtonItem192,
+            this.ButtonItem193,
+            this.ButtonItem194,
+            this.ButtonItem195,
+            this.ButtonItem196,
+            this.ButtonItem197,
+            this.ButtonItem198,
+            this.ButtonItem199,
+            this.ButtonItem200,
+            this.ButtonItem201,
+            this.ButtonItem202,
+            this.ButtonItem203,
+            this.ButtonItem204,
+            this.ButtonItem205,
+            this.ButtonItem206,
+            this.ButtonItem207,
+            this.ButtonItem208,
+            this.ButtonItem209,
+            this.ButtonItem210,
+            this.ButtonItem211,
+            this.ButtonItem212,
+            this.ButtonItem213,
+            this.ButtonItem214,
+            this.ButtonItem252,
+            this.ButtonItem253,
+            this.ButtonItem99,
+            this.ButtonItem105,
+            this.ButtonItem215,
+            this.ButtonItem216,
+            this.ButtonItem217,
+            this.ButtonItem218});
         this.RibbonControl.Location = new System.Drawing.Point(0, 0);
-        this.RibbonControl.MaxItemId = 65;
+        this.RibbonControl.MaxItemId = 102;
         this.RibbonControl.Name = "RibbonControl";
         this.RibbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.RibbonPage1,
@@ -681,6 +755,265 @@ partial class DiagramRibbonForm
         this.ButtonItem472.Name = "ButtonItem472";
         this.ButtonItem472.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnConnectorToolClick);
         // 
+        // ButtonItem186
+        // 
+        this.ButtonItem186.Caption = "ButtonItem186";
+        this.ButtonItem186.Id = 65;
+        this.ButtonItem186.Name = "ButtonItem186";
+        this.ButtonItem186.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableAllTools);
+        // 
+        // ButtonItem187
+        // 
+        this.ButtonItem187.Caption = "ButtonItem187";
+        this.ButtonItem187.Id = 66;
+        this.ButtonItem187.Name = "ButtonItem187";
+        this.ButtonItem187.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnablePanToolOnAllViews);
+        // 
+        // ButtonItem188
+        // 
+        this.ButtonItem188.Caption = "ButtonItem188";
+        this.ButtonItem188.Id = 67;
+        this.ButtonItem188.Name = "ButtonItem188";
+        this.ButtonItem188.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateTextTool);
+        // 
+        // ButtonItem189
+        // 
+        this.ButtonItem189.Caption = "ButtonItem189";
+        this.ButtonItem189.Id = 68;
+        this.ButtonItem189.Name = "ButtonItem189";
+        this.ButtonItem189.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateLineTool);
+        // 
+        // ButtonItem190
+        // 
+        this.ButtonItem190.Caption = "ButtonItem190";
+        this.ButtonItem190.Id = 69;
+        this.ButtonItem190.Name = "ButtonItem190";
+        this.ButtonItem190.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateCircularArcTool);
+        // 
+        // ButtonItem191
+        // 
+        this.ButtonItem191.Caption = "ButtonItem191";
+        this.ButtonItem191.Id = 70;
+        this.ButtonItem191.Name = "ButtonItem191";
+        this.ButtonItem191.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateRectangleTool);
+        // 
+        // ButtonItem192
+        // 
+        this.ButtonItem192.Caption = "ButtonItem192";
+        this.ButtonItem192.Id = 71;
+        this.ButtonItem192.Name = "ButtonItem192";
+        this.ButtonItem192.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreatePolylineTool);
+        // 
+        // ButtonItem193
+        // 
+        this.ButtonItem193.Caption = "ButtonItem193";
+        this.ButtonItem193.Id = 72;
+        this.ButtonItem193.Name = "ButtonItem193";
+        this.ButtonItem193.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateEllipseTool);
+        // 
+        // ButtonItem194
+        // 
+        this.ButtonItem194.Caption = "ButtonItem194";
+        this.ButtonItem194.Id = 73;
+        this.ButtonItem194.Name = "ButtonItem194";
+        this.ButtonItem194.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateConnectorTool);
+        // 
+        // ButtonItem195
+        // 
+        this.ButtonItem195.Caption = "ButtonItem195";
+        this.ButtonItem195.Id = 74;
+        this.ButtonItem195.Name = "ButtonItem195";
+        this.ButtonItem195.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateConnectorVariantTool);
+        // 
+        // ButtonItem196
+        // 
+        this.ButtonItem196.Caption = "ButtonItem196";
+        this.ButtonItem196.Id = 75;
+        this.ButtonItem196.Name = "ButtonItem196";
+        this.ButtonItem196.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeTwo);
+        // 
+        // ButtonItem197
+        // 
+        this.ButtonItem197.Caption = "ButtonItem197";
+        this.ButtonItem197.Id = 76;
+        this.ButtonItem197.Name = "ButtonItem197";
+        this.ButtonItem197.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeZero);
+        // 
+        // ButtonItem198
+        // 
+        this.ButtonItem198.Caption = "ButtonItem198";
+        this.ButtonItem198.Id = 77;
+        this.ButtonItem198.Name = "ButtonItem198";
+        this.ButtonItem198.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeSeven);
+        // 
+        // ButtonItem199
+        // 
+        this.ButtonItem199.Caption = "ButtonItem199";
+        this.ButtonItem199.Id = 78;
+        this.ButtonItem199.Name = "ButtonItem199";
+        this.ButtonItem199.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeFive);
+        // 
+        // ButtonItem200
+        // 
+        this.ButtonItem200.Caption = "ButtonItem200";
+        this.ButtonItem200.Id = 79;
+        this.ButtonItem200.Name = "ButtonItem200";
+        this.ButtonItem200.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameWidth);
+        // 
+        // ButtonItem201
+        // 
+        this.ButtonItem201.Caption = "ButtonItem201";
+        this.ButtonItem201.Id = 80;
+        this.ButtonItem201.Name = "ButtonItem201";
+        this.ButtonItem201.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameHeight);
+        // 
+        // ButtonItem202
+        // 
+        this.ButtonItem202.Caption = "ButtonItem202";
+        this.ButtonItem202.Id = 81;
+        this.ButtonItem202.Name = "ButtonItem202";
+        this.ButtonItem202.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameSize);
+        // 
+        // ButtonItem203
+        // 
+        this.ButtonItem203.Caption = "ButtonItem203";
+        this.ButtonItem203.Id = 82;
+        this.ButtonItem203.Name = "ButtonItem203";
+        this.ButtonItem203.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CenterHorizontally);
+        // 
+        // ButtonItem204
+        // 
+        this.ButtonItem204.Caption = "ButtonItem204";
+        this.ButtonItem204.Id = 83;
+        this.ButtonItem204.Name = "ButtonItem204";
+        this.ButtonItem204.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CenterVertically);
+        // 
+        // ButtonItem205
+        // 
+        this.ButtonItem205.Caption = "ButtonItem205";
+        this.ButtonItem205.Id = 84;
+        this.ButtonItem205.Name = "ButtonItem205";
+        this.ButtonItem205.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo300Percent);
+        // 
+        // ButtonItem206
+        // 
+        this.ButtonItem206.Caption = "ButtonItem206";
+        this.ButtonItem206.Id = 85;
+        this.ButtonItem206.Name = "ButtonItem206";
+        this.ButtonItem206.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo200Percent);
+        // 
+        // ButtonItem207
+        // 
+        this.ButtonItem207.Caption = "ButtonItem207";
+        this.ButtonItem207.Id = 86;
+        this.ButtonItem207.Name = "ButtonItem207";
+        this.ButtonItem207.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo150Percent);
+        // 
+        // ButtonItem208
+        // 
+        this.ButtonItem208.Caption = "ButtonItem208";
+        this.ButtonItem208.Id = 87;
+        this.ButtonItem208.Name = "ButtonItem208";
+        this.ButtonItem208.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomActualSize);
+        // 
+        // ButtonItem209
+        // 
+        this.ButtonItem209.Caption = "ButtonItem209";
+        this.ButtonItem209.Id = 88;
+        this.ButtonItem209.Name = "ButtonItem209";
+        this.ButtonItem209.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomThreeQuarters);
+        // 
+        // ButtonItem210
+        // 
+        this.ButtonItem210.Caption = "ButtonItem210";
+        this.ButtonItem210.Id = 89;
+        this.ButtonItem210.Name = "ButtonItem210";
+        this.ButtonItem210.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomHalf);
+        // 
+        // ButtonItem211
+        // 
+        this.ButtonItem211.Caption = "ButtonItem211";
+        this.ButtonItem211.Id = 90;
+        this.ButtonItem211.Name = "ButtonItem211";
+        this.ButtonItem211.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout1);
+        // 
+        // ButtonItem212
+        // 
+        this.ButtonItem212.Caption = "ButtonItem212";
+        this.ButtonItem212.Id = 91;
+        this.ButtonItem212.Name = "ButtonItem212";
+        this.ButtonItem212.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout2);
+        // 
+        // ButtonItem213
+        // 
+        this.ButtonItem213.Caption = "ButtonItem213";
+        this.ButtonItem213.Id = 92;
+        this.ButtonItem213.Name = "ButtonItem213";
+        this.ButtonItem213.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout3);
+        // 
+        // ButtonItem214
+        // 
+        this.ButtonItem214.Caption = "ButtonItem214";
+        this.ButtonItem214.Id = 93;
+        this.ButtonItem214.Name = "ButtonItem214";
+        this.ButtonItem214.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout4);
+        // 
+        // ButtonItem252
+        // 
+        this.ButtonItem252.Caption = "ButtonItem252";
+        this.ButtonItem252.Id = 94;
+        this.ButtonItem252.Name = "ButtonItem252";
+        this.ButtonItem252.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleHorizontalRuler);
+        // 
+        // ButtonItem253
+        // 
+        this.ButtonItem253.Caption = "ButtonItem253";
+        this.ButtonItem253.Id = 95;
+        this.ButtonItem253.Name = "ButtonItem253";
+        this.ButtonItem253.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleRulers);
+        // 
+        // ButtonItem99
+        // 
+        this.ButtonItem99.Caption = "ButtonItem99";
+        this.ButtonItem99.Id = 96;
+        this.ButtonItem99.Name = "ButtonItem99";
+        this.ButtonItem99.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleGrids);
+        // 
+        // ButtonItem105
+        // 
+        this.ButtonItem105.Caption = "ButtonItem105";
+        this.ButtonItem105.Id = 97;
+        this.ButtonItem105.Name = "ButtonItem105";
+        this.ButtonItem105.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.TogglePorts);
+        // 
+        // ButtonItem215
+        // 
+        this.ButtonItem215.Caption = "ButtonItem215";
+        this.ButtonItem215.Id = 98;
+        this.ButtonItem215.Name = "ButtonItem215";
+        this.ButtonItem215.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand134);
+        // 
+        // ButtonItem216
+        // 
+        this.ButtonItem216.Caption = "ButtonItem216";
+        this.ButtonItem216.Id = 99;
+        this.ButtonItem216.Name = "ButtonItem216";
+        this.ButtonItem216.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand135);
+        // 
+        // ButtonItem217
+        // 
+        this.ButtonItem217.Caption = "ButtonItem217";
+        this.ButtonItem217.Id = 100;
+        this.ButtonItem217.Name = "ButtonItem217";
+        this.ButtonItem217.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand136);
+        // 
+        // ButtonItem218
+        // 
+        this.ButtonItem218.Caption = "ButtonItem218";
+        this.ButtonItem218.Id = 101;
+        this.ButtonItem218.Name = "ButtonItem218";
+        this.ButtonItem218.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand137);
+        // 
         // ActionMenuItem
         // 
         this.ActionMenuItem.Name = "ActionMenuItem";
@@ -862,16 +1195,30 @@ partial class DiagramRibbonForm
         // 
         // PageGroup16
         // 
+        this.PageGroup16.ItemLinks.Add(this.ButtonItem186);
+        this.PageGroup16.ItemLinks.Add(this.ButtonItem187);
         this.PageGroup16.Name = "PageGroup16";
         this.PageGroup16.Text = "PageGroup16";
         // 
         // PageGroup17
         // 
+        this.PageGroup17.ItemLinks.Add(this.ButtonItem188);
+        this.PageGroup17.ItemLinks.Add(this.ButtonItem189);
+        this.PageGroup17.ItemLinks.Add(this.ButtonItem190);
+        this.PageGroup17.ItemLinks.Add(this.ButtonItem191);
+        this.PageGroup17.ItemLinks.Add(this.ButtonItem192);
+        this.PageGroup17.ItemLinks.Add(this.ButtonItem193);
         this.PageGroup17.Name = "PageGroup17";
         this.PageGroup17.Text = "PageGroup17";
         // 
         // PageGroup18
         // 
+        this.PageGroup18.ItemLinks.Add(this.ButtonItem194);
+        this.PageGroup18.ItemLinks.Add(this.ButtonItem195);
+        this.PageGroup18.ItemLinks.Add(this.ButtonItem196);
+        this.PageGroup18.ItemLinks.Add(this.ButtonItem197);
+        this.PageGroup18.ItemLinks.Add(this.ButtonItem198);
+        this.PageGroup18.ItemLinks.Add(this.ButtonItem199);
         this.PageGroup18.Name = "PageGroup18";
         this.PageGroup18.Text = "PageGroup18";
         // 
@@ -889,26 +1236,49 @@ partial class DiagramRibbonForm
         // 
         // PageGroup19
         // 
+        this.PageGroup19.ItemLinks.Add(this.ButtonItem200);
+        this.PageGroup19.ItemLinks.Add(this.ButtonItem201);
+        this.PageGroup19.ItemLinks.Add(this.ButtonItem202);
+        this.PageGroup19.ItemLinks.Add(this.ButtonItem203);
+        this.PageGroup19.ItemLinks.Add(this.ButtonItem204);
         this.PageGroup19.Name = "PageGroup19";
         this.PageGroup19.Text = "PageGroup19";
         // 
         // PageGroup20
         // 
+        this.PageGroup20.ItemLinks.Add(this.ButtonItem205);
+        this.PageGroup20.ItemLinks.Add(this.ButtonItem206);
+        this.PageGroup20.ItemLinks.Add(this.ButtonItem207);
+        this.PageGroup20.ItemLinks.Add(this.ButtonItem208);
+        this.PageGroup20.ItemLinks.Add(this.ButtonItem209);
+        this.PageGroup20.ItemLinks.Add(this.ButtonItem210);
         this.PageGroup20.Name = "PageGroup20";
         this.PageGroup20.Text = "PageGroup20";
         // 
         // PageGroup21
         // 
+        this.PageGroup21.ItemLinks.Add(this.ButtonItem211);
+        this.PageGroup21.ItemLinks.Add(this.ButtonItem212);
+        this.PageGroup21.ItemLinks.Add(this.ButtonItem213);
+        this.PageGroup21.ItemLinks.Add(this.ButtonItem214);
         this.PageGroup21.Name = "PageGroup21";
         this.PageGroup21.Text = "PageGroup21";
         // 
         // PageGroup22
         // 
+        this.PageGroup22.ItemLinks.Add(this.ButtonItem252);
+        this.PageGroup22.ItemLinks.Add(this.ButtonItem253);
+        this.PageGroup22.ItemLinks.Add(this.ButtonItem99);
+        this.PageGroup22.ItemLinks.Add(this.ButtonItem105);
         this.PageGroup22.Name = "PageGroup22";
         this.PageGroup22.Text = "PageGroup22";
         // 
         // PageGroup23
         // 
+        this.PageGroup23.ItemLinks.Add(this.ButtonItem215);
+        this.PageGroup23.ItemLinks.Add(this.ButtonItem216);
+        this.PageGroup23.ItemLinks.Add(this.ButtonItem217);
+        this.PageGroup23.ItemLinks.Add(this.ButtonItem218);
         this.PageGroup23.Name = "PageGroup23";
         this.PageGroup23.Text = "PageGroup23";
         // 

@@ -68,6 +68,7 @@ namespace Nevron.Diagram.Extensions
                 case "text": s = new NTextShape(null, x, y, w, h); break;
                 case "line": s = new NLineShape(a.X, a.Y, b.X, b.Y); break;
                 case "arc": s = new NCircularArcShape(a.X, a.Y, b.X, b.Y, (float?)e.Attribute("sweep") ?? 90); break;
+                case "step3": s = new NStep3Connector { start = a, end = b, VerticalFirst = (bool?)e.Attribute("vertical") ?? false }; break;
                 case "step2": s = new NStep2Connector { start = a, end = b, VerticalFirst = (bool?)e.Attribute("vertical") ?? false }; break;
                 case "polyline":
                     List<PointF> pts = new List<PointF> { a };
@@ -125,7 +126,7 @@ namespace Nevron.Diagram.Extensions
         {
             RectangleF r = s.GetBounds();
             string type = s is NEllipseShape ? "ellipse" : s is NTextShape ? "text" : s is NCompositeShape ? "composite" : s is NGroup ? "group" : s is NLineShape ? "line"
-                : s is NCircularArcShape ? "arc" : s is NStep2Connector ? "step2" : s is NPolylineShape ? "polyline" : "rectangle";
+                : s is NCircularArcShape ? "arc" : s is NStep3Connector ? "step3" : s is NStep2Connector ? "step2" : s is NPolylineShape ? "polyline" : "rectangle";
             XElement e = new XElement("shape", new XAttribute("type", type), new XAttribute("id", ids[s]));
             N1DShape line = s as N1DShape;
             if (line == null) e.Add(new XAttribute("x", r.X), new XAttribute("y", r.Y), new XAttribute("width", r.Width), new XAttribute("height", r.Height));

@@ -14,7 +14,7 @@ namespace Nevron.Diagram.WinForm
             ToolCreateText = "Create Text", ToolCreateLine = "Create Line", ToolCreateCircularArc = "Create Circular Arc", ToolCreateRectangle = "Create Rectangle",
             ToolCreatePolyline = "Create Polyline", ToolCreateEllipse = "Create Ellipse", ToolCreateConnector = "Create Connector", ToolPan = "Pan";
     }
-    /// <summary>How a drawn connector is routed: a straight line (with or without an arrow) or two orthogonal segments.</summary>
+    /// <summary>How a drawn connector is routed: a straight line (with or without an arrow) or two or three orthogonal segments.</summary>
     public enum ConnectorType { Line, SingleArrow, SideToSide, SideToTop, TopToBottom, TopBottomToSide }
     public class NCreateConnectorTool : NTool
     {

@@ -423,7 +423,8 @@ namespace Nevron.Diagram.WinForm
             {
                 ConnectorType type = ((NCreateConnectorTool)Controller.Tools.GetToolByName(tool)).ConnectorType;
                 N1DShape c = type == ConnectorType.Line || type == ConnectorType.SingleArrow ? (N1DShape)new NLineShape(a.X, a.Y, b.X, b.Y)
-                    : new NStep2Connector { start = a, end = b, VerticalFirst = type == ConnectorType.TopToBottom || type == ConnectorType.TopBottomToSide };
+                    : type == ConnectorType.SideToSide || type == ConnectorType.TopToBottom ? new NStep3Connector { start = a, end = b, VerticalFirst = type == ConnectorType.TopToBottom }
+                    : new NStep2Connector { start = a, end = b, VerticalFirst = type == ConnectorType.TopBottomToSide };
                 c.EndArrow = type != ConnectorType.Line;
                 Glue(c, c.StartPlug, a); Glue(c, c.EndPlug, b);
                 Insert(c);
