@@ -3,7 +3,7 @@ using System.Windows.Forms;
 /// <summary>
 /// The open project's name and folders.
 /// </summary>
-internal static class DataPaths
+internal static partial class DataPaths
 {
     public static string projectName;
     public static bool projectNameDirty;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 /// <summary>
 /// The program's message boxes.
 /// </summary>
-internal static class MessageDialogs
+internal static partial class MessageDialogs
 {
     public static void Show(string message, string caption)
     {

@@ -153,7 +153,7 @@ public class DialogTests
                         Dialogs.Answer(ResourceStrings.GetString(600088334), "OK");
                         Ui.Get<Button>(form, "openSimpleButton").PerformClick();
                     });
-                    Dialogs.Click(main, "ButtonItem471");
+                    Dialogs.Click(main, "ButtonItem3");
                     Assert.True(main.IsDisposed);
                 }
             });
@@ -241,7 +241,7 @@ public class DialogTests
                     Ui.Get<Button>(form, "openSimpleButton").PerformClick();
                     Assert.False(form.Visible);
                 });
-                Dialogs.Click(main, "ButtonItem471");
+                Dialogs.Click(main, "ButtonItem3");
                 Assert.False(main.IsDisposed);
             }
         });
