@@ -90,8 +90,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
 		}
 		if ((diagramForm12 != null) && (activeFormText == diagramForm12.Text))
 		{
-			batchFormat = new NBatchFormat(diagramDocument13);
-			selectedNodes = diagramView13.Selection.Nodes;
+			batchFormat = new NBatchFormat(diagramDocument12);
+			selectedNodes = diagramView12.Selection.Nodes;
 			batchFormat.Build(selectedNodes);
 		}
 		if ((diagramForm13 != null) && (activeFormText == diagramForm13.Text))
@@ -217,8 +217,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
 		}
 		if ((diagramForm12 != null) && (activeFormText == diagramForm12.Text))
 		{
-			batchFormat = new NBatchFormat(diagramDocument13);
-			selectedNodes = diagramView13.Selection.Nodes;
+			batchFormat = new NBatchFormat(diagramDocument12);
+			selectedNodes = diagramView12.Selection.Nodes;
 			batchFormat.Build(selectedNodes);
 		}
 		if ((diagramForm13 != null) && (activeFormText == diagramForm13.Text))

@@ -370,14 +370,14 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
 	}
 
 	/// <summary>
-	/// Chooses a context menu from the Tag of the anchor node in diagramView1's selection. Tags are
+	/// Chooses a context menu from the Tag of the anchor node in the clicked view's selection. Tags are
 	/// compared as strings from ToString.
 	/// </summary>
 	private void ShowShapeContextMenu(object sender, MouseEventArgs e)
 	{
 		// The as cast gives null when the anchor is missing or is not an NShape, and that case is
 		// handled like an untagged shape.
-		NShape shape = diagramView1.Selection.AnchorNode as NShape;
+		NShape shape = ((NDrawingView)sender).Selection.AnchorNode as NShape;
 		// Short-circuit order matters, because Tag must be checked for null before ToString is
 		// called on it. A missing shape, a null Tag and an empty tag all lead to ContextMenu8.
 		if (((shape == null) || (shape.Tag == null)) || (shape.Tag.ToString() == string.Empty))

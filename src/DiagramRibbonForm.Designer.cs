@@ -185,10 +185,60 @@ partial class DiagramRibbonForm
         this.ButtonItem471 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem472 = new DevExpress.XtraBars.BarButtonItem();
         this.ActionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+        this.ButtonItem301 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem302 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem303 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem304 = new DevExpress.XtraBars.BarButtonItem();
+        this.pos = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem305 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem161 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem162 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem306 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem307 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem308 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem309 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem310 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem311 = new DevExpress.XtraBars.BarButtonItem();
+        this.ContextMenu2 = new System.Windows.Forms.ContextMenuStrip(this.Components);
+        this.ContextMenu3 = new System.Windows.Forms.ContextMenuStrip(this.Components);
+        this.ContextMenu4 = new System.Windows.Forms.ContextMenuStrip(this.Components);
+        this.ContextMenu5 = new System.Windows.Forms.ContextMenuStrip(this.Components);
+        this.ContextMenu6 = new System.Windows.Forms.ContextMenuStrip(this.Components);
+        this.ContextMenu7 = new System.Windows.Forms.ContextMenuStrip(this.Components);
+        this.ContextMenu8 = new System.Windows.Forms.ContextMenuStrip(this.Components);
+        this.MenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
+        this.Separator2 = new System.Windows.Forms.ToolStripSeparator();
+        this.MenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem11 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem12 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem14 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem15 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem16 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem17 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem18 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem19 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem20 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem21 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+        this.MenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+        this.Separator1 = new System.Windows.Forms.ToolStripSeparator();
+        this.MenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
         this.DockPanelA.SuspendLayout();
         this.DockPanelD.SuspendLayout();
         this.DockPanelE.SuspendLayout();
         this.DockPanelF.SuspendLayout();
+        this.ContextMenu2.SuspendLayout();
+        this.ContextMenu3.SuspendLayout();
+        this.ContextMenu4.SuspendLayout();
+        this.ContextMenu5.SuspendLayout();
+        this.ContextMenu6.SuspendLayout();
+        this.ContextMenu7.SuspendLayout();
+        this.ContextMenu8.SuspendLayout();
         ((System.ComponentModel.ISupportInitialize)(this.XPCollection1)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.XPCollection2)).BeginInit();
         ((System.ComponentModel.ISupportInitialize)(this.XPCollection3)).BeginInit();
@@ -264,7 +314,21 @@ partial class DiagramRibbonForm
             this.ButtonItem261,
             this.ButtonItem262,
             this.ButtonItem471,
-            this.ButtonItem472});
+            this.ButtonItem472,
+            this.ButtonItem301,
+            this.ButtonItem302,
+            this.ButtonItem303,
+            this.ButtonItem304,
+            this.pos,
+            this.ButtonItem305,
+            this.ButtonItem161,
+            this.ButtonItem162,
+            this.ButtonItem306,
+            this.ButtonItem307,
+            this.ButtonItem308,
+            this.ButtonItem309,
+            this.ButtonItem310,
+            this.ButtonItem311});
         this.RibbonControl.Location = new System.Drawing.Point(0, 0);
         this.RibbonControl.MaxItemId = 65;
         this.RibbonControl.Name = "RibbonControl";
@@ -336,72 +400,84 @@ partial class DiagramRibbonForm
         this.ButtonItem131.Caption = "ButtonItem131";
         this.ButtonItem131.Id = 7;
         this.ButtonItem131.Name = "ButtonItem131";
+        this.ButtonItem131.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignHorzLeftButton_ItemClick);
         // 
         // ButtonItem132
         // 
         this.ButtonItem132.Caption = "ButtonItem132";
         this.ButtonItem132.Id = 8;
         this.ButtonItem132.Name = "ButtonItem132";
+        this.ButtonItem132.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignHorzCenterButton_ItemClick);
         // 
         // ButtonItem133
         // 
         this.ButtonItem133.Caption = "ButtonItem133";
         this.ButtonItem133.Id = 9;
         this.ButtonItem133.Name = "ButtonItem133";
+        this.ButtonItem133.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignHorzRightButton_ItemClick);
         // 
         // ButtonItem134
         // 
         this.ButtonItem134.Caption = "ButtonItem134";
         this.ButtonItem134.Id = 10;
         this.ButtonItem134.Name = "ButtonItem134";
+        this.ButtonItem134.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesTop);
         // 
         // ButtonItem135
         // 
         this.ButtonItem135.Caption = "ButtonItem135";
         this.ButtonItem135.Id = 11;
         this.ButtonItem135.Name = "ButtonItem135";
+        this.ButtonItem135.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesCenterVertically);
         // 
         // ButtonItem136
         // 
         this.ButtonItem136.Caption = "ButtonItem136";
         this.ButtonItem136.Id = 12;
         this.ButtonItem136.Name = "ButtonItem136";
+        this.ButtonItem136.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesBottom);
         // 
         // ButtonItem137
         // 
         this.ButtonItem137.Caption = "ButtonItem137";
         this.ButtonItem137.Id = 13;
         this.ButtonItem137.Name = "ButtonItem137";
+        this.ButtonItem137.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EqualizeHorizontalSpacingClick);
         // 
         // ButtonItem138
         // 
         this.ButtonItem138.Caption = "ButtonItem138";
         this.ButtonItem138.Id = 14;
         this.ButtonItem138.Name = "ButtonItem138";
+        this.ButtonItem138.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.IncreaseHorizontalSpacingClick);
         // 
         // ButtonItem139
         // 
         this.ButtonItem139.Caption = "ButtonItem139";
         this.ButtonItem139.Id = 15;
         this.ButtonItem139.Name = "ButtonItem139";
+        this.ButtonItem139.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DecreaseHorizontalSpacingClick);
         // 
         // ButtonItem140
         // 
         this.ButtonItem140.Caption = "ButtonItem140";
         this.ButtonItem140.Id = 16;
         this.ButtonItem140.Name = "ButtonItem140";
+        this.ButtonItem140.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EqualizeVerticalSpacingClick);
         // 
         // ButtonItem141
         // 
         this.ButtonItem141.Caption = "ButtonItem141";
         this.ButtonItem141.Id = 17;
         this.ButtonItem141.Name = "ButtonItem141";
+        this.ButtonItem141.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.IncreaseVerticalSpacingClick);
         // 
         // ButtonItem142
         // 
         this.ButtonItem142.Caption = "ButtonItem142";
         this.ButtonItem142.Id = 18;
         this.ButtonItem142.Name = "ButtonItem142";
+        this.ButtonItem142.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DecreaseVerticalSpacingClick);
         // 
         // ButtonItem36
         // 
@@ -685,6 +761,291 @@ partial class DiagramRibbonForm
         // 
         this.ActionMenuItem.Name = "ActionMenuItem";
         this.ActionMenuItem.Text = "ActionMenuItem";
+        this.ActionMenuItem.Click += new System.EventHandler(this.DeleteMenuItem_Click);
+        // 
+        // ButtonItem301
+        // 
+        this.ButtonItem301.Caption = "ButtonItem301";
+        this.ButtonItem301.Id = 301;
+        this.ButtonItem301.Name = "ButtonItem301";
+        this.ButtonItem301.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesCenterHorizontally);
+        // 
+        // ButtonItem302
+        // 
+        this.ButtonItem302.Caption = "ButtonItem302";
+        this.ButtonItem302.Id = 302;
+        this.ButtonItem302.Name = "ButtonItem302";
+        this.ButtonItem302.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesRight);
+        // 
+        // ButtonItem303
+        // 
+        this.ButtonItem303.Caption = "ButtonItem303";
+        this.ButtonItem303.Id = 303;
+        this.ButtonItem303.Name = "ButtonItem303";
+        this.ButtonItem303.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesTopEdge);
+        // 
+        // ButtonItem304
+        // 
+        this.ButtonItem304.Caption = "ButtonItem304";
+        this.ButtonItem304.Id = 304;
+        this.ButtonItem304.Name = "ButtonItem304";
+        this.ButtonItem304.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CutSelection);
+        // 
+        // pos
+        // 
+        this.pos.Caption = "pos";
+        this.pos.Enabled = false;
+        this.pos.Id = 380;
+        this.pos.Name = "pos";
+        // 
+        // ButtonItem305
+        // 
+        this.ButtonItem305.Caption = "ButtonItem305";
+        this.ButtonItem305.Id = 305;
+        this.ButtonItem305.Name = "ButtonItem305";
+        this.ButtonItem305.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DeleteSelection);
+        // 
+        // ButtonItem161
+        // 
+        this.ButtonItem161.Caption = "ButtonItem161";
+        this.ButtonItem161.Enabled = false;
+        this.ButtonItem161.Id = 161;
+        this.ButtonItem161.Name = "ButtonItem161";
+        // 
+        // ButtonItem162
+        // 
+        this.ButtonItem162.Caption = "ButtonItem162";
+        this.ButtonItem162.Enabled = false;
+        this.ButtonItem162.Id = 162;
+        this.ButtonItem162.Name = "ButtonItem162";
+        // 
+        // ButtonItem306
+        // 
+        this.ButtonItem306.Caption = "ButtonItem306";
+        this.ButtonItem306.Id = 306;
+        this.ButtonItem306.Name = "ButtonItem306";
+        this.ButtonItem306.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ExportSelectionImage);
+        // 
+        // ButtonItem307
+        // 
+        this.ButtonItem307.Caption = "ButtonItem307";
+        this.ButtonItem307.Id = 307;
+        this.ButtonItem307.Name = "ButtonItem307";
+        this.ButtonItem307.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ChangeFillStyleOfSelection);
+        // 
+        // ButtonItem308
+        // 
+        this.ButtonItem308.Caption = "ButtonItem308";
+        this.ButtonItem308.Id = 308;
+        this.ButtonItem308.Name = "ButtonItem308";
+        this.ButtonItem308.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyStrokeStyle);
+        // 
+        // ButtonItem309
+        // 
+        this.ButtonItem309.Caption = "ButtonItem309";
+        this.ButtonItem309.Id = 309;
+        this.ButtonItem309.Name = "ButtonItem309";
+        this.ButtonItem309.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyTextStyle);
+        // 
+        // ButtonItem310
+        // 
+        this.ButtonItem310.Caption = "ButtonItem310";
+        this.ButtonItem310.Id = 310;
+        this.ButtonItem310.Name = "ButtonItem310";
+        this.ButtonItem310.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand66);
+        // 
+        // ButtonItem311
+        // 
+        this.ButtonItem311.Caption = "ButtonItem311";
+        this.ButtonItem311.Id = 311;
+        this.ButtonItem311.Name = "ButtonItem311";
+        this.ButtonItem311.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand67);
+        // 
+        // ContextMenu2
+        // 
+        this.ContextMenu2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuItem5,
+            this.MenuItem6,
+            this.MenuItem7,
+            this.MenuItem8,
+            this.Separator2,
+            this.ActionMenuItem});
+        this.ContextMenu2.Name = "ContextMenu2";
+        // 
+        // ContextMenu3
+        // 
+        this.ContextMenu3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuItem10,
+            this.MenuItem11,
+            this.MenuItem12});
+        this.ContextMenu3.Name = "ContextMenu3";
+        // 
+        // ContextMenu4
+        // 
+        this.ContextMenu4.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuItem13,
+            this.MenuItem14});
+        this.ContextMenu4.Name = "ContextMenu4";
+        // 
+        // ContextMenu5
+        // 
+        this.ContextMenu5.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuItem15,
+            this.MenuItem16,
+            this.MenuItem17});
+        this.ContextMenu5.Name = "ContextMenu5";
+        // 
+        // ContextMenu6
+        // 
+        this.ContextMenu6.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuItem18,
+            this.MenuItem19});
+        this.ContextMenu6.Name = "ContextMenu6";
+        // 
+        // ContextMenu7
+        // 
+        this.ContextMenu7.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuItem20,
+            this.MenuItem21});
+        this.ContextMenu7.Name = "ContextMenu7";
+        // 
+        // ContextMenu8
+        // 
+        this.ContextMenu8.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuItem1,
+            this.MenuItem2,
+            this.MenuItem3,
+            this.Separator1,
+            this.MenuItem4});
+        this.ContextMenu8.Name = "ContextMenu8";
+        // 
+        // MenuItem5
+        // 
+        this.MenuItem5.Name = "MenuItem5";
+        this.MenuItem5.Text = "MenuItem5";
+        this.MenuItem5.Click += new System.EventHandler(this.MenuItem5_Click);
+        // 
+        // MenuItem6
+        // 
+        this.MenuItem6.Name = "MenuItem6";
+        this.MenuItem6.Text = "MenuItem6";
+        this.MenuItem6.Click += new System.EventHandler(this.MenuItem6_Click);
+        // 
+        // MenuItem7
+        // 
+        this.MenuItem7.Name = "MenuItem7";
+        this.MenuItem7.Text = "MenuItem7";
+        this.MenuItem7.Click += new System.EventHandler(this.MenuItem7_Click);
+        // 
+        // MenuItem8
+        // 
+        this.MenuItem8.Name = "MenuItem8";
+        this.MenuItem8.Text = "MenuItem8";
+        this.MenuItem8.Click += new System.EventHandler(this.MenuItem8_Click);
+        // 
+        // Separator2
+        // 
+        this.Separator2.Name = "Separator2";
+        // 
+        // MenuItem10
+        // 
+        this.MenuItem10.Name = "MenuItem10";
+        this.MenuItem10.Text = "MenuItem10";
+        this.MenuItem10.Click += new System.EventHandler(this.MenuItem10_Click);
+        // 
+        // MenuItem11
+        // 
+        this.MenuItem11.Name = "MenuItem11";
+        this.MenuItem11.Text = "MenuItem11";
+        this.MenuItem11.Click += new System.EventHandler(this.MenuItem11_Click);
+        // 
+        // MenuItem12
+        // 
+        this.MenuItem12.Name = "MenuItem12";
+        this.MenuItem12.Text = "MenuItem12";
+        this.MenuItem12.Click += new System.EventHandler(this.MenuItem12_Click);
+        // 
+        // MenuItem13
+        // 
+        this.MenuItem13.Name = "MenuItem13";
+        this.MenuItem13.Text = "MenuItem13";
+        this.MenuItem13.Click += new System.EventHandler(this.MenuItem13_Click);
+        // 
+        // MenuItem14
+        // 
+        this.MenuItem14.Name = "MenuItem14";
+        this.MenuItem14.Text = "MenuItem14";
+        this.MenuItem14.Click += new System.EventHandler(this.MenuItem14_Click);
+        // 
+        // MenuItem15
+        // 
+        this.MenuItem15.Name = "MenuItem15";
+        this.MenuItem15.Text = "MenuItem15";
+        this.MenuItem15.Click += new System.EventHandler(this.MenuItem15_Click);
+        // 
+        // MenuItem16
+        // 
+        this.MenuItem16.Name = "MenuItem16";
+        this.MenuItem16.Text = "MenuItem16";
+        this.MenuItem16.Click += new System.EventHandler(this.MenuItem16_Click);
+        // 
+        // MenuItem17
+        // 
+        this.MenuItem17.Name = "MenuItem17";
+        this.MenuItem17.Text = "MenuItem17";
+        this.MenuItem17.Click += new System.EventHandler(this.MenuItem17_Click);
+        // 
+        // MenuItem18
+        // 
+        this.MenuItem18.Name = "MenuItem18";
+        this.MenuItem18.Text = "MenuItem18";
+        this.MenuItem18.Click += new System.EventHandler(this.MenuItem18_Click);
+        // 
+        // MenuItem19
+        // 
+        this.MenuItem19.Name = "MenuItem19";
+        this.MenuItem19.Text = "MenuItem19";
+        this.MenuItem19.Click += new System.EventHandler(this.MenuItem19_Click);
+        // 
+        // MenuItem20
+        // 
+        this.MenuItem20.Name = "MenuItem20";
+        this.MenuItem20.Text = "MenuItem20";
+        this.MenuItem20.Click += new System.EventHandler(this.MenuItem20_Click);
+        // 
+        // MenuItem21
+        // 
+        this.MenuItem21.Name = "MenuItem21";
+        this.MenuItem21.Text = "MenuItem21";
+        this.MenuItem21.Click += new System.EventHandler(this.MenuItem21_Click);
+        // 
+        // MenuItem1
+        // 
+        this.MenuItem1.Name = "MenuItem1";
+        this.MenuItem1.Text = "MenuItem1";
+        this.MenuItem1.Click += new System.EventHandler(this.MenuItem1_Click);
+        // 
+        // MenuItem2
+        // 
+        this.MenuItem2.Name = "MenuItem2";
+        this.MenuItem2.Text = "MenuItem2";
+        this.MenuItem2.Click += new System.EventHandler(this.MenuItem2_Click);
+        // 
+        // MenuItem3
+        // 
+        this.MenuItem3.Name = "MenuItem3";
+        this.MenuItem3.Text = "MenuItem3";
+        this.MenuItem3.Click += new System.EventHandler(this.MenuItem3_Click);
+        // 
+        // Separator1
+        // 
+        this.Separator1.Name = "Separator1";
+        // 
+        // MenuItem4
+        // 
+        this.MenuItem4.Name = "MenuItem4";
+        this.MenuItem4.Text = "MenuItem4";
+        this.MenuItem4.Click += new System.EventHandler(this.MenuItem4_Click);
         // 
         // RibbonPage1
         // 
@@ -936,26 +1297,40 @@ partial class DiagramRibbonForm
         // 
         // PageGroup26
         // 
+        this.PageGroup26.ItemLinks.Add(this.ButtonItem301);
+        this.PageGroup26.ItemLinks.Add(this.ButtonItem302);
+        this.PageGroup26.ItemLinks.Add(this.ButtonItem303);
         this.PageGroup26.Name = "PageGroup26";
         this.PageGroup26.Text = "PageGroup26";
         // 
         // PageGroup27
         // 
+        this.PageGroup27.ItemLinks.Add(this.ButtonItem304);
+        this.PageGroup27.ItemLinks.Add(this.pos);
+        this.PageGroup27.ItemLinks.Add(this.ButtonItem305);
+        this.PageGroup27.ItemLinks.Add(this.ButtonItem161);
+        this.PageGroup27.ItemLinks.Add(this.ButtonItem162);
         this.PageGroup27.Name = "PageGroup27";
         this.PageGroup27.Text = "PageGroup27";
         // 
         // PageGroup28
         // 
+        this.PageGroup28.ItemLinks.Add(this.ButtonItem306);
         this.PageGroup28.Name = "PageGroup28";
         this.PageGroup28.Text = "PageGroup28";
         // 
         // PageGroup29
         // 
+        this.PageGroup29.ItemLinks.Add(this.ButtonItem307);
+        this.PageGroup29.ItemLinks.Add(this.ButtonItem308);
+        this.PageGroup29.ItemLinks.Add(this.ButtonItem309);
         this.PageGroup29.Name = "PageGroup29";
         this.PageGroup29.Text = "PageGroup29";
         // 
         // PageGroup30
         // 
+        this.PageGroup30.ItemLinks.Add(this.ButtonItem310);
+        this.PageGroup30.ItemLinks.Add(this.ButtonItem311);
         this.PageGroup30.Name = "PageGroup30";
         this.PageGroup30.Text = "PageGroup30";
         // 
@@ -1372,6 +1747,13 @@ partial class DiagramRibbonForm
         this.DockPanelD.ResumeLayout(false);
         this.DockPanelE.ResumeLayout(false);
         this.DockPanelF.ResumeLayout(false);
+        this.ContextMenu2.ResumeLayout(false);
+        this.ContextMenu3.ResumeLayout(false);
+        this.ContextMenu4.ResumeLayout(false);
+        this.ContextMenu5.ResumeLayout(false);
+        this.ContextMenu6.ResumeLayout(false);
+        this.ContextMenu7.ResumeLayout(false);
+        this.ContextMenu8.ResumeLayout(false);
         ((System.ComponentModel.ISupportInitialize)(this.XPCollection1)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.XPCollection2)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(this.XPCollection3)).EndInit();

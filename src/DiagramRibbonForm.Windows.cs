@@ -132,57 +132,58 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
     }
 
     // Entering a window, or pressing the mouse in its view, makes it the active one; a mouse move
-    // or release in a view brings the commands in line with that view's selection.
+    // or release in a view brings the commands in line with that view's selection, and a release
+    // opens the context menu of the selected shape.
     private void DiagramForm1_Enter(object sender, EventArgs e) { activeFormText = diagramForm1.Text; }
     private void DiagramView1_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm1.Text; }
     private void DiagramView1_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView1, diagramDocument1); }
-    private void DiagramView1_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView1, diagramDocument1); }
+    private void DiagramView1_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView1, diagramDocument1); ShowShapeContextMenu(sender, e); }
     private void DiagramForm2_Enter(object sender, EventArgs e) { activeFormText = diagramForm2.Text; }
     private void DiagramView2_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm2.Text; }
     private void DiagramView2_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView2, diagramDocument2); }
-    private void DiagramView2_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView2, diagramDocument2); }
+    private void DiagramView2_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView2, diagramDocument2); ShowShapeContextMenu(sender, e); }
     private void DiagramForm3_Enter(object sender, EventArgs e) { activeFormText = diagramForm3.Text; }
     private void DiagramView3_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm3.Text; }
     private void DiagramView3_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView3, diagramDocument3); }
-    private void DiagramView3_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView3, diagramDocument3); }
+    private void DiagramView3_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView3, diagramDocument3); ShowShapeContextMenu(sender, e); }
     private void DiagramForm4_Enter(object sender, EventArgs e) { activeFormText = diagramForm4.Text; }
     private void DiagramView4_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm4.Text; }
     private void DiagramView4_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView4, diagramDocument4); }
-    private void DiagramView4_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView4, diagramDocument4); }
+    private void DiagramView4_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView4, diagramDocument4); ShowShapeContextMenu(sender, e); }
     private void DiagramForm5_Enter(object sender, EventArgs e) { activeFormText = diagramForm5.Text; }
     private void DiagramView5_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm5.Text; }
     private void DiagramView5_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView5, diagramDocument5); }
-    private void DiagramView5_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView5, diagramDocument5); }
+    private void DiagramView5_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView5, diagramDocument5); ShowShapeContextMenu(sender, e); }
     private void DiagramForm6_Enter(object sender, EventArgs e) { activeFormText = diagramForm6.Text; }
     private void DiagramView6_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm6.Text; }
     private void DiagramView6_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView6, diagramDocument6); }
-    private void DiagramView6_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView6, diagramDocument6); }
+    private void DiagramView6_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView6, diagramDocument6); ShowShapeContextMenu(sender, e); }
     private void DiagramForm7_Enter(object sender, EventArgs e) { activeFormText = diagramForm7.Text; }
     private void DiagramView7_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm7.Text; }
     private void DiagramView7_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView7, diagramDocument7); }
-    private void DiagramView7_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView7, diagramDocument7); }
+    private void DiagramView7_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView7, diagramDocument7); ShowShapeContextMenu(sender, e); }
     private void DiagramForm8_Enter(object sender, EventArgs e) { activeFormText = diagramForm8.Text; }
     private void DiagramView8_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm8.Text; }
     private void DiagramView8_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView8, diagramDocument8); }
-    private void DiagramView8_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView8, diagramDocument8); }
+    private void DiagramView8_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView8, diagramDocument8); ShowShapeContextMenu(sender, e); }
     private void DiagramForm9_Enter(object sender, EventArgs e) { activeFormText = diagramForm9.Text; }
     private void DiagramView9_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm9.Text; }
     private void DiagramView9_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView9, diagramDocument9); }
-    private void DiagramView9_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView9, diagramDocument9); }
+    private void DiagramView9_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView9, diagramDocument9); ShowShapeContextMenu(sender, e); }
     private void DiagramForm10_Enter(object sender, EventArgs e) { activeFormText = diagramForm10.Text; }
     private void DiagramView10_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm10.Text; }
     private void DiagramView10_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView10, diagramDocument10); }
-    private void DiagramView10_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView10, diagramDocument10); }
+    private void DiagramView10_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView10, diagramDocument10); ShowShapeContextMenu(sender, e); }
     private void DiagramForm11_Enter(object sender, EventArgs e) { activeFormText = diagramForm11.Text; }
     private void DiagramView11_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm11.Text; }
     private void DiagramView11_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView11, diagramDocument11); }
-    private void DiagramView11_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView11, diagramDocument11); }
+    private void DiagramView11_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView11, diagramDocument11); ShowShapeContextMenu(sender, e); }
     private void DiagramForm12_Enter(object sender, EventArgs e) { activeFormText = diagramForm12.Text; }
     private void DiagramView12_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm12.Text; }
     private void DiagramView12_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView12, diagramDocument12); }
-    private void DiagramView12_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView12, diagramDocument12); }
+    private void DiagramView12_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView12, diagramDocument12); ShowShapeContextMenu(sender, e); }
     private void DiagramForm13_Enter(object sender, EventArgs e) { activeFormText = diagramForm13.Text; }
     private void DiagramView13_MouseDown(object sender, MouseEventArgs e) { activeFormText = diagramForm13.Text; }
     private void DiagramView13_MouseMove(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView13, diagramDocument13); }
-    private void DiagramView13_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView13, diagramDocument13); }
+    private void DiagramView13_MouseUp(object sender, MouseEventArgs e) { RefreshWindowCommands(diagramView13, diagramDocument13); ShowShapeContextMenu(sender, e); }
 }

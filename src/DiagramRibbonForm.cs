@@ -335,6 +335,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
     private DevExpress.XtraBars.BarButtonItem ButtonItem160;
     private DevExpress.XtraBars.BarButtonItem ButtonItem161;
     private DevExpress.XtraBars.BarButtonItem ButtonItem162;
+    private DevExpress.XtraBars.BarButtonItem pos;
     private DevExpress.XtraBars.BarButtonItem ButtonItem163;
     private DevExpress.XtraBars.BarButtonItem ButtonItem164;
     private DevExpress.XtraBars.BarButtonItem ButtonItem165;
