@@ -370,8 +370,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
 	}
 
 	/// <summary>
-	/// Chooses a context menu from the Tag of the anchor node in the clicked view's selection. Tags are
-	/// compared as strings from ToString.
+	/// Chooses a context menu from the Tag of the anchor node in the clicked view's selection. Tags
+	/// are compared as strings from ToString.
 	/// </summary>
 	private void ShowShapeContextMenu(object sender, MouseEventArgs e)
 	{

@@ -270,6 +270,11 @@ public class LayoutEditTests
                     return menu?.Name;
                 }).ToArray();
                 Assert.Equal(new[] { "ContextMenu7", "ContextMenu8", null }, shown);
+                NShape note = Add(view, 100, 250, 50, 50, ResourceStrings.GetString(600522324));
+                Click(view, MouseButtons.Right, note);
+                ShownMenu(form).Items["MenuItem14"].PerformClick();
+                Assert.Null(note.ParentNode);
+                Ui.Get<ContextMenuStrip>(form, "ContextMenu4").Close();
                 Click(view, MouseButtons.Left, second);
                 Assert.Null(ShownMenu(form));
             }
