@@ -29,4 +29,18 @@ internal static class AppConfigValues
     /// <summary>The page settings last chosen in DocumentSetupDialog, held in a document of their own; null when it was cancelled.</summary>
     internal static Nevron.Diagram.NDrawingDocument GetDocumentSetup() { return documentSetup; }
     internal static void SetDocumentSetup(Nevron.Diagram.NDrawingDocument setup) { documentSetup = setup; }
+
+    private static string layoutChoice;
+    private static string groupOption;
+
+    /// <summary>The layout last chosen in LayoutChoiceDialog; null when it was cancelled.</summary>
+    internal static string lbp() { return layoutChoice; }
+    internal static void lbp(string choice) { layoutChoice = choice; }
+
+    /// <summary>The option last chosen in GroupOptionsDialog; null when it was cancelled.</summary>
+    internal static string advc() { return groupOption; }
+    internal static void advc(string option) { groupOption = option; }
+
+    /// <summary>Caption preset for the text row of a wrapped text shape; none is preset, so the row takes the default caption.</summary>
+    internal static string lbu() { return null; }
 }

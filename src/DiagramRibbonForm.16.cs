@@ -724,67 +724,67 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 		// from being checked against activeFormText.
 		if (diagramForm1 != null && activeFormText == diagramForm1.Text)
 		{
-			this.ProcessSingleShape(diagramView1);
+			this.ProcessSingleShape(diagramView1, diagramDocument1);
 		}
 
 		if (diagramForm2 != null && activeFormText == diagramForm2.Text)
 		{
-			this.ProcessSingleShape(diagramView2);
+			this.ProcessSingleShape(diagramView2, diagramDocument2);
 		}
 
 		if (diagramForm3 != null && activeFormText == diagramForm3.Text)
 		{
-			this.ProcessSingleShape(diagramView3);
+			this.ProcessSingleShape(diagramView3, diagramDocument3);
 		}
 
 		if (diagramForm4 != null && activeFormText == diagramForm4.Text)
 		{
-			this.ProcessSingleShape(diagramView4);
+			this.ProcessSingleShape(diagramView4, diagramDocument4);
 		}
 
 		if (diagramForm5 != null && activeFormText == diagramForm5.Text)
 		{
-			this.ProcessSingleShape(diagramView5);
+			this.ProcessSingleShape(diagramView5, diagramDocument5);
 		}
 
 		if (diagramForm6 != null && activeFormText == diagramForm6.Text)
 		{
-			this.ProcessSingleShape(diagramView6);
+			this.ProcessSingleShape(diagramView6, diagramDocument6);
 		}
 
 		if (diagramForm7 != null && activeFormText == diagramForm7.Text)
 		{
-			this.ProcessSingleShape(diagramView7);
+			this.ProcessSingleShape(diagramView7, diagramDocument7);
 		}
 
 		if (diagramForm8 != null && activeFormText == diagramForm8.Text)
 		{
-			this.ProcessSingleShape(diagramView8);
+			this.ProcessSingleShape(diagramView8, diagramDocument8);
 		}
 
 		if (diagramForm9 != null && activeFormText == diagramForm9.Text)
 		{
-			this.ProcessSingleShape(diagramView9);
+			this.ProcessSingleShape(diagramView9, diagramDocument9);
 		}
 
 		if (diagramForm10 != null && activeFormText == diagramForm10.Text)
 		{
-			this.ProcessSingleShape(diagramView10);
+			this.ProcessSingleShape(diagramView10, diagramDocument10);
 		}
 
 		if (diagramForm11 != null && activeFormText == diagramForm11.Text)
 		{
-			this.ProcessSingleShape(diagramView11);
+			this.ProcessSingleShape(diagramView11, diagramDocument11);
 		}
 
 		if (diagramForm12 != null && activeFormText == diagramForm12.Text)
 		{
-			this.ProcessSingleShape(diagramView12);
+			this.ProcessSingleShape(diagramView12, diagramDocument12);
 		}
 
 		if (diagramForm13 != null && activeFormText == diagramForm13.Text)
 		{
-			this.ProcessSingleShape(diagramView13);
+			this.ProcessSingleShape(diagramView13, diagramDocument13);
 		}
 	}
 }

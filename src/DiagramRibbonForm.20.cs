@@ -83,7 +83,12 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             NPrintManager man = new NPrintManager(diagramDocument9);
             man.ShowPageSetup();
         }
-        if (diagramView11 != null && activeFormText == ((Control)diagramView11).Text)
+        if (diagramForm10 != null && activeFormText == ((Control)diagramForm10).Text)
+        {
+            NPrintManager man = new NPrintManager(diagramDocument10);
+            man.ShowPageSetup();
+        }
+        if (diagramForm11 != null && activeFormText == ((Control)diagramForm11).Text)
         {
             NPrintManager man = new NPrintManager(diagramDocument11);
             man.ShowPageSetup();
@@ -149,7 +154,12 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             NPrintManager man = new NPrintManager(diagramDocument9);
             man.ShowPrintPreview();
         }
-        if (diagramView11 != null && activeFormText == ((Control)diagramView11).Text)
+        if (diagramForm10 != null && activeFormText == ((Control)diagramForm10).Text)
+        {
+            NPrintManager man = new NPrintManager(diagramDocument10);
+            man.ShowPrintPreview();
+        }
+        if (diagramForm11 != null && activeFormText == ((Control)diagramForm11).Text)
         {
             NPrintManager man = new NPrintManager(diagramDocument11);
             man.ShowPrintPreview();
@@ -215,7 +225,12 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             NPrintManager man = new NPrintManager(diagramDocument9);
             man.Print();
         }
-        if (diagramView11 != null && activeFormText == ((Control)diagramView11).Text)
+        if (diagramForm10 != null && activeFormText == ((Control)diagramForm10).Text)
+        {
+            NPrintManager man = new NPrintManager(diagramDocument10);
+            man.Print();
+        }
+        if (diagramForm11 != null && activeFormText == ((Control)diagramForm11).Text)
         {
             NPrintManager man = new NPrintManager(diagramDocument11);
             man.Print();
@@ -249,21 +264,21 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         {
             string sCaption = ResourceStrings.mdr(600106589);
             string sMessage = ResourceStrings.mdr(600106344);
-            MessageDialogs.aakn(sCaption, sMessage);
+            MessageDialogs.ShowError(sMessage, sCaption);
             return;
         }
         if (count == 0)
         {
             string sCaption = ResourceStrings.mdr(600106253);
             string sMessage = ResourceStrings.mdr(600106037);
-            MessageDialogs.aakn(sCaption, sMessage);
+            MessageDialogs.ShowError(sMessage, sCaption);
             return;
         }
         if (count > 2)
         {
             string sCaption = ResourceStrings.mdr(600106198);
             string sMessage = ResourceStrings.mdr(600105744);
-            MessageDialogs.aakn(sCaption, sMessage);
+            MessageDialogs.ShowError(sMessage, sCaption);
             return;
         }
         // The checks above cover 0, 1 and more than 2, so two is the only count that reaches here.

@@ -22,19 +22,19 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         if (num == 1)
         {
             string str = "ERROR !";
-            MessageDialogs.aakn(str, "OOPS ! YOU have selected ONLY 1 rectangle !!\nSelect 2 or more Rectangles and Try Again.");
+            MessageDialogs.ShowError("OOPS ! YOU have selected ONLY 1 rectangle !!\nSelect 2 or more Rectangles and Try Again.", str);
             return;
         }
         if (num == 0)
         {
             string str2 = "ERROR !";
-            MessageDialogs.aakn(str2, " No objects selected - No Action Taken ");
+            MessageDialogs.ShowError(" No objects selected - No Action Taken ", str2);
             return;
         }
         if (num > 2)
         {
             string str3 = "ERROR !";
-            MessageDialogs.aakn(str3, "More than 2 objects are selected !\nSelect 2 Rectangles and Try Again");
+            MessageDialogs.ShowError("More than 2 objects are selected !\nSelect 2 Rectangles and Try Again", str3);
             return;
         }
         // Two 2D shapes with any 1D shape also selected fall through here, so nothing happens and
@@ -103,19 +103,19 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             }
             if (firstNode.Name == "Rectangle" || firstNode.Name == "module" || firstNode.Name == "Ellipse")
             {
-                if (lastNode.Name != "Rectangle" || lastNode.Name != "module" || lastNode.Name != "Ellipse")
+                if (lastNode.Name != "Rectangle" && lastNode.Name != "module" && lastNode.Name != "Ellipse")
                 {
                     string str4 = "CLASS- INCORRECT SHAPES !";
-                    MessageDialogs.aakn(str4, "Cross-Embedding could not be performed\nPlease make sure that you select 2 Rectangles and NOT a Rectangle and any other Shape");
+                    MessageDialogs.ShowError("Cross-Embedding could not be performed\nPlease make sure that you select 2 Rectangles and NOT a Rectangle and any other Shape", str4);
                     return;
                 }
             }
             if (lastNode.Name == "Rectangle" || lastNode.Name == "module" || lastNode.Name == "Ellipse")
             {
-                if (firstNode.Name != "Rectangle" || firstNode.Name != "module" || lastNode.Name != "Ellipse")
+                if (firstNode.Name != "Rectangle" && firstNode.Name != "module" && firstNode.Name != "Ellipse")
                 {
                     string str5 = "CLASS- INCORRECT SHAPES !";
-                    MessageDialogs.aakn(str5, "Cross-Embedding could not be performed\nPlease make sure that you select 2 Rectangles and NOT a Rectangle and any other Shape");
+                    MessageDialogs.ShowError("Cross-Embedding could not be performed\nPlease make sure that you select 2 Rectangles and NOT a Rectangle and any other Shape", str5);
                     return;
                 }
             }
@@ -152,13 +152,13 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         if (num == 0)
         {
             string text = "ERROR !";
-            MessageDialogs.aakn(text, "No Shape has been selected !\nPlease select a shape and then retry exception-handling");
+            MessageDialogs.ShowError("No Shape has been selected !\nPlease select a shape and then retry exception-handling", text);
             return;
         }
         if (num > 1)
         {
             string text = "ERROR !";
-            MessageDialogs.aakn(text, "Multiple Shapes have been selected !\nPlease select ONLY 1 shape and then retry exception-handling");
+            MessageDialogs.ShowError("Multiple Shapes have been selected !\nPlease select ONLY 1 shape and then retry exception-handling", text);
             return;
         }
         if (num != 1)

@@ -28,13 +28,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         if (shapeCount == 0)
         {
             string noSelectionMessage = ResourceStrings.mdr(600112529);
-            MessageDialogs.aakn(noSelectionMessage, ResourceStrings.mdr(600112862));
+            MessageDialogs.ShowError(ResourceStrings.mdr(600112862), noSelectionMessage);
             return;
         }
         else if (shapeCount > 1)
         {
             string multipleSelectionMessage = ResourceStrings.mdr(600112333);
-            MessageDialogs.aakn(multipleSelectionMessage, ResourceStrings.mdr(600112634));
+            MessageDialogs.ShowError(ResourceStrings.mdr(600112634), multipleSelectionMessage);
             return;
         }
         else if (shapeCount == 1)
@@ -138,14 +138,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 
                         if (firstChild.Tag.ToString() == ResourceStrings.mdr(600540708))
                         {
-                            NameInputDialog nameDialog = new NameInputDialog(false, ToolSet2);
+                            EntryEditDialog nameDialog = new EntryEditDialog(false, ToolSet2);
                             nameDialog.ShowDialog();
 
-                            if (DialogTextStore.yej() != null && DialogTextStore.yej() != String.Empty)
+                            if (DialogTextStore.GetEntryDialogText() != null && DialogTextStore.GetEntryDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yej();
+                                textShape.Text = DialogTextStore.GetEntryDialogText();
                             }
-                            else if (DialogTextStore.yej() == null || DialogTextStore.yej() == String.Empty)
+                            else if (DialogTextStore.GetEntryDialogText() == null || DialogTextStore.GetEntryDialogText() == String.Empty)
                             {
                                 // The fallback caption is numbered with the child count. For
                                 // example, a group holding 3 shapes gets the resource text
@@ -155,14 +155,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                         }
                         else if (firstChild.Tag.ToString() == ResourceStrings.mdr(600520703))
                         {
-                            ValueInputDialog valueDialog = new ValueInputDialog(false, ToolSet2);
+                            FieldEditDialog valueDialog = new FieldEditDialog(false, ToolSet2);
                             valueDialog.ShowDialog();
 
-                            if (DialogTextStore.yer() != null && DialogTextStore.yer() != String.Empty)
+                            if (DialogTextStore.GetFieldDialogText() != null && DialogTextStore.GetFieldDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yer();
+                                textShape.Text = DialogTextStore.GetFieldDialogText();
                             }
-                            else if (DialogTextStore.yer() == null || DialogTextStore.yer() == String.Empty)
+                            else if (DialogTextStore.GetFieldDialogText() == null || DialogTextStore.GetFieldDialogText() == String.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112100) + childCount.ToString();
                             }
@@ -180,99 +180,99 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                                 textShape.Text = DialogTextStore.yeq();
 
                             }
-                            if (DialogTextStore.yer() != null && DialogTextStore.yer() != String.Empty)
+                            if (DialogTextStore.GetFieldDialogText() != null && DialogTextStore.GetFieldDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yer();
+                                textShape.Text = DialogTextStore.GetFieldDialogText();
 
                             }
-                            if (DialogTextStore.yev() != null && DialogTextStore.yev() != String.Empty)
+                            if (DialogTextStore.GetValueDialogText() != null && DialogTextStore.GetValueDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yev();
+                                textShape.Text = DialogTextStore.GetValueDialogText();
                             }
-                            if (DialogTextStore.yes() != null && DialogTextStore.yes() != String.Empty)
+                            if (DialogTextStore.GetLabelDialogText() != null && DialogTextStore.GetLabelDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yes();
+                                textShape.Text = DialogTextStore.GetLabelDialogText();
 
                             }
-                            if (DialogTextStore.yeu() != null && DialogTextStore.yeu() != String.Empty)
+                            if (DialogTextStore.GetShapeDialogText() != null && DialogTextStore.GetShapeDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yeu();
+                                textShape.Text = DialogTextStore.GetShapeDialogText();
                             }
-                            if (DialogTextStore.yew() != null && DialogTextStore.yew() != String.Empty)
+                            if (DialogTextStore.GetStyleDialogText() != null && DialogTextStore.GetStyleDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yew();
+                                textShape.Text = DialogTextStore.GetStyleDialogText();
                             }
-                            if (DialogTextStore.yex() != null && DialogTextStore.yex() != String.Empty)
+                            if (DialogTextStore.GetLinkDialogText() != null && DialogTextStore.GetLinkDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yex();
+                                textShape.Text = DialogTextStore.GetLinkDialogText();
 
                             }
 
                         }
                         else if (firstChild.Tag.ToString() == ResourceStrings.mdr(600558813))
                         {
-                            ChoiceInputDialog choiceDialog = new ChoiceInputDialog(false, ToolSet2);
+                            LabelEditDialog choiceDialog = new LabelEditDialog(false, ToolSet2);
                             choiceDialog.ShowDialog();
-                            if (DialogTextStore.yes() != null && DialogTextStore.yes() != string.Empty)
+                            if (DialogTextStore.GetLabelDialogText() != null && DialogTextStore.GetLabelDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yes();
+                                textShape.Text = DialogTextStore.GetLabelDialogText();
                             }
-                            else if (DialogTextStore.yes() == null || DialogTextStore.yes() == string.Empty)
+                            else if (DialogTextStore.GetLabelDialogText() == null || DialogTextStore.GetLabelDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112100) + childCount.ToString();
                             }
                         }
                         else if (firstChild.Tag.ToString() == ResourceStrings.mdr(600048096))
                         {
-                            TextInputDialog textDialog = new TextInputDialog(false, ToolSet2);
+                            LinkEditDialog textDialog = new LinkEditDialog(false, ToolSet2);
                             textDialog.ShowDialog();
 
 
-                            if (DialogTextStore.yex() != null && DialogTextStore.yex() != string.Empty)
+                            if (DialogTextStore.GetLinkDialogText() != null && DialogTextStore.GetLinkDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yex();
+                                textShape.Text = DialogTextStore.GetLinkDialogText();
                             }
-                            else if (DialogTextStore.yex() == null || DialogTextStore.yex() == string.Empty)
+                            else if (DialogTextStore.GetLinkDialogText() == null || DialogTextStore.GetLinkDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112100) + childCount.ToString();
                             }
                         }
                         else if (firstChild.Tag.ToString() == ResourceStrings.mdr(600508833))
                         {
-                            StatusInputDialog statusDialog = new StatusInputDialog(false, ToolSet2);
+                            ShapeEditDialog statusDialog = new ShapeEditDialog(false, ToolSet2);
                             statusDialog.ShowDialog();
 
-                            if (DialogTextStore.yeu() != null && DialogTextStore.yeu() != string.Empty)
+                            if (DialogTextStore.GetShapeDialogText() != null && DialogTextStore.GetShapeDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yeu();
+                                textShape.Text = DialogTextStore.GetShapeDialogText();
                             }
-                            else if (DialogTextStore.yeu() == null || DialogTextStore.yeu() == string.Empty)
+                            else if (DialogTextStore.GetShapeDialogText() == null || DialogTextStore.GetShapeDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112100) + childCount.ToString();
                             }
                         }
                         else if (firstChild.Tag.ToString() == ResourceStrings.mdr(600550578))
                         {
-                            ReferenceInputDialog referenceDialog = new ReferenceInputDialog(false, ToolSet2);
+                            ValueEditDialog referenceDialog = new ValueEditDialog(false, ToolSet2);
                             referenceDialog.ShowDialog();
-                            if (DialogTextStore.yev() != null && DialogTextStore.yev() != string.Empty)
+                            if (DialogTextStore.GetValueDialogText() != null && DialogTextStore.GetValueDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yev();
+                                textShape.Text = DialogTextStore.GetValueDialogText();
                             }
-                            else if (DialogTextStore.yev() == null || DialogTextStore.yev() == string.Empty)
+                            else if (DialogTextStore.GetValueDialogText() == null || DialogTextStore.GetValueDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112100) + childCount.ToString();
                             }
                         }
                         else if (firstChild.Tag.ToString() == ResourceStrings.mdr(600522324))
                         {
-                            NoteInputDialog noteDialog = new NoteInputDialog(false, ToolSet2);
+                            StyleEditDialog noteDialog = new StyleEditDialog(false, ToolSet2);
                             noteDialog.ShowDialog();
-                            if (DialogTextStore.yew() != null && DialogTextStore.yew() != string.Empty)
+                            if (DialogTextStore.GetStyleDialogText() != null && DialogTextStore.GetStyleDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yew();
+                                textShape.Text = DialogTextStore.GetStyleDialogText();
                             }
-                            else if (DialogTextStore.yew() == null || DialogTextStore.yew() == string.Empty)
+                            else if (DialogTextStore.GetStyleDialogText() == null || DialogTextStore.GetStyleDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112100) + childCount.ToString();
                             }
@@ -304,14 +304,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 
                         if (shape.Tag.ToString() == ResourceStrings.mdr(600540708))
                         {
-                            NameInputDialog nameDialog = new NameInputDialog(false, ToolSet2);
+                            EntryEditDialog nameDialog = new EntryEditDialog(false, ToolSet2);
                             nameDialog.ShowDialog();
 
-                            if (DialogTextStore.yej() != null && DialogTextStore.yej() != String.Empty)
+                            if (DialogTextStore.GetEntryDialogText() != null && DialogTextStore.GetEntryDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yej();
+                                textShape.Text = DialogTextStore.GetEntryDialogText();
                             }
-                            else if (DialogTextStore.yej() == null || DialogTextStore.yej() == String.Empty)
+                            else if (DialogTextStore.GetEntryDialogText() == null || DialogTextStore.GetEntryDialogText() == String.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112112);
                             }
@@ -320,14 +320,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                         }
                         else if (shape.Tag.ToString() == ResourceStrings.mdr(600520703))
                         {
-                            ValueInputDialog valueDialog = new ValueInputDialog(false, ToolSet2);
+                            FieldEditDialog valueDialog = new FieldEditDialog(false, ToolSet2);
                             valueDialog.ShowDialog();
 
-                            if (DialogTextStore.yer() != null && DialogTextStore.yer() != String.Empty)
+                            if (DialogTextStore.GetFieldDialogText() != null && DialogTextStore.GetFieldDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yer();
+                                textShape.Text = DialogTextStore.GetFieldDialogText();
                             }
-                            else if (DialogTextStore.yer() == null || DialogTextStore.yer() == String.Empty)
+                            else if (DialogTextStore.GetFieldDialogText() == null || DialogTextStore.GetFieldDialogText() == String.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112112);
                             }
@@ -342,68 +342,68 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                                 textShape.Text = DialogTextStore.yeq();
 
                             }
-                            if (DialogTextStore.yer() != null && DialogTextStore.yer() != String.Empty)
+                            if (DialogTextStore.GetFieldDialogText() != null && DialogTextStore.GetFieldDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yer();
+                                textShape.Text = DialogTextStore.GetFieldDialogText();
 
                             }
-                            if (DialogTextStore.yev() != null && DialogTextStore.yev() != String.Empty)
+                            if (DialogTextStore.GetValueDialogText() != null && DialogTextStore.GetValueDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yev();
+                                textShape.Text = DialogTextStore.GetValueDialogText();
 
                             }
-                            if (DialogTextStore.yes() != null && DialogTextStore.yes() != String.Empty)
+                            if (DialogTextStore.GetLabelDialogText() != null && DialogTextStore.GetLabelDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yes();
+                                textShape.Text = DialogTextStore.GetLabelDialogText();
 
                             }
-                            if (DialogTextStore.yeu() != null && DialogTextStore.yeu() != String.Empty)
+                            if (DialogTextStore.GetShapeDialogText() != null && DialogTextStore.GetShapeDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yeu();
+                                textShape.Text = DialogTextStore.GetShapeDialogText();
 
                             }
-                            if (DialogTextStore.yew() != null && DialogTextStore.yew() != String.Empty)
+                            if (DialogTextStore.GetStyleDialogText() != null && DialogTextStore.GetStyleDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yew();
+                                textShape.Text = DialogTextStore.GetStyleDialogText();
 
                             }
-                            if (DialogTextStore.yex() != null && DialogTextStore.yex() != String.Empty)
+                            if (DialogTextStore.GetLinkDialogText() != null && DialogTextStore.GetLinkDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yex();
+                                textShape.Text = DialogTextStore.GetLinkDialogText();
 
                             }
 
                         }
                         else if (shape.Tag.ToString() == ResourceStrings.mdr(600558813))
                         {
-                            ChoiceInputDialog choiceDialog = new ChoiceInputDialog(false, ToolSet2);
+                            LabelEditDialog choiceDialog = new LabelEditDialog(false, ToolSet2);
                             choiceDialog.ShowDialog();
-                            if (DialogTextStore.yes() != null && DialogTextStore.yes() != string.Empty)
+                            if (DialogTextStore.GetLabelDialogText() != null && DialogTextStore.GetLabelDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yes();
+                                textShape.Text = DialogTextStore.GetLabelDialogText();
                             }
-                            else if (DialogTextStore.yes() == null || DialogTextStore.yes() == string.Empty)
+                            else if (DialogTextStore.GetLabelDialogText() == null || DialogTextStore.GetLabelDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112112);
                             }
                         }
-                        else if (shape.Tag.ToString() == ResourceStrings.mdr(600112125))
+                        else if (shape.Tag.ToString() == ResourceStrings.mdr(600522324))
                         {
-                            NoteInputDialog noteDialog = new NoteInputDialog(false, ToolSet2);
+                            StyleEditDialog noteDialog = new StyleEditDialog(false, ToolSet2);
                             noteDialog.ShowDialog();
 
-                            if (DialogTextStore.yew() != null && DialogTextStore.yew() != string.Empty)
+                            if (DialogTextStore.GetStyleDialogText() != null && DialogTextStore.GetStyleDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yew();
+                                textShape.Text = DialogTextStore.GetStyleDialogText();
                             }
-                            else if (DialogTextStore.yew() == null || DialogTextStore.yew() == string.Empty)
+                            else if (DialogTextStore.GetStyleDialogText() == null || DialogTextStore.GetStyleDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112112);
                             }
                         }
                         else if (shape.Tag.ToString() == ResourceStrings.mdr(600048096))
                         {
-                            new TextInputDialog(false, ToolSet2);
+                            new LinkEditDialog(false, ToolSet2);
 
                             // Here the caption comes from AppConfigValues.lbu(), not from
                             // DialogTextStore. An empty but non-null value leaves the factory text
@@ -419,14 +419,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                         }
                         else if (shape.Tag.ToString() == ResourceStrings.mdr(600508833))
                         {
-                            StatusInputDialog statusDialog = new StatusInputDialog(false, ToolSet2);
+                            ShapeEditDialog statusDialog = new ShapeEditDialog(false, ToolSet2);
                             statusDialog.ShowDialog();
 
-                            if (DialogTextStore.yeu() != null && DialogTextStore.yeu() != string.Empty)
+                            if (DialogTextStore.GetShapeDialogText() != null && DialogTextStore.GetShapeDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yeu();
+                                textShape.Text = DialogTextStore.GetShapeDialogText();
                             }
-                            else if (DialogTextStore.yeu() == null || DialogTextStore.yeu() == string.Empty)
+                            else if (DialogTextStore.GetShapeDialogText() == null || DialogTextStore.GetShapeDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112112);
                             }
@@ -434,13 +434,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                         }
                         else if (shape.Tag.ToString() == ResourceStrings.mdr(600550578))
                         {
-                            ReferenceInputDialog referenceDialog = new ReferenceInputDialog(false, ToolSet2);
+                            ValueEditDialog referenceDialog = new ValueEditDialog(false, ToolSet2);
                             referenceDialog.ShowDialog();
-                            if (DialogTextStore.yev() != null && DialogTextStore.yev() != string.Empty)
+                            if (DialogTextStore.GetValueDialogText() != null && DialogTextStore.GetValueDialogText() != string.Empty)
                             {
-                                textShape.Text = DialogTextStore.yev();
+                                textShape.Text = DialogTextStore.GetValueDialogText();
                             }
-                            else if (DialogTextStore.yev() == null || DialogTextStore.yev() == string.Empty)
+                            else if (DialogTextStore.GetValueDialogText() == null || DialogTextStore.GetValueDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112112);
                             }
@@ -570,7 +570,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                 if (shape.Name != ResourceStrings.mdr(600103919) && shape.Name != ResourceStrings.mdr(600105920))
                 {
                     string notLaneMessage = ResourceStrings.mdr(600111682);
-                    MessageDialogs.aakn(notLaneMessage, ResourceStrings.mdr(600111871));
+                    MessageDialogs.ShowError(ResourceStrings.mdr(600111871), notLaneMessage);
                     canGroup = false;
                     break;
                 }
@@ -580,7 +580,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                     if (count < 2)
                     {
                         string tooFewMessage = ResourceStrings.mdr(600111770);
-                        MessageDialogs.aakn(tooFewMessage, ResourceStrings.mdr(600111871));
+                        MessageDialogs.ShowError(ResourceStrings.mdr(600111871), tooFewMessage);
                         canGroup = false;
                         break;
                     }
@@ -640,10 +640,10 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         try
         {
             // Groups with this tag are refused with a message and left as they are.
-            if ((string)group.Tag == ResourceStrings.mdr(600103492))
+            if (group != null && (string)group.Tag == ResourceStrings.mdr(600103492))
             {
                 string laneMessage = ResourceStrings.mdr(600111507);
-                MessageDialogs.aakn(laneMessage, ResourceStrings.mdr(600111179));
+                MessageDialogs.ShowError(ResourceStrings.mdr(600111179), laneMessage);
             }
             else
             {

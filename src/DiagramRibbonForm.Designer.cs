@@ -184,6 +184,20 @@ partial class DiagramRibbonForm
         this.ButtonItem262 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem471 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem472 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem82 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem381 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem382 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem383 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem384 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem385 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem387 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem388 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem386 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem389 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem254 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem390 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem391 = new DevExpress.XtraBars.BarButtonItem();
+        this.ButtonItem392 = new DevExpress.XtraBars.BarButtonItem();
         this.ActionMenuItem = new System.Windows.Forms.ToolStripMenuItem();
         this.DockPanelA.SuspendLayout();
         this.DockPanelD.SuspendLayout();
@@ -264,9 +278,23 @@ partial class DiagramRibbonForm
             this.ButtonItem261,
             this.ButtonItem262,
             this.ButtonItem471,
-            this.ButtonItem472});
+            this.ButtonItem472,
+            this.ButtonItem82,
+            this.ButtonItem381,
+            this.ButtonItem382,
+            this.ButtonItem383,
+            this.ButtonItem384,
+            this.ButtonItem385,
+            this.ButtonItem387,
+            this.ButtonItem388,
+            this.ButtonItem386,
+            this.ButtonItem389,
+            this.ButtonItem254,
+            this.ButtonItem390,
+            this.ButtonItem391,
+            this.ButtonItem392});
         this.RibbonControl.Location = new System.Drawing.Point(0, 0);
-        this.RibbonControl.MaxItemId = 65;
+        this.RibbonControl.MaxItemId = 79;
         this.RibbonControl.Name = "RibbonControl";
         this.RibbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.RibbonPage1,
@@ -681,6 +709,104 @@ partial class DiagramRibbonForm
         this.ButtonItem472.Name = "ButtonItem472";
         this.ButtonItem472.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnConnectorToolClick);
         // 
+        // ButtonItem82
+        // 
+        this.ButtonItem82.Caption = "ButtonItem82";
+        this.ButtonItem82.Id = 65;
+        this.ButtonItem82.Name = "ButtonItem82";
+        this.ButtonItem82.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintClick);
+        // 
+        // ButtonItem381
+        // 
+        this.ButtonItem381.Caption = "ButtonItem381";
+        this.ButtonItem381.Id = 66;
+        this.ButtonItem381.Name = "ButtonItem381";
+        this.ButtonItem381.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintRelayClick);
+        // 
+        // ButtonItem382
+        // 
+        this.ButtonItem382.Caption = "ButtonItem382";
+        this.ButtonItem382.Id = 67;
+        this.ButtonItem382.Name = "ButtonItem382";
+        this.ButtonItem382.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPageSetupClick);
+        // 
+        // ButtonItem383
+        // 
+        this.ButtonItem383.Caption = "ButtonItem383";
+        this.ButtonItem383.Id = 68;
+        this.ButtonItem383.Name = "ButtonItem383";
+        this.ButtonItem383.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintPreviewClick);
+        // 
+        // ButtonItem384
+        // 
+        this.ButtonItem384.Caption = "ButtonItem384";
+        this.ButtonItem384.Id = 69;
+        this.ButtonItem384.Name = "ButtonItem384";
+        this.ButtonItem384.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnArrangeShapesClick);
+        // 
+        // ButtonItem385
+        // 
+        this.ButtonItem385.Caption = "ButtonItem385";
+        this.ButtonItem385.Id = 70;
+        this.ButtonItem385.Name = "ButtonItem385";
+        this.ButtonItem385.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGroupTwoShapesClick);
+        // 
+        // ButtonItem387
+        // 
+        this.ButtonItem387.Caption = "ButtonItem387";
+        this.ButtonItem387.Id = 71;
+        this.ButtonItem387.Name = "ButtonItem387";
+        this.ButtonItem387.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGroupSelectedShapesClick);
+        // 
+        // ButtonItem388
+        // 
+        this.ButtonItem388.Caption = "ButtonItem388";
+        this.ButtonItem388.Id = 72;
+        this.ButtonItem388.Name = "ButtonItem388";
+        this.ButtonItem388.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnUngroupSelectionClick);
+        // 
+        // ButtonItem386
+        // 
+        this.ButtonItem386.Caption = "ButtonItem386";
+        this.ButtonItem386.Id = 73;
+        this.ButtonItem386.Name = "ButtonItem386";
+        this.ButtonItem386.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnAddShapePortsClick);
+        // 
+        // ButtonItem389
+        // 
+        this.ButtonItem389.Caption = "ButtonItem389";
+        this.ButtonItem389.Id = 74;
+        this.ButtonItem389.Name = "ButtonItem389";
+        this.ButtonItem389.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyActiveViewAction);
+        // 
+        // ButtonItem254
+        // 
+        this.ButtonItem254.Caption = "ButtonItem254";
+        this.ButtonItem254.Id = 75;
+        this.ButtonItem254.Name = "ButtonItem254";
+        this.ButtonItem254.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleRotationTrackers);
+        // 
+        // ButtonItem390
+        // 
+        this.ButtonItem390.Caption = "ButtonItem390";
+        this.ButtonItem390.Id = 76;
+        this.ButtonItem390.Name = "ButtonItem390";
+        this.ButtonItem390.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand53);
+        // 
+        // ButtonItem391
+        // 
+        this.ButtonItem391.Caption = "ButtonItem391";
+        this.ButtonItem391.Id = 77;
+        this.ButtonItem391.Name = "ButtonItem391";
+        this.ButtonItem391.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand54);
+        // 
+        // ButtonItem392
+        // 
+        this.ButtonItem392.Caption = "ButtonItem392";
+        this.ButtonItem392.Id = 78;
+        this.ButtonItem392.Name = "ButtonItem392";
+        this.ButtonItem392.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand55);
+        // 
         // ActionMenuItem
         // 
         this.ActionMenuItem.Name = "ActionMenuItem";
@@ -998,6 +1124,10 @@ partial class DiagramRibbonForm
         // 
         // PageGroup36
         // 
+        this.PageGroup36.ItemLinks.Add(this.ButtonItem82);
+        this.PageGroup36.ItemLinks.Add(this.ButtonItem381);
+        this.PageGroup36.ItemLinks.Add(this.ButtonItem382);
+        this.PageGroup36.ItemLinks.Add(this.ButtonItem383);
         this.PageGroup36.Name = "PageGroup36";
         this.PageGroup36.Text = "PageGroup36";
         // 
@@ -1015,16 +1145,26 @@ partial class DiagramRibbonForm
         // 
         // PageGroup37
         // 
+        this.PageGroup37.ItemLinks.Add(this.ButtonItem384);
+        this.PageGroup37.ItemLinks.Add(this.ButtonItem385);
+        this.PageGroup37.ItemLinks.Add(this.ButtonItem387);
+        this.PageGroup37.ItemLinks.Add(this.ButtonItem388);
         this.PageGroup37.Name = "PageGroup37";
         this.PageGroup37.Text = "PageGroup37";
         // 
         // PageGroup38
         // 
+        this.PageGroup38.ItemLinks.Add(this.ButtonItem386);
+        this.PageGroup38.ItemLinks.Add(this.ButtonItem389);
         this.PageGroup38.Name = "PageGroup38";
         this.PageGroup38.Text = "PageGroup38";
         // 
         // PageGroup39
         // 
+        this.PageGroup39.ItemLinks.Add(this.ButtonItem254);
+        this.PageGroup39.ItemLinks.Add(this.ButtonItem390);
+        this.PageGroup39.ItemLinks.Add(this.ButtonItem391);
+        this.PageGroup39.ItemLinks.Add(this.ButtonItem392);
         this.PageGroup39.Name = "PageGroup39";
         this.PageGroup39.Text = "PageGroup39";
         // 

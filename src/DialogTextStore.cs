@@ -3,7 +3,8 @@ using System.Collections.Generic;
 
 /// <summary>
 /// What the text dialogs leave for their callers: the text a dialog starts from, each dialog's
-/// last result (null when it was cancelled), and the numbers dropped operator shapes take.
+/// last result (null when it was cancelled), the port counts, and the numbers dropped operator
+/// shapes take.
 /// </summary>
 internal static class DialogTextStore
 {
@@ -11,6 +12,8 @@ internal static class DialogTextStore
     private static string currentText;
     private static decimal operatorNumber = 1;
     private static decimal secondaryNumber = 1;
+    private static string portCount;
+    private static string exceptionCount;
 
     internal static void SetCurrentText(string text) { currentText = text; }
     internal static string GetCurrentText() { return currentText; }
@@ -27,6 +30,12 @@ internal static class DialogTextStore
     internal static string GetLabelDialogText() { return GetDialogText(typeof(LabelEditDialog)); }
     internal static string GetShapeDialogText() { return GetDialogText(typeof(ShapeEditDialog)); }
     internal static string GetCounterDialogText() { return GetDialogText(typeof(CounterDialog)); }
+    internal static string yeq() { return GetDialogText(typeof(DetailsInputDialog)); }
+
+    /// <summary>The two counts last entered in PortCountDialog, as text (null when it was cancelled).</summary>
+    internal static string advy() { return portCount; }
+    internal static string adwa() { return exceptionCount; }
+    internal static void SetPortCounts(string ports, string exceptions) { portCount = ports; exceptionCount = exceptions; }
 
     internal static decimal GetOperatorNumber() { return operatorNumber; }
     internal static void SetOperatorNumber(decimal number) { operatorNumber = number; }

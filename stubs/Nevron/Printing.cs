@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
@@ -12,44 +13,57 @@ using Nevron.GraphicsCore;
 
 namespace Nevron.Diagram.WinForm
 {
-    /// <summary>Prints a drawing at actual size (96 pixels to the inch), tiled over as many pages as it needs.</summary>
+    /// <summary>
+    /// Prints a drawing at actual size (96 pixels to the inch), tiled over as many pages as it needs. Page setup and
+    /// preview work from the document's page settings (paper and margins in hundredths of an inch), so they need no printer.
+    /// </summary>
     public class NPrintManager
     {
         private readonly NDrawingDocument document;
-        private PageSettings pageSettings;
         public NPrintManager(NDrawingDocument document) { this.document = document; }
-        private PageSettings Settings { get { return pageSettings ?? (pageSettings = new PageSettings { Landscape = document.Settings.PageSettings.Landscape }); } }
-        public void ShowPageSetup()
+        public void ShowPageSetup() { document.Settings.PageSettings.ShowDialog(); }
+        /// <summary>Shows the pages as the printer would get them, drawn at 96 pixels to the inch.</summary>
+        public void ShowPrintPreview()
         {
-            using (PageSetupDialog dialog = new PageSetupDialog { PageSettings = Settings })
-                if (dialog.ShowDialog() == DialogResult.OK) document.Settings.PageSettings.Landscape = Settings.Landscape;
+            NPageSettings ps = document.Settings.PageSettings;
+            Size paper = ps.Landscape ? new Size(ps.PaperSize.Height, ps.PaperSize.Width) : ps.PaperSize;
+            RectangleF m = RectangleF.FromLTRB(ps.Margin, ps.Margin, paper.Width - ps.Margin, paper.Height - ps.Margin);
+            using (Form form = new Form { Text = "Print Preview", ClientSize = new Size(640, 560), StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, ShowInTaskbar = false })
+            {
+                FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.DimGray };
+                for (int i = 0; i < PageCount(m); i++)
+                {
+                    Bitmap page = new Bitmap(paper.Width * 96 / 100, paper.Height * 96 / 100);
+                    using (Graphics g = Graphics.FromImage(page)) { g.Clear(Color.White); g.ScaleTransform(0.96f, 0.96f); PaintPage(g, m, i); }
+                    pages.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(12) });
+                }
+                form.Controls.Add(pages);
+                form.ShowDialog();
+                foreach (PictureBox p in pages.Controls) p.Image.Dispose();
+            }
         }
-        public void ShowPrintPreview() { using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = CreatePrintDocument() }) dialog.ShowDialog(); }
         public void Print()
         {
-            PrintDocument pd = CreatePrintDocument();
-            using (PrintDialog dialog = new PrintDialog { Document = pd }) if (dialog.ShowDialog() == DialogResult.OK) pd.Print();
-        }
-        private PrintDocument CreatePrintDocument()
-        {
-            PrintDocument pd = new PrintDocument { DefaultPageSettings = Settings, DocumentName = "Drawing" };
+            PrintDocument pd = new PrintDocument { DocumentName = "Drawing" };
+            pd.DefaultPageSettings.Landscape = document.Settings.PageSettings.Landscape;
             int page = 0;
             pd.BeginPrint += (s, e) => page = 0;
-            pd.PrintPage += (s, e) =>
-            {
-                const float scale = 100f / 96f;
-                RectangleF m = e.MarginBounds;
-                float tileW = m.Width / scale, tileH = m.Height / scale;
-                int cols = Math.Max(1, (int)Math.Ceiling(document.Width / tileW)), rows = Math.Max(1, (int)Math.Ceiling(document.Height / tileH));
-                e.Graphics.SetClip(m);
-                e.Graphics.TranslateTransform(m.X, m.Y);
-                e.Graphics.ScaleTransform(scale, scale);
-                e.Graphics.TranslateTransform(-(page % cols) * tileW, -(page / cols) * tileH);
-                NDrawingView.PaintShapes(e.Graphics, document, false);
-                page++;
-                e.HasMorePages = page < cols * rows;
-            };
-            return pd;
+            pd.PrintPage += (s, e) => { PaintPage(e.Graphics, e.MarginBounds, page++); e.HasMorePages = page < PageCount(e.MarginBounds); };
+            using (PrintDialog dialog = new PrintDialog { Document = pd }) if (dialog.ShowDialog() == DialogResult.OK) pd.Print();
+        }
+        private const float Scale = 100f / 96f;
+        private int Columns(RectangleF m) { return Math.Max(1, (int)Math.Ceiling(document.Width * Scale / m.Width)); }
+        private int PageCount(RectangleF m) { return Columns(m) * Math.Max(1, (int)Math.Ceiling(document.Height * Scale / m.Height)); }
+        /// <summary>Paints one tile of the drawing into the margin bounds m (hundredths of an inch), row by row.</summary>
+        private void PaintPage(Graphics g, RectangleF m, int page)
+        {
+            GraphicsState state = g.Save();
+            g.SetClip(m);
+            g.TranslateTransform(m.X, m.Y);
+            g.ScaleTransform(Scale, Scale);
+            g.TranslateTransform(-(page % Columns(m)) * m.Width / Scale, -(page / Columns(m)) * m.Height / Scale);
+            NDrawingView.PaintShapes(g, document, false);
+            g.Restore(state);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Nevron.Diagram
     public enum DynamicPortGlueMode { GlueToContour, GlueToLocation }
     public static class NDR { public const string NameConnectorsStyleSheet = "Connectors"; }
 
-    public class NPageSettings { public bool Landscape { get; set; } }
+    public partial class NPageSettings { public bool Landscape { get; set; } }
     public class NBridgeManager { public bool Enabled { get; set; } = true; }
     public class NDrawingDocumentSettings
     {
