@@ -24,7 +24,31 @@ namespace Nevron.Diagram.WinForm
             using (PageSetupDialog dialog = new PageSetupDialog { PageSettings = Settings })
                 if (dialog.ShowDialog() == DialogResult.OK) document.Settings.PageSettings.Landscape = Settings.Landscape;
         }
-        public void ShowPrintPreview() { using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = CreatePrintDocument() }) dialog.ShowDialog(); }
+        /// <summary>Previews the pages; with no printer installed they are drawn on Letter pages and shown in a window of page images.</summary>
+        public void ShowPrintPreview()
+        {
+            if (new PrinterSettings().IsValid) { using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = CreatePrintDocument() }) dialog.ShowDialog(); return; }
+            Size size = document.Settings.PageSettings.Landscape ? new Size(1100, 850) : new Size(850, 1100);
+            FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+            int page = 0;
+            PrintPageEventArgs e;
+            do
+            {
+                Bitmap bmp = new Bitmap(size.Width, size.Height);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    e = new PrintPageEventArgs(g, new Rectangle(100, 100, size.Width - 200, size.Height - 200), new Rectangle(Point.Empty, size), Settings);
+                    PrintPage(e, ref page);
+                }
+                pages.Controls.Add(new PictureBox { Image = bmp, SizeMode = PictureBoxSizeMode.Zoom, Size = new Size(size.Width / 2, size.Height / 2), Margin = new Padding(10), BorderStyle = BorderStyle.FixedSingle });
+            } while (e.HasMorePages);
+            using (Form form = new Form { Text = "Print Preview", Size = new Size(1000, 700), StartPosition = FormStartPosition.CenterParent })
+            {
+                form.Controls.Add(pages);
+                form.ShowDialog();
+            }
+        }
         public void Print()
         {
             PrintDocument pd = CreatePrintDocument();
@@ -35,21 +59,23 @@ namespace Nevron.Diagram.WinForm
             PrintDocument pd = new PrintDocument { DefaultPageSettings = Settings, DocumentName = "Drawing" };
             int page = 0;
             pd.BeginPrint += (s, e) => page = 0;
-            pd.PrintPage += (s, e) =>
-            {
-                const float scale = 100f / 96f;
-                RectangleF m = e.MarginBounds;
-                float tileW = m.Width / scale, tileH = m.Height / scale;
-                int cols = Math.Max(1, (int)Math.Ceiling(document.Width / tileW)), rows = Math.Max(1, (int)Math.Ceiling(document.Height / tileH));
-                e.Graphics.SetClip(m);
-                e.Graphics.TranslateTransform(m.X, m.Y);
-                e.Graphics.ScaleTransform(scale, scale);
-                e.Graphics.TranslateTransform(-(page % cols) * tileW, -(page / cols) * tileH);
-                NDrawingView.PaintShapes(e.Graphics, document, false);
-                page++;
-                e.HasMorePages = page < cols * rows;
-            };
+            pd.PrintPage += (s, e) => PrintPage(e, ref page);
             return pd;
+        }
+        /// <summary>Draws page number page (counting from 0) of the drawing tiled at actual size over the margin bounds.</summary>
+        private void PrintPage(PrintPageEventArgs e, ref int page)
+        {
+            const float scale = 100f / 96f;
+            RectangleF m = e.MarginBounds;
+            float tileW = m.Width / scale, tileH = m.Height / scale;
+            int cols = Math.Max(1, (int)Math.Ceiling(document.Width / tileW)), rows = Math.Max(1, (int)Math.Ceiling(document.Height / tileH));
+            e.Graphics.SetClip(m);
+            e.Graphics.TranslateTransform(m.X, m.Y);
+            e.Graphics.ScaleTransform(scale, scale);
+            e.Graphics.TranslateTransform(-(page % cols) * tileW, -(page / cols) * tileH);
+            NDrawingView.PaintShapes(e.Graphics, document, false);
+            page++;
+            e.HasMorePages = page < cols * rows;
         }
     }
 }
