@@ -78,12 +78,12 @@ public class PrintArrangeGroupTests
     private static NRectangleShape Box(DiagramRibbonForm form, float x, float y) { return Put(form, new RectangleShapeFactoryG().aamv(), x, y); }
     private static List<NShape> Layer(DiagramRibbonForm form) { return Document(form).ActiveLayer.Cast<NShape>().ToList(); }
 
-    /// <summary>Answers the next preview by reading the color at (x, y) of each of its pages.</summary>
-    private static Action<Form> ReadPreview(List<Color> pixels, int x, int y)
+    /// <summary>Answers the next preview by reading each page's color where drawing point (x, y) lies on the first page (pages are in hundredths of an inch, margins 1 inch).</summary>
+    private static Action<Form> ReadPreview(List<Color> pixels, float x, float y)
     {
         return d =>
         {
-            foreach (PictureBox page in d.Controls[0].Controls) pixels.Add(((Bitmap)page.Image).GetPixel(x, y));
+            foreach (PictureBox page in d.Controls[0].Controls) pixels.Add(((Bitmap)page.Image).GetPixel((int)(100 + x / 0.96f), (int)(100 + y / 0.96f)));
             d.Close();
         };
     }
@@ -108,7 +108,7 @@ public class PrintArrangeGroupTests
                 Click(form, 382);
                 Assert.False(Document(form).Settings.PageSettings.Landscape);
                 List<Color> pixels = new List<Color>();
-                Answer(shown, ReadPreview(pixels, 96 + 350, 96 + 430));
+                Answer(shown, ReadPreview(pixels, 350, 430));
                 Click(form, 383);
                 Assert.Equal(6, pixels.Count);
                 Assert.Equal(Color.Red.ToArgb(), pixels[0].ToArgb());
@@ -139,7 +139,7 @@ public class PrintArrangeGroupTests
                     OpenEntry(form, n == 10 ? 600063748 : 600063779);
                     NRectangleShape mark = new NRectangleShape(30 * n, 100, 50, 50) { Style = { FillStyle = new NColorFillStyle(Color.Blue) } };
                     Ui.Get<NDrawingDocument>(form, "diagramDocument" + n).ActiveLayer.AddChild(mark);
-                    Answer(shown, ReadPreview(pixels, 96 + 30 * n + 25, 96 + 125));
+                    Answer(shown, ReadPreview(pixels, 30 * n + 25, 125));
                     Click(form, 383);
                 }
                 Assert.Equal(new[] { "Print Preview", "Print Preview" }, shown);
