@@ -21,10 +21,36 @@ namespace Nevron.Diagram.WinForm
         private PageSettings Settings { get { return pageSettings ?? (pageSettings = new PageSettings { Landscape = document.Settings.PageSettings.Landscape }); } }
         public void ShowPageSetup()
         {
+            if (!new PrinterSettings().IsValid) { document.Settings.PageSettings.ShowDialog(); return; }
             using (PageSetupDialog dialog = new PageSetupDialog { PageSettings = Settings })
                 if (dialog.ShowDialog() == DialogResult.OK) document.Settings.PageSettings.Landscape = Settings.Landscape;
         }
-        public void ShowPrintPreview() { using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = CreatePrintDocument() }) dialog.ShowDialog(); }
+        /// <summary>Previews the pages; with no printer installed they are drawn on the document's paper and margins and shown in a window of page images.</summary>
+        public void ShowPrintPreview()
+        {
+            if (new PrinterSettings().IsValid) { using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = CreatePrintDocument() }) dialog.ShowDialog(); return; }
+            NPageSettings ps = document.Settings.PageSettings;
+            Size size = ps.Landscape ? new Size(ps.PaperSize.Height, ps.PaperSize.Width) : ps.PaperSize;
+            FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+            int page = 0;
+            PrintPageEventArgs e;
+            do
+            {
+                Bitmap bmp = new Bitmap(size.Width, size.Height);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    e = new PrintPageEventArgs(g, new Rectangle(ps.Margin, ps.Margin, size.Width - 2 * ps.Margin, size.Height - 2 * ps.Margin), new Rectangle(Point.Empty, size), Settings);
+                    PrintPage(e, ref page);
+                }
+                pages.Controls.Add(new PictureBox { Image = bmp, SizeMode = PictureBoxSizeMode.Zoom, Size = new Size(size.Width / 2, size.Height / 2), Margin = new Padding(10), BorderStyle = BorderStyle.FixedSingle });
+            } while (e.HasMorePages);
+            using (Form form = new Form { Text = "Print Preview", Size = new Size(1000, 700), StartPosition = FormStartPosition.CenterParent })
+            {
+                form.Controls.Add(pages);
+                form.ShowDialog();
+            }
+        }
         public void Print()
         {
             PrintDocument pd = CreatePrintDocument();
@@ -35,21 +61,23 @@ namespace Nevron.Diagram.WinForm
             PrintDocument pd = new PrintDocument { DefaultPageSettings = Settings, DocumentName = "Drawing" };
             int page = 0;
             pd.BeginPrint += (s, e) => page = 0;
-            pd.PrintPage += (s, e) =>
-            {
-                const float scale = 100f / 96f;
-                RectangleF m = e.MarginBounds;
-                float tileW = m.Width / scale, tileH = m.Height / scale;
-                int cols = Math.Max(1, (int)Math.Ceiling(document.Width / tileW)), rows = Math.Max(1, (int)Math.Ceiling(document.Height / tileH));
-                e.Graphics.SetClip(m);
-                e.Graphics.TranslateTransform(m.X, m.Y);
-                e.Graphics.ScaleTransform(scale, scale);
-                e.Graphics.TranslateTransform(-(page % cols) * tileW, -(page / cols) * tileH);
-                NDrawingView.PaintShapes(e.Graphics, document, false);
-                page++;
-                e.HasMorePages = page < cols * rows;
-            };
+            pd.PrintPage += (s, e) => PrintPage(e, ref page);
             return pd;
+        }
+        /// <summary>Draws page number page (counting from 0) of the drawing tiled at actual size over the margin bounds.</summary>
+        private void PrintPage(PrintPageEventArgs e, ref int page)
+        {
+            const float scale = 100f / 96f;
+            RectangleF m = e.MarginBounds;
+            float tileW = m.Width / scale, tileH = m.Height / scale;
+            int cols = Math.Max(1, (int)Math.Ceiling(document.Width / tileW)), rows = Math.Max(1, (int)Math.Ceiling(document.Height / tileH));
+            e.Graphics.SetClip(m);
+            e.Graphics.TranslateTransform(m.X, m.Y);
+            e.Graphics.ScaleTransform(scale, scale);
+            e.Graphics.TranslateTransform(-(page % cols) * tileW, -(page / cols) * tileH);
+            NDrawingView.PaintShapes(e.Graphics, document, false);
+            page++;
+            e.HasMorePages = page < cols * rows;
         }
     }
 }
