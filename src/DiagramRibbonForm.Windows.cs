@@ -12,13 +12,17 @@ using Nevron.GraphicsCore;
 /// </summary>
 public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.RibbonForm
 {
-    /// <summary>A child window of the main window, titled with the entry that opens it.</summary>
+    /// <summary>
+    /// A child window of the main window, titled with the entry that opens it. Closing it hands
+    /// its view back before the window is disposed, so the entry can open the view again.
+    /// </summary>
     private XtraForm CreateDiagramForm(string title)
     {
         XtraForm form = new XtraForm();
         form.Text = title;
         form.MdiParent = this;
         form.Size = new Size(900, 600);
+        form.FormClosing += delegate { form.Controls.Clear(); };
         return form;
     }
 

@@ -96,6 +96,11 @@ public class DiagramWindowTests
                 first.Activate();
                 Application.DoEvents();
                 Assert.Equal(first.Text, Ui.Get<string>(form, "activeFormText"));
+                first.Close();
+                OpenEntry(form, 600055822);
+                NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView1");
+                Assert.False(view.IsDisposed);
+                Assert.Same(Ui.Get<XtraForm>(form, "diagramForm1"), view.Parent);
             }
         });
     }
