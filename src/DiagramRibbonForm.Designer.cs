@@ -450,7 +450,7 @@ partial class DiagramRibbonForm
             this.ButtonItem391,
             this.ButtonItem392});
         this.RibbonControl.Location = new System.Drawing.Point(0, 0);
-        this.RibbonControl.MaxItemId = 79;
+        this.RibbonControl.MaxItemId = 139;
         this.RibbonControl.Name = "RibbonControl";
         this.RibbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.RibbonPage1,
@@ -488,810 +488,810 @@ partial class DiagramRibbonForm
         // ButtonItem466
         // 
         this.ButtonItem466.Caption = "ButtonItem466";
-        this.ButtonItem466.Id = 466;
+        this.ButtonItem466.Id = 2;
         this.ButtonItem466.Name = "ButtonItem466";
         this.ButtonItem466.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.FunctionEditorItem_ItemClick);
         // 
         // ButtonItem467
         // 
         this.ButtonItem467.Caption = "ButtonItem467";
-        this.ButtonItem467.Id = 467;
+        this.ButtonItem467.Id = 3;
         this.ButtonItem467.Name = "ButtonItem467";
         this.ButtonItem467.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AttributeEntryItem_ItemClick);
         // 
         // ButtonItem468
         // 
         this.ButtonItem468.Caption = "ButtonItem468";
-        this.ButtonItem468.Id = 468;
+        this.ButtonItem468.Id = 4;
         this.ButtonItem468.Name = "ButtonItem468";
         this.ButtonItem468.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClassAttributeAddItem_ItemClick);
         // 
         // ButtonItem469
         // 
         this.ButtonItem469.Caption = "ButtonItem469";
-        this.ButtonItem469.Id = 469;
+        this.ButtonItem469.Id = 5;
         this.ButtonItem469.Name = "ButtonItem469";
         this.ButtonItem469.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClassAttributeEditItem_ItemClick);
         // 
         // ButtonItem470
         // 
         this.ButtonItem470.Caption = "ButtonItem470";
-        this.ButtonItem470.Id = 470;
+        this.ButtonItem470.Id = 6;
         this.ButtonItem470.Name = "ButtonItem470";
         this.ButtonItem470.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ClassAttributeViewItem_ItemClick);
         // ButtonItem31
         // 
         this.ButtonItem31.Caption = "ButtonItem31";
-        this.ButtonItem31.Id = 2;
+        this.ButtonItem31.Id = 7;
         this.ButtonItem31.Name = "ButtonItem31";
         // 
         // ButtonItem32
         // 
         this.ButtonItem32.Caption = "ButtonItem32";
-        this.ButtonItem32.Id = 3;
+        this.ButtonItem32.Id = 8;
         this.ButtonItem32.Name = "ButtonItem32";
         // 
         // ButtonItem33
         // 
         this.ButtonItem33.Caption = "ButtonItem33";
-        this.ButtonItem33.Id = 4;
+        this.ButtonItem33.Id = 9;
         this.ButtonItem33.Name = "ButtonItem33";
         // 
         // ButtonItem34
         // 
         this.ButtonItem34.Caption = "ButtonItem34";
-        this.ButtonItem34.Id = 5;
+        this.ButtonItem34.Id = 10;
         this.ButtonItem34.Name = "ButtonItem34";
         // 
         // ButtonItem35
         // 
         this.ButtonItem35.Caption = "ButtonItem35";
-        this.ButtonItem35.Id = 6;
+        this.ButtonItem35.Id = 11;
         this.ButtonItem35.Name = "ButtonItem35";
         // 
         // ButtonItem131
         // 
         this.ButtonItem131.Caption = "ButtonItem131";
-        this.ButtonItem131.Id = 7;
+        this.ButtonItem131.Id = 12;
         this.ButtonItem131.Name = "ButtonItem131";
         this.ButtonItem131.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignHorzLeftButton_ItemClick);
         // 
         // ButtonItem132
         // 
         this.ButtonItem132.Caption = "ButtonItem132";
-        this.ButtonItem132.Id = 8;
+        this.ButtonItem132.Id = 13;
         this.ButtonItem132.Name = "ButtonItem132";
         this.ButtonItem132.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignHorzCenterButton_ItemClick);
         // 
         // ButtonItem133
         // 
         this.ButtonItem133.Caption = "ButtonItem133";
-        this.ButtonItem133.Id = 9;
+        this.ButtonItem133.Id = 14;
         this.ButtonItem133.Name = "ButtonItem133";
         this.ButtonItem133.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignHorzRightButton_ItemClick);
         // 
         // ButtonItem134
         // 
         this.ButtonItem134.Caption = "ButtonItem134";
-        this.ButtonItem134.Id = 10;
+        this.ButtonItem134.Id = 15;
         this.ButtonItem134.Name = "ButtonItem134";
         this.ButtonItem134.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesTop);
         // 
         // ButtonItem135
         // 
         this.ButtonItem135.Caption = "ButtonItem135";
-        this.ButtonItem135.Id = 11;
+        this.ButtonItem135.Id = 16;
         this.ButtonItem135.Name = "ButtonItem135";
         this.ButtonItem135.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesCenterVertically);
         // 
         // ButtonItem136
         // 
         this.ButtonItem136.Caption = "ButtonItem136";
-        this.ButtonItem136.Id = 12;
+        this.ButtonItem136.Id = 17;
         this.ButtonItem136.Name = "ButtonItem136";
         this.ButtonItem136.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesBottom);
         // 
         // ButtonItem137
         // 
         this.ButtonItem137.Caption = "ButtonItem137";
-        this.ButtonItem137.Id = 13;
+        this.ButtonItem137.Id = 18;
         this.ButtonItem137.Name = "ButtonItem137";
         this.ButtonItem137.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EqualizeHorizontalSpacingClick);
         // 
         // ButtonItem138
         // 
         this.ButtonItem138.Caption = "ButtonItem138";
-        this.ButtonItem138.Id = 14;
+        this.ButtonItem138.Id = 19;
         this.ButtonItem138.Name = "ButtonItem138";
         this.ButtonItem138.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.IncreaseHorizontalSpacingClick);
         // 
         // ButtonItem139
         // 
         this.ButtonItem139.Caption = "ButtonItem139";
-        this.ButtonItem139.Id = 15;
+        this.ButtonItem139.Id = 20;
         this.ButtonItem139.Name = "ButtonItem139";
         this.ButtonItem139.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DecreaseHorizontalSpacingClick);
         // 
         // ButtonItem140
         // 
         this.ButtonItem140.Caption = "ButtonItem140";
-        this.ButtonItem140.Id = 16;
+        this.ButtonItem140.Id = 21;
         this.ButtonItem140.Name = "ButtonItem140";
         this.ButtonItem140.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EqualizeVerticalSpacingClick);
         // 
         // ButtonItem141
         // 
         this.ButtonItem141.Caption = "ButtonItem141";
-        this.ButtonItem141.Id = 17;
+        this.ButtonItem141.Id = 22;
         this.ButtonItem141.Name = "ButtonItem141";
         this.ButtonItem141.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.IncreaseVerticalSpacingClick);
         // 
         // ButtonItem142
         // 
         this.ButtonItem142.Caption = "ButtonItem142";
-        this.ButtonItem142.Id = 18;
+        this.ButtonItem142.Id = 23;
         this.ButtonItem142.Name = "ButtonItem142";
         this.ButtonItem142.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DecreaseVerticalSpacingClick);
         // 
         // ButtonItem36
         // 
         this.ButtonItem36.Caption = "ButtonItem36";
-        this.ButtonItem36.Id = 19;
+        this.ButtonItem36.Id = 24;
         this.ButtonItem36.Name = "ButtonItem36";
         // 
         // ButtonItem37
         // 
         this.ButtonItem37.Caption = "ButtonItem37";
-        this.ButtonItem37.Id = 20;
+        this.ButtonItem37.Id = 25;
         this.ButtonItem37.Name = "ButtonItem37";
         // 
         // ButtonItem38
         // 
         this.ButtonItem38.Caption = "ButtonItem38";
-        this.ButtonItem38.Id = 21;
+        this.ButtonItem38.Id = 26;
         this.ButtonItem38.Name = "ButtonItem38";
         // 
         // ButtonItem39
         // 
         this.ButtonItem39.Caption = "ButtonItem39";
-        this.ButtonItem39.Id = 22;
+        this.ButtonItem39.Id = 27;
         this.ButtonItem39.Name = "ButtonItem39";
         // 
         // ButtonItem41
         // 
         this.ButtonItem41.Caption = "ButtonItem41";
-        this.ButtonItem41.Id = 23;
+        this.ButtonItem41.Id = 28;
         this.ButtonItem41.Name = "ButtonItem41";
         // 
         // ButtonItem42
         // 
         this.ButtonItem42.Caption = "ButtonItem42";
-        this.ButtonItem42.Id = 24;
+        this.ButtonItem42.Id = 29;
         this.ButtonItem42.Name = "ButtonItem42";
         // 
         // ButtonItem43
         // 
         this.ButtonItem43.Caption = "ButtonItem43";
-        this.ButtonItem43.Id = 25;
+        this.ButtonItem43.Id = 30;
         this.ButtonItem43.Name = "ButtonItem43";
         // 
         // ButtonItem44
         // 
         this.ButtonItem44.Caption = "ButtonItem44";
-        this.ButtonItem44.Id = 26;
+        this.ButtonItem44.Id = 31;
         this.ButtonItem44.Name = "ButtonItem44";
         // 
         // ButtonItem45
         // 
         this.ButtonItem45.Caption = "ButtonItem45";
-        this.ButtonItem45.Id = 27;
+        this.ButtonItem45.Id = 32;
         this.ButtonItem45.Name = "ButtonItem45";
         // 
         // ButtonItem59
         // 
         this.ButtonItem59.Caption = "ButtonItem59";
-        this.ButtonItem59.Id = 28;
+        this.ButtonItem59.Id = 33;
         this.ButtonItem59.Name = "ButtonItem59";
         // 
         // ButtonItem61
         // 
         this.ButtonItem61.Caption = "ButtonItem61";
-        this.ButtonItem61.Id = 29;
+        this.ButtonItem61.Id = 34;
         this.ButtonItem61.Name = "ButtonItem61";
         // 
         // ButtonItem62
         // 
         this.ButtonItem62.Caption = "ButtonItem62";
-        this.ButtonItem62.Id = 30;
+        this.ButtonItem62.Id = 35;
         this.ButtonItem62.Name = "ButtonItem62";
         // 
         // ButtonItem63
         // 
         this.ButtonItem63.Caption = "ButtonItem63";
-        this.ButtonItem63.Id = 31;
+        this.ButtonItem63.Id = 36;
         this.ButtonItem63.Name = "ButtonItem63";
         // 
         // ButtonItem64
         // 
         this.ButtonItem64.Caption = "ButtonItem64";
-        this.ButtonItem64.Id = 32;
+        this.ButtonItem64.Id = 37;
         this.ButtonItem64.Name = "ButtonItem64";
         // 
         // ButtonItem65
         // 
         this.ButtonItem65.Caption = "ButtonItem65";
-        this.ButtonItem65.Id = 33;
+        this.ButtonItem65.Id = 38;
         this.ButtonItem65.Name = "ButtonItem65";
         // 
         // ButtonItem98
         // 
         this.ButtonItem98.Caption = "ButtonItem98";
-        this.ButtonItem98.Id = 34;
+        this.ButtonItem98.Id = 39;
         this.ButtonItem98.Name = "ButtonItem98";
         // 
         // ButtonItem113
         // 
         this.ButtonItem113.Caption = "ButtonItem113";
-        this.ButtonItem113.Id = 35;
+        this.ButtonItem113.Id = 40;
         this.ButtonItem113.Name = "ButtonItem113";
         // 
         // ButtonItem114
         // 
         this.ButtonItem114.Caption = "ButtonItem114";
-        this.ButtonItem114.Id = 36;
+        this.ButtonItem114.Id = 41;
         this.ButtonItem114.Name = "ButtonItem114";
         // 
         // ButtonItem115
         // 
         this.ButtonItem115.Caption = "ButtonItem115";
-        this.ButtonItem115.Id = 37;
+        this.ButtonItem115.Id = 42;
         this.ButtonItem115.Name = "ButtonItem115";
         // 
         // ButtonItem116
         // 
         this.ButtonItem116.Caption = "ButtonItem116";
-        this.ButtonItem116.Id = 38;
+        this.ButtonItem116.Id = 43;
         this.ButtonItem116.Name = "ButtonItem116";
         // 
         // ButtonItem117
         // 
         this.ButtonItem117.Caption = "ButtonItem117";
-        this.ButtonItem117.Id = 39;
+        this.ButtonItem117.Id = 44;
         this.ButtonItem117.Name = "ButtonItem117";
         // 
         // ButtonItem118
         // 
         this.ButtonItem118.Caption = "ButtonItem118";
-        this.ButtonItem118.Id = 40;
+        this.ButtonItem118.Id = 45;
         this.ButtonItem118.Name = "ButtonItem118";
         // 
         // ButtonItem119
         // 
         this.ButtonItem119.Caption = "ButtonItem119";
-        this.ButtonItem119.Id = 41;
+        this.ButtonItem119.Id = 46;
         this.ButtonItem119.Name = "ButtonItem119";
         // 
         // ButtonItem120
         // 
         this.ButtonItem120.Caption = "ButtonItem120";
-        this.ButtonItem120.Id = 42;
+        this.ButtonItem120.Id = 47;
         this.ButtonItem120.Name = "ButtonItem120";
         // 
         // ButtonItem121
         // 
         this.ButtonItem121.Caption = "ButtonItem121";
-        this.ButtonItem121.Id = 43;
+        this.ButtonItem121.Id = 48;
         this.ButtonItem121.Name = "ButtonItem121";
         // 
         // ButtonItem122
         // 
         this.ButtonItem122.Caption = "ButtonItem122";
-        this.ButtonItem122.Id = 44;
+        this.ButtonItem122.Id = 49;
         this.ButtonItem122.Name = "ButtonItem122";
         // 
         // ButtonItem123
         // 
         this.ButtonItem123.Caption = "ButtonItem123";
-        this.ButtonItem123.Id = 45;
+        this.ButtonItem123.Id = 50;
         this.ButtonItem123.Name = "ButtonItem123";
         // 
         // ButtonItem124
         // 
         this.ButtonItem124.Caption = "ButtonItem124";
-        this.ButtonItem124.Id = 46;
+        this.ButtonItem124.Id = 51;
         this.ButtonItem124.Name = "ButtonItem124";
         // 
         // ButtonItem125
         // 
         this.ButtonItem125.Caption = "ButtonItem125";
-        this.ButtonItem125.Id = 47;
+        this.ButtonItem125.Id = 52;
         this.ButtonItem125.Name = "ButtonItem125";
         // 
         // ButtonItem126
         // 
         this.ButtonItem126.Caption = "ButtonItem126";
-        this.ButtonItem126.Id = 48;
+        this.ButtonItem126.Id = 53;
         this.ButtonItem126.Name = "ButtonItem126";
         // 
         // ButtonItem127
         // 
         this.ButtonItem127.Caption = "ButtonItem127";
-        this.ButtonItem127.Id = 49;
+        this.ButtonItem127.Id = 54;
         this.ButtonItem127.Name = "ButtonItem127";
         // 
         // ButtonItem128
         // 
         this.ButtonItem128.Caption = "ButtonItem128";
-        this.ButtonItem128.Id = 50;
+        this.ButtonItem128.Id = 55;
         this.ButtonItem128.Name = "ButtonItem128";
         // 
         // ButtonItem129
         // 
         this.ButtonItem129.Caption = "ButtonItem129";
-        this.ButtonItem129.Id = 51;
+        this.ButtonItem129.Id = 56;
         this.ButtonItem129.Name = "ButtonItem129";
         // 
         // ButtonItem130
         // 
         this.ButtonItem130.Caption = "ButtonItem130";
-        this.ButtonItem130.Id = 52;
+        this.ButtonItem130.Id = 57;
         this.ButtonItem130.Name = "ButtonItem130";
         // 
         // ButtonItem153
         // 
         this.ButtonItem153.Caption = "ButtonItem153";
-        this.ButtonItem153.Id = 53;
+        this.ButtonItem153.Id = 58;
         this.ButtonItem153.Name = "ButtonItem153";
         // 
         // ButtonItem154
         // 
         this.ButtonItem154.Caption = "ButtonItem154";
-        this.ButtonItem154.Id = 54;
+        this.ButtonItem154.Id = 59;
         this.ButtonItem154.Name = "ButtonItem154";
         // 
         // ButtonItem155
         // 
         this.ButtonItem155.Caption = "ButtonItem155";
-        this.ButtonItem155.Id = 55;
+        this.ButtonItem155.Id = 60;
         this.ButtonItem155.Name = "ButtonItem155";
         // 
         // ButtonItem156
         // 
         this.ButtonItem156.Caption = "ButtonItem156";
-        this.ButtonItem156.Id = 56;
+        this.ButtonItem156.Id = 61;
         this.ButtonItem156.Name = "ButtonItem156";
         // 
         // ButtonItem157
         // 
         this.ButtonItem157.Caption = "ButtonItem157";
-        this.ButtonItem157.Id = 57;
+        this.ButtonItem157.Id = 62;
         this.ButtonItem157.Name = "ButtonItem157";
         // 
         // ButtonItem158
         // 
         this.ButtonItem158.Caption = "ButtonItem158";
-        this.ButtonItem158.Id = 58;
+        this.ButtonItem158.Id = 63;
         this.ButtonItem158.Name = "ButtonItem158";
         // 
         // CheckItem4
         // 
         this.CheckItem4.Caption = "CheckItem4";
-        this.CheckItem4.Id = 59;
+        this.CheckItem4.Id = 64;
         this.CheckItem4.Name = "CheckItem4";
         // 
         // ButtonItem173
         // 
         this.ButtonItem173.Caption = "ButtonItem173";
-        this.ButtonItem173.Id = 60;
+        this.ButtonItem173.Id = 65;
         this.ButtonItem173.Name = "ButtonItem173";
         // 
         // ButtonItem261
         // 
         this.ButtonItem261.Caption = "ButtonItem261";
-        this.ButtonItem261.Id = 61;
+        this.ButtonItem261.Id = 66;
         this.ButtonItem261.Name = "ButtonItem261";
         // 
         // ButtonItem262
         // 
         this.ButtonItem262.Caption = "ButtonItem262";
-        this.ButtonItem262.Id = 62;
+        this.ButtonItem262.Id = 67;
         this.ButtonItem262.Name = "ButtonItem262";
         // 
         // ButtonItem3
         // 
         this.ButtonItem3.Caption = "ButtonItem3";
-        this.ButtonItem3.Id = 3;
+        this.ButtonItem3.Id = 68;
         this.ButtonItem3.Name = "ButtonItem3";
         this.ButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DataArchiveItem_ItemClick);
         // 
         // ButtonItem430
         // 
         this.ButtonItem430.Caption = "ButtonItem430";
-        this.ButtonItem430.Id = 430;
+        this.ButtonItem430.Id = 69;
         this.ButtonItem430.Name = "ButtonItem430";
         this.ButtonItem430.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DesignWorkspaceEditItem_ItemClick);
         // 
         // ButtonItem431
         // 
         this.ButtonItem431.Caption = "ButtonItem431";
-        this.ButtonItem431.Id = 431;
+        this.ButtonItem431.Id = 70;
         this.ButtonItem431.Name = "ButtonItem431";
         this.ButtonItem431.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DesignWorkspaceViewItem_ItemClick);
         // 
         // ButtonItem432
         // 
         this.ButtonItem432.Caption = "ButtonItem432";
-        this.ButtonItem432.Id = 432;
+        this.ButtonItem432.Id = 71;
         this.ButtonItem432.Name = "ButtonItem432";
         this.ButtonItem432.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DocumentEditorItem_ItemClick);
         // 
         // ButtonItem471
         // 
         this.ButtonItem471.Caption = "ButtonItem471";
-        this.ButtonItem471.Id = 63;
+        this.ButtonItem471.Id = 72;
         this.ButtonItem471.Name = "ButtonItem471";
         this.ButtonItem471.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnShowSetupClick);
         // 
         // ButtonItem472
         // 
         this.ButtonItem472.Caption = "ButtonItem472";
-        this.ButtonItem472.Id = 64;
+        this.ButtonItem472.Id = 73;
         this.ButtonItem472.Name = "ButtonItem472";
         this.ButtonItem472.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnConnectorToolClick);
         // 
         // ButtonItem186
         // 
         this.ButtonItem186.Caption = "ButtonItem186";
-        this.ButtonItem186.Id = 65;
+        this.ButtonItem186.Id = 74;
         this.ButtonItem186.Name = "ButtonItem186";
         this.ButtonItem186.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableAllTools);
         // 
         // ButtonItem187
         // 
         this.ButtonItem187.Caption = "ButtonItem187";
-        this.ButtonItem187.Id = 66;
+        this.ButtonItem187.Id = 75;
         this.ButtonItem187.Name = "ButtonItem187";
         this.ButtonItem187.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnablePanToolOnAllViews);
         // 
         // ButtonItem188
         // 
         this.ButtonItem188.Caption = "ButtonItem188";
-        this.ButtonItem188.Id = 67;
+        this.ButtonItem188.Id = 76;
         this.ButtonItem188.Name = "ButtonItem188";
         this.ButtonItem188.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateTextTool);
         // 
         // ButtonItem189
         // 
         this.ButtonItem189.Caption = "ButtonItem189";
-        this.ButtonItem189.Id = 68;
+        this.ButtonItem189.Id = 77;
         this.ButtonItem189.Name = "ButtonItem189";
         this.ButtonItem189.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateLineTool);
         // 
         // ButtonItem190
         // 
         this.ButtonItem190.Caption = "ButtonItem190";
-        this.ButtonItem190.Id = 69;
+        this.ButtonItem190.Id = 78;
         this.ButtonItem190.Name = "ButtonItem190";
         this.ButtonItem190.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateCircularArcTool);
         // 
         // ButtonItem191
         // 
         this.ButtonItem191.Caption = "ButtonItem191";
-        this.ButtonItem191.Id = 70;
+        this.ButtonItem191.Id = 79;
         this.ButtonItem191.Name = "ButtonItem191";
         this.ButtonItem191.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateRectangleTool);
         // 
         // ButtonItem192
         // 
         this.ButtonItem192.Caption = "ButtonItem192";
-        this.ButtonItem192.Id = 71;
+        this.ButtonItem192.Id = 80;
         this.ButtonItem192.Name = "ButtonItem192";
         this.ButtonItem192.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreatePolylineTool);
         // 
         // ButtonItem193
         // 
         this.ButtonItem193.Caption = "ButtonItem193";
-        this.ButtonItem193.Id = 72;
+        this.ButtonItem193.Id = 81;
         this.ButtonItem193.Name = "ButtonItem193";
         this.ButtonItem193.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateEllipseTool);
         // 
         // ButtonItem194
         // 
         this.ButtonItem194.Caption = "ButtonItem194";
-        this.ButtonItem194.Id = 73;
+        this.ButtonItem194.Id = 82;
         this.ButtonItem194.Name = "ButtonItem194";
         this.ButtonItem194.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateConnectorTool);
         // 
         // ButtonItem195
         // 
         this.ButtonItem195.Caption = "ButtonItem195";
-        this.ButtonItem195.Id = 74;
+        this.ButtonItem195.Id = 83;
         this.ButtonItem195.Name = "ButtonItem195";
         this.ButtonItem195.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.EnableCreateConnectorVariantTool);
         // 
         // ButtonItem196
         // 
         this.ButtonItem196.Caption = "ButtonItem196";
-        this.ButtonItem196.Id = 75;
+        this.ButtonItem196.Id = 84;
         this.ButtonItem196.Name = "ButtonItem196";
         this.ButtonItem196.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeTwo);
         // 
         // ButtonItem197
         // 
         this.ButtonItem197.Caption = "ButtonItem197";
-        this.ButtonItem197.Id = 76;
+        this.ButtonItem197.Id = 85;
         this.ButtonItem197.Name = "ButtonItem197";
         this.ButtonItem197.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeZero);
         // 
         // ButtonItem198
         // 
         this.ButtonItem198.Caption = "ButtonItem198";
-        this.ButtonItem198.Id = 77;
+        this.ButtonItem198.Id = 86;
         this.ButtonItem198.Name = "ButtonItem198";
         this.ButtonItem198.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeSeven);
         // 
         // ButtonItem199
         // 
         this.ButtonItem199.Caption = "ButtonItem199";
-        this.ButtonItem199.Id = 78;
+        this.ButtonItem199.Id = 87;
         this.ButtonItem199.Name = "ButtonItem199";
         this.ButtonItem199.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeFive);
         // 
         // ButtonItem200
         // 
         this.ButtonItem200.Caption = "ButtonItem200";
-        this.ButtonItem200.Id = 79;
+        this.ButtonItem200.Id = 88;
         this.ButtonItem200.Name = "ButtonItem200";
         this.ButtonItem200.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameWidth);
         // 
         // ButtonItem201
         // 
         this.ButtonItem201.Caption = "ButtonItem201";
-        this.ButtonItem201.Id = 80;
+        this.ButtonItem201.Id = 89;
         this.ButtonItem201.Name = "ButtonItem201";
         this.ButtonItem201.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameHeight);
         // 
         // ButtonItem202
         // 
         this.ButtonItem202.Caption = "ButtonItem202";
-        this.ButtonItem202.Id = 81;
+        this.ButtonItem202.Id = 90;
         this.ButtonItem202.Name = "ButtonItem202";
         this.ButtonItem202.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameSize);
         // 
         // ButtonItem203
         // 
         this.ButtonItem203.Caption = "ButtonItem203";
-        this.ButtonItem203.Id = 82;
+        this.ButtonItem203.Id = 91;
         this.ButtonItem203.Name = "ButtonItem203";
         this.ButtonItem203.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CenterHorizontally);
         // 
         // ButtonItem204
         // 
         this.ButtonItem204.Caption = "ButtonItem204";
-        this.ButtonItem204.Id = 83;
+        this.ButtonItem204.Id = 92;
         this.ButtonItem204.Name = "ButtonItem204";
         this.ButtonItem204.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CenterVertically);
         // 
         // ButtonItem205
         // 
         this.ButtonItem205.Caption = "ButtonItem205";
-        this.ButtonItem205.Id = 84;
+        this.ButtonItem205.Id = 93;
         this.ButtonItem205.Name = "ButtonItem205";
         this.ButtonItem205.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo300Percent);
         // 
         // ButtonItem206
         // 
         this.ButtonItem206.Caption = "ButtonItem206";
-        this.ButtonItem206.Id = 85;
+        this.ButtonItem206.Id = 94;
         this.ButtonItem206.Name = "ButtonItem206";
         this.ButtonItem206.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo200Percent);
         // 
         // ButtonItem207
         // 
         this.ButtonItem207.Caption = "ButtonItem207";
-        this.ButtonItem207.Id = 86;
+        this.ButtonItem207.Id = 95;
         this.ButtonItem207.Name = "ButtonItem207";
         this.ButtonItem207.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo150Percent);
         // 
         // ButtonItem208
         // 
         this.ButtonItem208.Caption = "ButtonItem208";
-        this.ButtonItem208.Id = 87;
+        this.ButtonItem208.Id = 96;
         this.ButtonItem208.Name = "ButtonItem208";
         this.ButtonItem208.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomActualSize);
         // 
         // ButtonItem209
         // 
         this.ButtonItem209.Caption = "ButtonItem209";
-        this.ButtonItem209.Id = 88;
+        this.ButtonItem209.Id = 97;
         this.ButtonItem209.Name = "ButtonItem209";
         this.ButtonItem209.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomThreeQuarters);
         // 
         // ButtonItem210
         // 
         this.ButtonItem210.Caption = "ButtonItem210";
-        this.ButtonItem210.Id = 89;
+        this.ButtonItem210.Id = 98;
         this.ButtonItem210.Name = "ButtonItem210";
         this.ButtonItem210.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomHalf);
         // 
         // ButtonItem211
         // 
         this.ButtonItem211.Caption = "ButtonItem211";
-        this.ButtonItem211.Id = 90;
+        this.ButtonItem211.Id = 99;
         this.ButtonItem211.Name = "ButtonItem211";
         this.ButtonItem211.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout1);
         // 
         // ButtonItem212
         // 
         this.ButtonItem212.Caption = "ButtonItem212";
-        this.ButtonItem212.Id = 91;
+        this.ButtonItem212.Id = 100;
         this.ButtonItem212.Name = "ButtonItem212";
         this.ButtonItem212.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout2);
         // 
         // ButtonItem213
         // 
         this.ButtonItem213.Caption = "ButtonItem213";
-        this.ButtonItem213.Id = 92;
+        this.ButtonItem213.Id = 101;
         this.ButtonItem213.Name = "ButtonItem213";
         this.ButtonItem213.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout3);
         // 
         // ButtonItem214
         // 
         this.ButtonItem214.Caption = "ButtonItem214";
-        this.ButtonItem214.Id = 93;
+        this.ButtonItem214.Id = 102;
         this.ButtonItem214.Name = "ButtonItem214";
         this.ButtonItem214.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout4);
         // 
         // ButtonItem252
         // 
         this.ButtonItem252.Caption = "ButtonItem252";
-        this.ButtonItem252.Id = 94;
+        this.ButtonItem252.Id = 103;
         this.ButtonItem252.Name = "ButtonItem252";
         this.ButtonItem252.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleHorizontalRuler);
         // 
         // ButtonItem253
         // 
         this.ButtonItem253.Caption = "ButtonItem253";
-        this.ButtonItem253.Id = 95;
+        this.ButtonItem253.Id = 104;
         this.ButtonItem253.Name = "ButtonItem253";
         this.ButtonItem253.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleRulers);
         // 
         // ButtonItem99
         // 
         this.ButtonItem99.Caption = "ButtonItem99";
-        this.ButtonItem99.Id = 96;
+        this.ButtonItem99.Id = 105;
         this.ButtonItem99.Name = "ButtonItem99";
         this.ButtonItem99.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleGrids);
         // 
         // ButtonItem105
         // 
         this.ButtonItem105.Caption = "ButtonItem105";
-        this.ButtonItem105.Id = 97;
+        this.ButtonItem105.Id = 106;
         this.ButtonItem105.Name = "ButtonItem105";
         this.ButtonItem105.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.TogglePorts);
         // 
         // ButtonItem215
         // 
         this.ButtonItem215.Caption = "ButtonItem215";
-        this.ButtonItem215.Id = 98;
+        this.ButtonItem215.Id = 107;
         this.ButtonItem215.Name = "ButtonItem215";
         this.ButtonItem215.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand134);
         // 
         // ButtonItem216
         // 
         this.ButtonItem216.Caption = "ButtonItem216";
-        this.ButtonItem216.Id = 99;
+        this.ButtonItem216.Id = 108;
         this.ButtonItem216.Name = "ButtonItem216";
         this.ButtonItem216.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand135);
         // 
         // ButtonItem217
         // 
         this.ButtonItem217.Caption = "ButtonItem217";
-        this.ButtonItem217.Id = 100;
+        this.ButtonItem217.Id = 109;
         this.ButtonItem217.Name = "ButtonItem217";
         this.ButtonItem217.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand136);
         // 
         // ButtonItem218
         // 
         this.ButtonItem218.Caption = "ButtonItem218";
-        this.ButtonItem218.Id = 101;
+        this.ButtonItem218.Id = 110;
         this.ButtonItem218.Name = "ButtonItem218";
         this.ButtonItem218.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand137);
         // ButtonItem82
         // 
         this.ButtonItem82.Caption = "ButtonItem82";
-        this.ButtonItem82.Id = 65;
+        this.ButtonItem82.Id = 111;
         this.ButtonItem82.Name = "ButtonItem82";
         this.ButtonItem82.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintClick);
         // 
         // ButtonItem381
         // 
         this.ButtonItem381.Caption = "ButtonItem381";
-        this.ButtonItem381.Id = 66;
+        this.ButtonItem381.Id = 112;
         this.ButtonItem381.Name = "ButtonItem381";
         this.ButtonItem381.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintRelayClick);
         // 
         // ButtonItem382
         // 
         this.ButtonItem382.Caption = "ButtonItem382";
-        this.ButtonItem382.Id = 67;
+        this.ButtonItem382.Id = 113;
         this.ButtonItem382.Name = "ButtonItem382";
         this.ButtonItem382.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPageSetupClick);
         // 
         // ButtonItem383
         // 
         this.ButtonItem383.Caption = "ButtonItem383";
-        this.ButtonItem383.Id = 68;
+        this.ButtonItem383.Id = 114;
         this.ButtonItem383.Name = "ButtonItem383";
         this.ButtonItem383.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintPreviewClick);
         // 
         // ButtonItem384
         // 
         this.ButtonItem384.Caption = "ButtonItem384";
-        this.ButtonItem384.Id = 69;
+        this.ButtonItem384.Id = 115;
         this.ButtonItem384.Name = "ButtonItem384";
         this.ButtonItem384.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnArrangeShapesClick);
         // 
         // ButtonItem385
         // 
         this.ButtonItem385.Caption = "ButtonItem385";
-        this.ButtonItem385.Id = 70;
+        this.ButtonItem385.Id = 116;
         this.ButtonItem385.Name = "ButtonItem385";
         this.ButtonItem385.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGroupTwoShapesClick);
         // 
         // ButtonItem387
         // 
         this.ButtonItem387.Caption = "ButtonItem387";
-        this.ButtonItem387.Id = 71;
+        this.ButtonItem387.Id = 117;
         this.ButtonItem387.Name = "ButtonItem387";
         this.ButtonItem387.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGroupSelectedShapesClick);
         // 
         // ButtonItem388
         // 
         this.ButtonItem388.Caption = "ButtonItem388";
-        this.ButtonItem388.Id = 72;
+        this.ButtonItem388.Id = 118;
         this.ButtonItem388.Name = "ButtonItem388";
         this.ButtonItem388.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnUngroupSelectionClick);
         // 
         // ButtonItem386
         // 
         this.ButtonItem386.Caption = "ButtonItem386";
-        this.ButtonItem386.Id = 73;
+        this.ButtonItem386.Id = 119;
         this.ButtonItem386.Name = "ButtonItem386";
         this.ButtonItem386.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnAddShapePortsClick);
         // 
         // ButtonItem389
         // 
         this.ButtonItem389.Caption = "ButtonItem389";
-        this.ButtonItem389.Id = 74;
+        this.ButtonItem389.Id = 120;
         this.ButtonItem389.Name = "ButtonItem389";
         this.ButtonItem389.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyActiveViewAction);
         // 
         // ButtonItem254
         // 
         this.ButtonItem254.Caption = "ButtonItem254";
-        this.ButtonItem254.Id = 75;
+        this.ButtonItem254.Id = 121;
         this.ButtonItem254.Name = "ButtonItem254";
         this.ButtonItem254.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleRotationTrackers);
         // 
         // ButtonItem390
         // 
         this.ButtonItem390.Caption = "ButtonItem390";
-        this.ButtonItem390.Id = 76;
+        this.ButtonItem390.Id = 122;
         this.ButtonItem390.Name = "ButtonItem390";
         this.ButtonItem390.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand53);
         // 
         // ButtonItem391
         // 
         this.ButtonItem391.Caption = "ButtonItem391";
-        this.ButtonItem391.Id = 77;
+        this.ButtonItem391.Id = 123;
         this.ButtonItem391.Name = "ButtonItem391";
         this.ButtonItem391.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand54);
         // 
         // ButtonItem392
         // 
         this.ButtonItem392.Caption = "ButtonItem392";
-        this.ButtonItem392.Id = 78;
+        this.ButtonItem392.Id = 124;
         this.ButtonItem392.Name = "ButtonItem392";
         this.ButtonItem392.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand55);
         // 
@@ -1304,28 +1304,28 @@ partial class DiagramRibbonForm
         // ButtonItem301
         // 
         this.ButtonItem301.Caption = "ButtonItem301";
-        this.ButtonItem301.Id = 301;
+        this.ButtonItem301.Id = 125;
         this.ButtonItem301.Name = "ButtonItem301";
         this.ButtonItem301.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesCenterHorizontally);
         // 
         // ButtonItem302
         // 
         this.ButtonItem302.Caption = "ButtonItem302";
-        this.ButtonItem302.Id = 302;
+        this.ButtonItem302.Id = 126;
         this.ButtonItem302.Name = "ButtonItem302";
         this.ButtonItem302.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesRight);
         // 
         // ButtonItem303
         // 
         this.ButtonItem303.Caption = "ButtonItem303";
-        this.ButtonItem303.Id = 303;
+        this.ButtonItem303.Id = 127;
         this.ButtonItem303.Name = "ButtonItem303";
         this.ButtonItem303.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesTopEdge);
         // 
         // ButtonItem304
         // 
         this.ButtonItem304.Caption = "ButtonItem304";
-        this.ButtonItem304.Id = 304;
+        this.ButtonItem304.Id = 128;
         this.ButtonItem304.Name = "ButtonItem304";
         this.ButtonItem304.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CutSelection);
         // 
@@ -1333,13 +1333,13 @@ partial class DiagramRibbonForm
         // 
         this.pos.Caption = "pos";
         this.pos.Enabled = false;
-        this.pos.Id = 380;
+        this.pos.Id = 129;
         this.pos.Name = "pos";
         // 
         // ButtonItem305
         // 
         this.ButtonItem305.Caption = "ButtonItem305";
-        this.ButtonItem305.Id = 305;
+        this.ButtonItem305.Id = 130;
         this.ButtonItem305.Name = "ButtonItem305";
         this.ButtonItem305.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DeleteSelection);
         // 
@@ -1347,55 +1347,55 @@ partial class DiagramRibbonForm
         // 
         this.ButtonItem161.Caption = "ButtonItem161";
         this.ButtonItem161.Enabled = false;
-        this.ButtonItem161.Id = 161;
+        this.ButtonItem161.Id = 131;
         this.ButtonItem161.Name = "ButtonItem161";
         // 
         // ButtonItem162
         // 
         this.ButtonItem162.Caption = "ButtonItem162";
         this.ButtonItem162.Enabled = false;
-        this.ButtonItem162.Id = 162;
+        this.ButtonItem162.Id = 132;
         this.ButtonItem162.Name = "ButtonItem162";
         // 
         // ButtonItem306
         // 
         this.ButtonItem306.Caption = "ButtonItem306";
-        this.ButtonItem306.Id = 306;
+        this.ButtonItem306.Id = 133;
         this.ButtonItem306.Name = "ButtonItem306";
         this.ButtonItem306.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ExportSelectionImage);
         // 
         // ButtonItem307
         // 
         this.ButtonItem307.Caption = "ButtonItem307";
-        this.ButtonItem307.Id = 307;
+        this.ButtonItem307.Id = 134;
         this.ButtonItem307.Name = "ButtonItem307";
         this.ButtonItem307.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ChangeFillStyleOfSelection);
         // 
         // ButtonItem308
         // 
         this.ButtonItem308.Caption = "ButtonItem308";
-        this.ButtonItem308.Id = 308;
+        this.ButtonItem308.Id = 135;
         this.ButtonItem308.Name = "ButtonItem308";
         this.ButtonItem308.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyStrokeStyle);
         // 
         // ButtonItem309
         // 
         this.ButtonItem309.Caption = "ButtonItem309";
-        this.ButtonItem309.Id = 309;
+        this.ButtonItem309.Id = 136;
         this.ButtonItem309.Name = "ButtonItem309";
         this.ButtonItem309.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyTextStyle);
         // 
         // ButtonItem310
         // 
         this.ButtonItem310.Caption = "ButtonItem310";
-        this.ButtonItem310.Id = 310;
+        this.ButtonItem310.Id = 137;
         this.ButtonItem310.Name = "ButtonItem310";
         this.ButtonItem310.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand66);
         // 
         // ButtonItem311
         // 
         this.ButtonItem311.Caption = "ButtonItem311";
-        this.ButtonItem311.Id = 311;
+        this.ButtonItem311.Id = 138;
         this.ButtonItem311.Name = "ButtonItem311";
         this.ButtonItem311.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand67);
         // 

@@ -256,6 +256,3 @@ namespace DevExpress.LookAndFeel
     }
 }
 
-namespace DevExpress.XtraReports.UI { internal class ReportsNamespace { } }
-namespace DevExpress.XtraSpellChecker { internal class SpellCheckerNamespace { } }
-namespace DevExpress.XtraSpellChecker.Native { internal class SpellCheckerNativeNamespace { } }

@@ -32,8 +32,6 @@ namespace DevExpress.XtraRichEdit.Design
     public partial class RepositoryItemRichEditFontSizeEdit : DevExpress.XtraEditors.Repository.RepositoryItemComboBox { public RichEditControl Control { get; set; } }
 }
 
-namespace DevExpress.XtraRichEdit.API.Native { internal class ApiNamespace { } }
-namespace DevExpress.XtraRichEdit.Services { internal class ServicesNamespace { } }
 namespace DevExpress.XtraBars.Commands.Ribbon { public enum ShowCaptionButtonMode { Default, Show, Hide, ShowWhenLastItemAtRow } }
 
 namespace DevExpress.XtraRichEdit.UI

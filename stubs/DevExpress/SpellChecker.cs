@@ -26,4 +26,3 @@ namespace DevExpress.XtraSpellChecker
     }
 }
 
-namespace DevExpress.SpellChecker { internal class SpellCheckerNamespace { } }

@@ -117,4 +117,3 @@ namespace DevExpress.XtraLayout
     }
 }
 
-namespace DevExpress.XtraLayout.Utils { internal class LayoutUtilsNamespace { } }
