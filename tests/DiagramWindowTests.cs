@@ -10,32 +10,10 @@ using DevExpress.XtraTreeList.Nodes;
 using Nevron.Diagram;
 using Nevron.Diagram.WinForm;
 using Xunit;
+using static Ui;
 
 public class DiagramWindowTests
 {
-    /// <summary>Double-clicks the project tree entry of resource id entry, as a user opens a window.</summary>
-    private static void OpenEntry(DiagramRibbonForm form, int entry)
-    {
-        ProjectSession tree = Ui.Get<ProjectSession>(form, "ToolSet1");
-        tree.FocusedNode = tree.Nodes.Cast<TreeListNode>().Single(n => n.GetDisplayText(0) == ResourceStrings.GetString(entry));
-        Ui.Call(tree, "OnDoubleClick", EventArgs.Empty);
-        Application.DoEvents();
-    }
-
-    /// <summary>When the next modal window shows, records its type name (or caption) and lets answer fill and close it.</summary>
-    private static void Answer(List<string> shown, Action<Form> answer)
-    {
-        Timer timer = new Timer { Interval = 30 };
-        timer.Tick += (s, e) =>
-        {
-            Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-            if (modal == null) return;
-            timer.Dispose();
-            shown.Add(modal is ModalDialog ? modal.GetType().Name : modal.Text);
-            answer(modal);
-        };
-        timer.Start();
-    }
 
     private static void Fill(Form dialog, string text)
     {

@@ -7,20 +7,11 @@ using Nevron.Diagram;
 using Nevron.Diagram.Shapes;
 using Nevron.Diagram.WinForm;
 using Xunit;
+using static Ui;
 
 /// <summary>Issue 6: the drawing tools and view commands, clicked on the main window's ribbon.</summary>
 public class DrawingToolTests
 {
-    /// <summary>Opens the window of the n-th project tree entry, as a double click on it does.</summary>
-    private static NDrawingView Open(DiagramRibbonForm form, int n)
-    {
-        ProjectSession tree = Ui.Get<ProjectSession>(form, "ToolSet1");
-        tree.FocusedNode = tree.Nodes[n - 1];
-        Ui.Call(tree, "OnDoubleClick", EventArgs.Empty);
-        Application.DoEvents();
-        return Ui.Get<NDrawingView>(form, "diagramView" + n);
-    }
-    private static void Click(DiagramRibbonForm form, int item) { Ui.Get<BarItem>(form, "ButtonItem" + item).PerformClick(); }
     private static string Caption(DiagramRibbonForm form, int item) { return Ui.Get<BarItem>(form, "ButtonItem" + item).Caption; }
     private static PointF ToView(NDrawingView view, float x, float y) { return (PointF)Ui.Call(view, "ToView", new PointF(x, y)); }
     private static float Scale(NDrawingView view) { return (ToView(view, 100, 0).X - ToView(view, 0, 0).X) / 100; }

@@ -8,18 +8,10 @@ using Nevron.Diagram;
 using Nevron.Diagram.WinForm;
 using Nevron.GraphicsCore;
 using Xunit;
+using static Ui;
 
 public class LayoutEditTests
 {
-    /// <summary>Opens diagram window n as a double click on its project tree entry does.</summary>
-    private static NDrawingView Open(DiagramRibbonForm form, int n)
-    {
-        ProjectSession tree = Ui.Get<ProjectSession>(form, "ToolSet1");
-        tree.FocusedNode = tree.Nodes[n - 1];
-        Ui.Call(tree, "OnDoubleClick", EventArgs.Empty);
-        Application.DoEvents();
-        return Ui.Get<NDrawingView>(form, "diagramView" + n);
-    }
 
     private static NShape Add(NDrawingView view, float x, float y, float w, float h, string tag = null)
     {

@@ -9,34 +9,10 @@ using Nevron.Diagram;
 using Nevron.Diagram.WinForm;
 using Nevron.GraphicsCore;
 using Xunit;
+using static Ui;
 
 public class PrintArrangeGroupTests
 {
-    /// <summary>Double-clicks the project tree entry of resource id entry, as a user opens a window.</summary>
-    private static void OpenEntry(DiagramRibbonForm form, int entry)
-    {
-        ProjectSession tree = Ui.Get<ProjectSession>(form, "ToolSet1");
-        tree.FocusedNode = tree.Nodes.Cast<TreeListNode>().Single(n => n.GetDisplayText(0) == ResourceStrings.GetString(entry));
-        Ui.Call(tree, "OnDoubleClick", EventArgs.Empty);
-        Application.DoEvents();
-    }
-
-    /// <summary>When the next modal window shows (within 10 s), records its type name (or caption) and lets answer fill and close it.</summary>
-    private static void Answer(List<string> shown, Action<Form> answer)
-    {
-        Timer timer = new Timer { Interval = 30 };
-        DateTime until = DateTime.Now.AddSeconds(10);
-        timer.Tick += (s, e) =>
-        {
-            Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
-            if (DateTime.Now > until) { timer.Dispose(); return; }
-            if (modal == null) return;
-            timer.Dispose();
-            shown.Add(modal is ModalDialog ? modal.GetType().Name : modal.Text);
-            answer(modal);
-        };
-        timer.Start();
-    }
 
     private static T Field<T>(Form dialog, int index) where T : Control
     {
@@ -51,11 +27,6 @@ public class PrintArrangeGroupTests
     private static Action<Form> Choose(int option)
     {
         return d => { Field<ComboBox>(d, 0).SelectedIndex = option; ((Button)d.AcceptButton).PerformClick(); };
-    }
-
-    private static void Click(DiagramRibbonForm form, int item)
-    {
-        Ui.Get<BarItem>(form, "ButtonItem" + item).PerformClick();
     }
 
     private static NDrawingDocument Document(DiagramRibbonForm form) { return Ui.Get<NDrawingDocument>(form, "diagramDocument1"); }

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -55,5 +58,40 @@ internal static class Ui
     {
         MethodInfo method = owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
         return method.Invoke(owner, args);
+    }
+    /// <summary>Opens the window of the n-th project tree entry, as a double click on it does.</summary>
+    public static Nevron.Diagram.WinForm.NDrawingView Open(DiagramRibbonForm form, int n)
+    {
+        ProjectSession tree = Get<ProjectSession>(form, "ToolSet1");
+        tree.FocusedNode = tree.Nodes[n - 1];
+        Call(tree, "OnDoubleClick", EventArgs.Empty);
+        Application.DoEvents();
+        return Get<Nevron.Diagram.WinForm.NDrawingView>(form, "diagramView" + n);
+    }
+
+    /// <summary>Opens the window of the project tree entry of resource id entry, as a double click on it does.</summary>
+    public static void OpenEntry(DiagramRibbonForm form, int entry)
+    {
+        ProjectSession tree = Get<ProjectSession>(form, "ToolSet1");
+        Open(form, tree.Nodes.IndexOf(tree.Nodes.Single(n => n.GetDisplayText(0) == ResourceStrings.GetString(entry))) + 1);
+    }
+
+    public static void Click(DiagramRibbonForm form, int item) { Get<DevExpress.XtraBars.BarItem>(form, "ButtonItem" + item).PerformClick(); }
+
+    /// <summary>When the next modal window shows (within 10 s), records its type name (or caption) and lets answer fill and close it.</summary>
+    public static void Answer(List<string> shown, Action<Form> answer)
+    {
+        Timer timer = new Timer { Interval = 30 };
+        DateTime until = DateTime.Now.AddSeconds(10);
+        timer.Tick += (s, e) =>
+        {
+            Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+            if (DateTime.Now > until) { timer.Dispose(); return; }
+            if (modal == null) return;
+            timer.Dispose();
+            shown.Add(modal is ModalDialog ? modal.GetType().Name : modal.Text);
+            answer(modal);
+        };
+        timer.Start();
     }
 }
