@@ -2078,6 +2078,7 @@ partial class DiagramRibbonForm
         this.DockPanelA.Controls.Add(this.ContainerA);
         this.DockPanelA.Dock = DevExpress.XtraBars.Docking.DockingStyle.Left;
         this.DockPanelA.Name = "DockPanelA";
+        this.DockPanelA.Size = new System.Drawing.Size(180, 600);
         this.DockPanelA.Text = "DockPanelA";
         // 
         // ContainerA
@@ -2090,6 +2091,7 @@ partial class DiagramRibbonForm
         this.DockPanelD.Controls.Add(this.ContainerB);
         this.DockPanelD.Dock = DevExpress.XtraBars.Docking.DockingStyle.Left;
         this.DockPanelD.Name = "DockPanelD";
+        this.DockPanelD.Size = new System.Drawing.Size(240, 600);
         this.DockPanelD.Text = "DockPanelD";
         // 
         // ContainerB
@@ -2102,6 +2104,7 @@ partial class DiagramRibbonForm
         this.DockPanelE.Controls.Add(this.ContainerC);
         this.DockPanelE.Dock = DevExpress.XtraBars.Docking.DockingStyle.Right;
         this.DockPanelE.Name = "DockPanelE";
+        this.DockPanelE.Size = new System.Drawing.Size(150, 600);
         this.DockPanelE.Text = "DockPanelE";
         // 
         // ContainerC
@@ -2114,6 +2117,7 @@ partial class DiagramRibbonForm
         this.DockPanelF.Controls.Add(this.ContainerD);
         this.DockPanelF.Dock = DevExpress.XtraBars.Docking.DockingStyle.Right;
         this.DockPanelF.Name = "DockPanelF";
+        this.DockPanelF.Size = new System.Drawing.Size(150, 600);
         this.DockPanelF.Text = "DockPanelF";
         // 
         // ContainerD
