@@ -98,8 +98,10 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
 
         if (diagramForm10 != null && this.activeFormText == diagramForm10.Text)
         {
-            selectedObjects = diagramView10.Selection.Nodes;
-            diagramView10.Cut(selectedObjects);
+            // The tenth form's view is the field qty, not a diagramView10. This pairing repeats in
+            // every handler, so a change to this form's view has to be made in all four.
+            selectedObjects = qty.Selection.Nodes;
+            qty.Cut(selectedObjects);
             pos.Enabled = true;
             ButtonItem161.Enabled = true;
             ButtonItem162.Enabled = true;
@@ -205,7 +207,7 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
 
         if (diagramForm10 != null && this.activeFormText == diagramForm10.Text)
         {
-            diagramView10.Selection.BatchDelete.Delete(false);
+            qty.Selection.BatchDelete.Delete(false);
             ButtonItem161.Enabled = true;
             ButtonItem162.Enabled = true;
         }
@@ -406,7 +408,7 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
 
         if (diagramForm10 != null && this.activeFormText == diagramForm10.Text)
         {
-            Nevron.Dom.NNodeList selectedNodes = diagramView10.Selection.Nodes;
+            Nevron.Dom.NNodeList selectedNodes = qty.Selection.Nodes;
             Nevron.Diagram.Extensions.NImageExporter imageExporter = new
                 Nevron.Diagram.Extensions.NImageExporter(diagramDocument10);
             if (selectedNodes.Count == 0)
@@ -556,7 +558,7 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
         if (diagramForm10 != null && this.activeFormText == diagramForm10.Text)
         {
             batchFormat = new Nevron.Diagram.Batches.NBatchFormat(diagramDocument10);
-            selectedNodes = diagramView10.Selection.Nodes;
+            selectedNodes = qty.Selection.Nodes;
             batchFormat.Build(selectedNodes);
         }
 

@@ -207,11 +207,6 @@ partial class DiagramRibbonForm
         this.ButtonItem197 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem198 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem199 = new DevExpress.XtraBars.BarButtonItem();
-        this.ButtonItem200 = new DevExpress.XtraBars.BarButtonItem();
-        this.ButtonItem201 = new DevExpress.XtraBars.BarButtonItem();
-        this.ButtonItem202 = new DevExpress.XtraBars.BarButtonItem();
-        this.ButtonItem203 = new DevExpress.XtraBars.BarButtonItem();
-        this.ButtonItem204 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem205 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem206 = new DevExpress.XtraBars.BarButtonItem();
         this.ButtonItem207 = new DevExpress.XtraBars.BarButtonItem();
@@ -398,11 +393,6 @@ partial class DiagramRibbonForm
             this.ButtonItem197,
             this.ButtonItem198,
             this.ButtonItem199,
-            this.ButtonItem200,
-            this.ButtonItem201,
-            this.ButtonItem202,
-            this.ButtonItem203,
-            this.ButtonItem204,
             this.ButtonItem205,
             this.ButtonItem206,
             this.ButtonItem207,
@@ -450,7 +440,7 @@ partial class DiagramRibbonForm
             this.ButtonItem391,
             this.ButtonItem392});
         this.RibbonControl.Location = new System.Drawing.Point(0, 0);
-        this.RibbonControl.MaxItemId = 139;
+        this.RibbonControl.MaxItemId = 134;
         this.RibbonControl.Name = "RibbonControl";
         this.RibbonControl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.RibbonPage1,
@@ -524,30 +514,35 @@ partial class DiagramRibbonForm
         this.ButtonItem31.Caption = "ButtonItem31";
         this.ButtonItem31.Id = 7;
         this.ButtonItem31.Name = "ButtonItem31";
+        this.ButtonItem31.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameWidth);
         // 
         // ButtonItem32
         // 
         this.ButtonItem32.Caption = "ButtonItem32";
         this.ButtonItem32.Id = 8;
         this.ButtonItem32.Name = "ButtonItem32";
+        this.ButtonItem32.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameHeight);
         // 
         // ButtonItem33
         // 
         this.ButtonItem33.Caption = "ButtonItem33";
         this.ButtonItem33.Id = 9;
         this.ButtonItem33.Name = "ButtonItem33";
+        this.ButtonItem33.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameSize);
         // 
         // ButtonItem34
         // 
         this.ButtonItem34.Caption = "ButtonItem34";
         this.ButtonItem34.Id = 10;
         this.ButtonItem34.Name = "ButtonItem34";
+        this.ButtonItem34.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CenterHorizontally);
         // 
         // ButtonItem35
         // 
         this.ButtonItem35.Caption = "ButtonItem35";
         this.ButtonItem35.Id = 11;
         this.ButtonItem35.Name = "ButtonItem35";
+        this.ButtonItem35.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CenterVertically);
         // 
         // ButtonItem131
         // 
@@ -1037,261 +1032,226 @@ partial class DiagramRibbonForm
         this.ButtonItem199.Name = "ButtonItem199";
         this.ButtonItem199.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SetConnectorTypeFive);
         // 
-        // ButtonItem200
-        // 
-        this.ButtonItem200.Caption = "ButtonItem200";
-        this.ButtonItem200.Id = 88;
-        this.ButtonItem200.Name = "ButtonItem200";
-        this.ButtonItem200.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameWidth);
-        // 
-        // ButtonItem201
-        // 
-        this.ButtonItem201.Caption = "ButtonItem201";
-        this.ButtonItem201.Id = 89;
-        this.ButtonItem201.Name = "ButtonItem201";
-        this.ButtonItem201.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameHeight);
-        // 
-        // ButtonItem202
-        // 
-        this.ButtonItem202.Caption = "ButtonItem202";
-        this.ButtonItem202.Id = 90;
-        this.ButtonItem202.Name = "ButtonItem202";
-        this.ButtonItem202.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplySameSize);
-        // 
-        // ButtonItem203
-        // 
-        this.ButtonItem203.Caption = "ButtonItem203";
-        this.ButtonItem203.Id = 91;
-        this.ButtonItem203.Name = "ButtonItem203";
-        this.ButtonItem203.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CenterHorizontally);
-        // 
-        // ButtonItem204
-        // 
-        this.ButtonItem204.Caption = "ButtonItem204";
-        this.ButtonItem204.Id = 92;
-        this.ButtonItem204.Name = "ButtonItem204";
-        this.ButtonItem204.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CenterVertically);
-        // 
         // ButtonItem205
         // 
         this.ButtonItem205.Caption = "ButtonItem205";
-        this.ButtonItem205.Id = 93;
+        this.ButtonItem205.Id = 88;
         this.ButtonItem205.Name = "ButtonItem205";
         this.ButtonItem205.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo300Percent);
         // 
         // ButtonItem206
         // 
         this.ButtonItem206.Caption = "ButtonItem206";
-        this.ButtonItem206.Id = 94;
+        this.ButtonItem206.Id = 89;
         this.ButtonItem206.Name = "ButtonItem206";
         this.ButtonItem206.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo200Percent);
         // 
         // ButtonItem207
         // 
         this.ButtonItem207.Caption = "ButtonItem207";
-        this.ButtonItem207.Id = 95;
+        this.ButtonItem207.Id = 90;
         this.ButtonItem207.Name = "ButtonItem207";
         this.ButtonItem207.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomTo150Percent);
         // 
         // ButtonItem208
         // 
         this.ButtonItem208.Caption = "ButtonItem208";
-        this.ButtonItem208.Id = 96;
+        this.ButtonItem208.Id = 91;
         this.ButtonItem208.Name = "ButtonItem208";
         this.ButtonItem208.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomActualSize);
         // 
         // ButtonItem209
         // 
         this.ButtonItem209.Caption = "ButtonItem209";
-        this.ButtonItem209.Id = 97;
+        this.ButtonItem209.Id = 92;
         this.ButtonItem209.Name = "ButtonItem209";
         this.ButtonItem209.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomThreeQuarters);
         // 
         // ButtonItem210
         // 
         this.ButtonItem210.Caption = "ButtonItem210";
-        this.ButtonItem210.Id = 98;
+        this.ButtonItem210.Id = 93;
         this.ButtonItem210.Name = "ButtonItem210";
         this.ButtonItem210.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ZoomHalf);
         // 
         // ButtonItem211
         // 
         this.ButtonItem211.Caption = "ButtonItem211";
-        this.ButtonItem211.Id = 99;
+        this.ButtonItem211.Id = 94;
         this.ButtonItem211.Name = "ButtonItem211";
         this.ButtonItem211.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout1);
         // 
         // ButtonItem212
         // 
         this.ButtonItem212.Caption = "ButtonItem212";
-        this.ButtonItem212.Id = 100;
+        this.ButtonItem212.Id = 95;
         this.ButtonItem212.Name = "ButtonItem212";
         this.ButtonItem212.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout2);
         // 
         // ButtonItem213
         // 
         this.ButtonItem213.Caption = "ButtonItem213";
-        this.ButtonItem213.Id = 101;
+        this.ButtonItem213.Id = 96;
         this.ButtonItem213.Name = "ButtonItem213";
         this.ButtonItem213.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout3);
         // 
         // ButtonItem214
         // 
         this.ButtonItem214.Caption = "ButtonItem214";
-        this.ButtonItem214.Id = 102;
+        this.ButtonItem214.Id = 97;
         this.ButtonItem214.Name = "ButtonItem214";
         this.ButtonItem214.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyViewLayout4);
         // 
         // ButtonItem252
         // 
         this.ButtonItem252.Caption = "ButtonItem252";
-        this.ButtonItem252.Id = 103;
+        this.ButtonItem252.Id = 98;
         this.ButtonItem252.Name = "ButtonItem252";
         this.ButtonItem252.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleHorizontalRuler);
         // 
         // ButtonItem253
         // 
         this.ButtonItem253.Caption = "ButtonItem253";
-        this.ButtonItem253.Id = 104;
+        this.ButtonItem253.Id = 99;
         this.ButtonItem253.Name = "ButtonItem253";
         this.ButtonItem253.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleRulers);
         // 
         // ButtonItem99
         // 
         this.ButtonItem99.Caption = "ButtonItem99";
-        this.ButtonItem99.Id = 105;
+        this.ButtonItem99.Id = 100;
         this.ButtonItem99.Name = "ButtonItem99";
         this.ButtonItem99.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleGrids);
         // 
         // ButtonItem105
         // 
         this.ButtonItem105.Caption = "ButtonItem105";
-        this.ButtonItem105.Id = 106;
+        this.ButtonItem105.Id = 101;
         this.ButtonItem105.Name = "ButtonItem105";
         this.ButtonItem105.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.TogglePorts);
         // 
         // ButtonItem215
         // 
         this.ButtonItem215.Caption = "ButtonItem215";
-        this.ButtonItem215.Id = 107;
+        this.ButtonItem215.Id = 102;
         this.ButtonItem215.Name = "ButtonItem215";
         this.ButtonItem215.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand134);
         // 
         // ButtonItem216
         // 
         this.ButtonItem216.Caption = "ButtonItem216";
-        this.ButtonItem216.Id = 108;
+        this.ButtonItem216.Id = 103;
         this.ButtonItem216.Name = "ButtonItem216";
         this.ButtonItem216.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand135);
         // 
         // ButtonItem217
         // 
         this.ButtonItem217.Caption = "ButtonItem217";
-        this.ButtonItem217.Id = 109;
+        this.ButtonItem217.Id = 104;
         this.ButtonItem217.Name = "ButtonItem217";
         this.ButtonItem217.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand136);
         // 
         // ButtonItem218
         // 
         this.ButtonItem218.Caption = "ButtonItem218";
-        this.ButtonItem218.Id = 110;
+        this.ButtonItem218.Id = 105;
         this.ButtonItem218.Name = "ButtonItem218";
         this.ButtonItem218.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand137);
         // ButtonItem82
         // 
         this.ButtonItem82.Caption = "ButtonItem82";
-        this.ButtonItem82.Id = 111;
+        this.ButtonItem82.Id = 106;
         this.ButtonItem82.Name = "ButtonItem82";
         this.ButtonItem82.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintClick);
         // 
         // ButtonItem381
         // 
         this.ButtonItem381.Caption = "ButtonItem381";
-        this.ButtonItem381.Id = 112;
+        this.ButtonItem381.Id = 107;
         this.ButtonItem381.Name = "ButtonItem381";
         this.ButtonItem381.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintRelayClick);
         // 
         // ButtonItem382
         // 
         this.ButtonItem382.Caption = "ButtonItem382";
-        this.ButtonItem382.Id = 113;
+        this.ButtonItem382.Id = 108;
         this.ButtonItem382.Name = "ButtonItem382";
         this.ButtonItem382.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPageSetupClick);
         // 
         // ButtonItem383
         // 
         this.ButtonItem383.Caption = "ButtonItem383";
-        this.ButtonItem383.Id = 114;
+        this.ButtonItem383.Id = 109;
         this.ButtonItem383.Name = "ButtonItem383";
         this.ButtonItem383.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnPrintPreviewClick);
         // 
         // ButtonItem384
         // 
         this.ButtonItem384.Caption = "ButtonItem384";
-        this.ButtonItem384.Id = 115;
+        this.ButtonItem384.Id = 110;
         this.ButtonItem384.Name = "ButtonItem384";
         this.ButtonItem384.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnArrangeShapesClick);
         // 
         // ButtonItem385
         // 
         this.ButtonItem385.Caption = "ButtonItem385";
-        this.ButtonItem385.Id = 116;
+        this.ButtonItem385.Id = 111;
         this.ButtonItem385.Name = "ButtonItem385";
         this.ButtonItem385.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGroupTwoShapesClick);
         // 
         // ButtonItem387
         // 
         this.ButtonItem387.Caption = "ButtonItem387";
-        this.ButtonItem387.Id = 117;
+        this.ButtonItem387.Id = 112;
         this.ButtonItem387.Name = "ButtonItem387";
         this.ButtonItem387.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnGroupSelectedShapesClick);
         // 
         // ButtonItem388
         // 
         this.ButtonItem388.Caption = "ButtonItem388";
-        this.ButtonItem388.Id = 118;
+        this.ButtonItem388.Id = 113;
         this.ButtonItem388.Name = "ButtonItem388";
         this.ButtonItem388.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnUngroupSelectionClick);
         // 
         // ButtonItem386
         // 
         this.ButtonItem386.Caption = "ButtonItem386";
-        this.ButtonItem386.Id = 119;
+        this.ButtonItem386.Id = 114;
         this.ButtonItem386.Name = "ButtonItem386";
         this.ButtonItem386.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.OnAddShapePortsClick);
         // 
         // ButtonItem389
         // 
         this.ButtonItem389.Caption = "ButtonItem389";
-        this.ButtonItem389.Id = 120;
+        this.ButtonItem389.Id = 115;
         this.ButtonItem389.Name = "ButtonItem389";
         this.ButtonItem389.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyActiveViewAction);
         // 
         // ButtonItem254
         // 
         this.ButtonItem254.Caption = "ButtonItem254";
-        this.ButtonItem254.Id = 121;
+        this.ButtonItem254.Id = 116;
         this.ButtonItem254.Name = "ButtonItem254";
         this.ButtonItem254.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ToggleRotationTrackers);
         // 
         // ButtonItem390
         // 
         this.ButtonItem390.Caption = "ButtonItem390";
-        this.ButtonItem390.Id = 122;
+        this.ButtonItem390.Id = 117;
         this.ButtonItem390.Name = "ButtonItem390";
         this.ButtonItem390.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand53);
         // 
         // ButtonItem391
         // 
         this.ButtonItem391.Caption = "ButtonItem391";
-        this.ButtonItem391.Id = 123;
+        this.ButtonItem391.Id = 118;
         this.ButtonItem391.Name = "ButtonItem391";
         this.ButtonItem391.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand54);
         // 
         // ButtonItem392
         // 
         this.ButtonItem392.Caption = "ButtonItem392";
-        this.ButtonItem392.Id = 124;
+        this.ButtonItem392.Id = 119;
         this.ButtonItem392.Name = "ButtonItem392";
         this.ButtonItem392.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand55);
         // 
@@ -1304,28 +1264,28 @@ partial class DiagramRibbonForm
         // ButtonItem301
         // 
         this.ButtonItem301.Caption = "ButtonItem301";
-        this.ButtonItem301.Id = 125;
+        this.ButtonItem301.Id = 120;
         this.ButtonItem301.Name = "ButtonItem301";
         this.ButtonItem301.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesCenterHorizontally);
         // 
         // ButtonItem302
         // 
         this.ButtonItem302.Caption = "ButtonItem302";
-        this.ButtonItem302.Id = 126;
+        this.ButtonItem302.Id = 121;
         this.ButtonItem302.Name = "ButtonItem302";
         this.ButtonItem302.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesRight);
         // 
         // ButtonItem303
         // 
         this.ButtonItem303.Caption = "ButtonItem303";
-        this.ButtonItem303.Id = 127;
+        this.ButtonItem303.Id = 122;
         this.ButtonItem303.Name = "ButtonItem303";
         this.ButtonItem303.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.AlignNodesTopEdge);
         // 
         // ButtonItem304
         // 
         this.ButtonItem304.Caption = "ButtonItem304";
-        this.ButtonItem304.Id = 128;
+        this.ButtonItem304.Id = 123;
         this.ButtonItem304.Name = "ButtonItem304";
         this.ButtonItem304.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CutSelection);
         // 
@@ -1333,13 +1293,13 @@ partial class DiagramRibbonForm
         // 
         this.pos.Caption = "pos";
         this.pos.Enabled = false;
-        this.pos.Id = 129;
+        this.pos.Id = 124;
         this.pos.Name = "pos";
         // 
         // ButtonItem305
         // 
         this.ButtonItem305.Caption = "ButtonItem305";
-        this.ButtonItem305.Id = 130;
+        this.ButtonItem305.Id = 125;
         this.ButtonItem305.Name = "ButtonItem305";
         this.ButtonItem305.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.DeleteSelection);
         // 
@@ -1347,55 +1307,55 @@ partial class DiagramRibbonForm
         // 
         this.ButtonItem161.Caption = "ButtonItem161";
         this.ButtonItem161.Enabled = false;
-        this.ButtonItem161.Id = 131;
+        this.ButtonItem161.Id = 126;
         this.ButtonItem161.Name = "ButtonItem161";
         // 
         // ButtonItem162
         // 
         this.ButtonItem162.Caption = "ButtonItem162";
         this.ButtonItem162.Enabled = false;
-        this.ButtonItem162.Id = 132;
+        this.ButtonItem162.Id = 127;
         this.ButtonItem162.Name = "ButtonItem162";
         // 
         // ButtonItem306
         // 
         this.ButtonItem306.Caption = "ButtonItem306";
-        this.ButtonItem306.Id = 133;
+        this.ButtonItem306.Id = 128;
         this.ButtonItem306.Name = "ButtonItem306";
         this.ButtonItem306.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ExportSelectionImage);
         // 
         // ButtonItem307
         // 
         this.ButtonItem307.Caption = "ButtonItem307";
-        this.ButtonItem307.Id = 134;
+        this.ButtonItem307.Id = 129;
         this.ButtonItem307.Name = "ButtonItem307";
         this.ButtonItem307.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ChangeFillStyleOfSelection);
         // 
         // ButtonItem308
         // 
         this.ButtonItem308.Caption = "ButtonItem308";
-        this.ButtonItem308.Id = 135;
+        this.ButtonItem308.Id = 130;
         this.ButtonItem308.Name = "ButtonItem308";
         this.ButtonItem308.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyStrokeStyle);
         // 
         // ButtonItem309
         // 
         this.ButtonItem309.Caption = "ButtonItem309";
-        this.ButtonItem309.Id = 136;
+        this.ButtonItem309.Id = 131;
         this.ButtonItem309.Name = "ButtonItem309";
         this.ButtonItem309.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ApplyTextStyle);
         // 
         // ButtonItem310
         // 
         this.ButtonItem310.Caption = "ButtonItem310";
-        this.ButtonItem310.Id = 137;
+        this.ButtonItem310.Id = 132;
         this.ButtonItem310.Name = "ButtonItem310";
         this.ButtonItem310.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand66);
         // 
         // ButtonItem311
         // 
         this.ButtonItem311.Caption = "ButtonItem311";
-        this.ButtonItem311.Id = 138;
+        this.ButtonItem311.Id = 133;
         this.ButtonItem311.Name = "ButtonItem311";
         this.ButtonItem311.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.RunDiagramCommand67);
         // 
@@ -1802,11 +1762,6 @@ partial class DiagramRibbonForm
         // 
         // PageGroup19
         // 
-        this.PageGroup19.ItemLinks.Add(this.ButtonItem200);
-        this.PageGroup19.ItemLinks.Add(this.ButtonItem201);
-        this.PageGroup19.ItemLinks.Add(this.ButtonItem202);
-        this.PageGroup19.ItemLinks.Add(this.ButtonItem203);
-        this.PageGroup19.ItemLinks.Add(this.ButtonItem204);
         this.PageGroup19.Name = "PageGroup19";
         this.PageGroup19.Text = "PageGroup19";
         // 

@@ -283,7 +283,6 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView6.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView6_MouseUp);
                     diagramForm6.Enter += new System.EventHandler(DiagramForm6_Enter);
                     diagramView6.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickThirdBarButton2);
-                    diagramView6.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickActionMenuItem3);
                 }
             }
             if (diagramForm7 != null || diagramForm7 == null) {
@@ -492,8 +491,6 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView11.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView11.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView11_MouseUp);
                     diagramForm11.Enter += new System.EventHandler(DiagramForm11_Enter);
-                    diagramView11.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickActionMenuItem13);
-                    diagramView11.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickThirdBarButton12);
                 }
             }
             if (diagramForm12 != null || diagramForm12 == null) {

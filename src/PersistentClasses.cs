@@ -113,7 +113,11 @@ namespace SoftwareSystemDesignModeling
         public int ReqCount { get; set; }
     }
 
-    /// <summary>The names ClassAttributeEditForm filters and binds a class attribute by: its key and its four fields.</summary>
+    /// <summary>
+    /// The names ClassAttributeEditForm filters and binds a class attribute by. Each is joined to
+    /// the member the form's own code pairs it with: the editor it binds under a name is the one
+    /// its Save writes to that member, and the filter takes the key the caller passes.
+    /// </summary>
     internal sealed class ClassAttributeNames : MemberAliases
     {
         public ClassAttributeNames() : base(

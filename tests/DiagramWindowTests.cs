@@ -197,7 +197,7 @@ public class DiagramWindowTests
     [Fact]
     public void ViewsOfLoadedDrawingsForwardMouseEventsToTheirItems()
     {
-        string path6 = WriteDrawing(ResourceStrings.Get(600106841)), path11 = WriteDrawing(ResourceStrings.Get(600106883));
+        string path6 = WriteDrawing(ResourceStrings.Get(600106841));
         try
         {
             Ui.Run(() =>
@@ -206,20 +206,15 @@ public class DiagramWindowTests
                 {
                     List<string> clicked = new List<string>();
                     Ui.Get<BarItem>(form, "ButtonItem38").ItemClick += (s, e) => clicked.Add("ButtonItem38");
-                    Ui.Get<ToolStripMenuItem>(form, "ActionMenuItem").Click += (s, e) => clicked.Add("ActionMenuItem");
-                    MouseEventArgs at = new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0);
-                    Ui.Call(Ui.Get<NDrawingView>(form, "diagramView6"), "OnMouseDown", at);
-                    Ui.Call(Ui.Get<NDrawingView>(form, "diagramView6"), "OnMouseMove", at);
-                    Ui.Call(Ui.Get<NDrawingView>(form, "diagramView11"), "OnMouseDown", at);
-                    Ui.Call(Ui.Get<NDrawingView>(form, "diagramView11"), "OnMouseMove", at);
-                    Assert.Equal(new[] { "ButtonItem38", "ActionMenuItem", "ButtonItem38", "ActionMenuItem" }, clicked);
+                    Ui.Call(Ui.Get<NDrawingView>(form, "diagramView6"), "OnMouseDown", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
+                    Assert.Equal(new[] { "ButtonItem38" }, clicked);
                     Ui.Get<XtraForm>(form, "diagramForm6").Activate();
                     Application.DoEvents();
                     Assert.Equal(ResourceStrings.GetString(600055958), Ui.Get<string>(form, "activeFormText"));
                 }
             });
         }
-        finally { File.Delete(path6); File.Delete(path11); }
+        finally { File.Delete(path6); }
     }
 
     [Fact]

@@ -191,7 +191,7 @@ public class DialogTests
                     Ui.Get<Button>(form, "closeButton").PerformClick();
                 });
                 Dialogs.Click(main, "ButtonItem466");
-                Assert.Equal(0, Ui.Get<XPCollection>(main, "XPCollection2").Count);
+                Assert.Empty(Ui.Get<XPCollection>(main, "XPCollection2"));
             }
         });
     }
