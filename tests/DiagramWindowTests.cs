@@ -14,7 +14,6 @@ using static Ui;
 
 public class DiagramWindowTests
 {
-
     private static void Fill(Form dialog, string text)
     {
         dialog.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<ComboBox>().Single().Text = text;

@@ -13,19 +13,13 @@ using static Ui;
 public class DrawingToolTests
 {
     private static string Caption(DiagramRibbonForm form, int item) { return Ui.Get<BarItem>(form, "ButtonItem" + item).Caption; }
-    private static PointF ToView(NDrawingView view, float x, float y) { return (PointF)Ui.Call(view, "ToView", new PointF(x, y)); }
     private static float Scale(NDrawingView view) { return (ToView(view, 100, 0).X - ToView(view, 0, 0).X) / 100; }
-    private static void Mouse(NDrawingView view, string what, PointF at)
-    {
-        Point p = Point.Round(ToView(view, at.X, at.Y));
-        Ui.Call(view, what, new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
-    }
     /// <summary>Presses the left button at the first document point, moves through the others and lets go at the last.</summary>
     private static void Drag(NDrawingView view, params PointF[] points)
     {
-        Mouse(view, "OnMouseDown", points[0]);
-        foreach (PointF p in points.Skip(1)) Mouse(view, "OnMouseMove", p);
-        Mouse(view, "OnMouseUp", points[points.Length - 1]);
+        Mouse(view, "OnMouseDown", MouseButtons.Left, points[0].X, points[0].Y);
+        foreach (PointF p in points.Skip(1)) Mouse(view, "OnMouseMove", MouseButtons.Left, p.X, p.Y);
+        Mouse(view, "OnMouseUp", MouseButtons.Left, points[points.Length - 1].X, points[points.Length - 1].Y);
     }
     private static NRectangleShape Box(NDrawingView view, float x, float y, float w, float h)
     {

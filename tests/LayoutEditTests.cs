@@ -12,7 +12,6 @@ using static Ui;
 
 public class LayoutEditTests
 {
-
     private static NShape Add(NDrawingView view, float x, float y, float w, float h, string tag = null)
     {
         NShape shape = new NRectangleShape(x, y, w, h);
@@ -24,12 +23,6 @@ public class LayoutEditTests
     private static RectangleF Bounds(NShape s) { return new RectangleF(s.Location.X, s.Location.Y, s.Width, s.Height); }
 
     private static PointF Mid(NShape s) { RectangleF b = Bounds(s); return new PointF(b.X + b.Width / 2, b.Y + b.Height / 2); }
-
-    private static void Mouse(NDrawingView view, string what, MouseButtons button, float x, float y)
-    {
-        PointF p = (PointF)Ui.Call(view, "ToView", new PointF(x, y));
-        Ui.Call(view, what, new MouseEventArgs(button, 1, (int)p.X, (int)p.Y, 0));
-    }
 
     /// <summary>Drags a selection band over the area, as a user selects several shapes.</summary>
     private static void Band(NDrawingView view, float x, float y, float right, float bottom)
@@ -44,8 +37,6 @@ public class LayoutEditTests
         Mouse(view, "OnMouseDown", button, p.X, p.Y);
         Mouse(view, "OnMouseUp", button, p.X, p.Y);
     }
-
-    private static void Click(DiagramRibbonForm form, string item) { Ui.Get<BarItem>(form, item).PerformClick(); }
 
     /// <summary>Acts on the modal dialog titled title as soon as it shows.</summary>
     private static void When(string title, Action<Form> act)
@@ -93,23 +84,23 @@ public class LayoutEditTests
                 NDrawingView view = Open(form, 1);
                 NShape anchor = Add(view, 100, 100, 100, 40), b = Add(view, 300, 200, 60, 20), c = Add(view, 450, 300, 40, 60);
                 Band(view, 80, 80, 520, 380);
-                Click(form, "ButtonItem136");
+                Ui.Click(form, 136);
                 Assert.All(new[] { b, c }, s => Assert.Equal(140f, Bounds(s).Bottom));
-                Click(form, "ButtonItem134");
+                Ui.Click(form, 134);
                 Assert.All(new[] { b, c }, s => Assert.Equal(100f, Bounds(s).Top));
-                Click(form, "ButtonItem135");
+                Ui.Click(form, 135);
                 Assert.All(new[] { b, c }, s => Assert.Equal(120f, Mid(s).Y));
-                Click(form, "ButtonItem303");
+                Ui.Click(form, 303);
                 Assert.All(new[] { b, c }, s => Assert.Equal(100f, Bounds(s).Top));
-                Click(form, "ButtonItem302");
+                Ui.Click(form, 302);
                 Assert.All(new[] { b, c }, s => Assert.Equal(200f, Bounds(s).Right));
-                Click(form, "ButtonItem131");
+                Ui.Click(form, 131);
                 Assert.All(new[] { b, c }, s => Assert.Equal(100f, Bounds(s).Left));
-                Click(form, "ButtonItem301");
+                Ui.Click(form, 301);
                 Assert.All(new[] { b, c }, s => Assert.Equal(150f, Mid(s).X));
-                Click(form, "ButtonItem133");
+                Ui.Click(form, 133);
                 Assert.All(new[] { b, c }, s => Assert.Equal(200f, Bounds(s).Right));
-                Click(form, "ButtonItem132");
+                Ui.Click(form, 132);
                 Assert.All(new[] { b, c }, s => Assert.Equal(150f, Mid(s).X));
                 Assert.Equal(new RectangleF(100, 100, 100, 40), Bounds(anchor));
             }
@@ -126,15 +117,15 @@ public class LayoutEditTests
                 NDrawingView view = Open(form, 1);
                 NShape a = Add(view, 100, 100, 50, 50), b = Add(view, 200, 250, 50, 50), c = Add(view, 400, 300, 50, 50);
                 Band(view, 80, 80, 470, 370);
-                Click(form, "ButtonItem137");
-                Click(form, "ButtonItem140");
+                Ui.Click(form, 137);
+                Ui.Click(form, 140);
                 Assert.Equal(new PointF(250, 200), Bounds(b).Location);
-                Click(form, "ButtonItem138");
-                Click(form, "ButtonItem141");
+                Ui.Click(form, 138);
+                Ui.Click(form, 141);
                 Assert.Equal(new[] { 100f, 260f, 420f }, new[] { a, b, c }.Select(s => Bounds(s).X));
                 Assert.Equal(new[] { 100f, 210f, 320f }, new[] { a, b, c }.Select(s => Bounds(s).Y));
-                Click(form, "ButtonItem139");
-                Click(form, "ButtonItem142");
+                Ui.Click(form, 139);
+                Ui.Click(form, 142);
                 Assert.Equal(new PointF(400, 300), Bounds(c).Location);
             }
         });
@@ -151,13 +142,13 @@ public class LayoutEditTests
                 NShape a = Add(view, 100, 100, 50, 50), b = Add(view, 200, 100, 50, 50), c = Add(view, 400, 100, 50, 50);
                 a.Text = "cut me";
                 Band(view, 80, 80, 270, 170);
-                Click(form, "ButtonItem304");
+                Ui.Click(form, 304);
                 Assert.Null(a.ParentNode);
                 Assert.Null(b.ParentNode);
                 Assert.Contains("cut me", Clipboard.GetText());
                 Assert.True(Ui.Get<BarItem>(form, "pos").Enabled);
                 Click(view, MouseButtons.Left, c);
-                Click(form, "ButtonItem305");
+                Ui.Click(form, 305);
                 Assert.Null(c.ParentNode);
                 Assert.Equal(1, view.Document.ActiveLayer.ChildrenCount(null));
             }
@@ -179,7 +170,7 @@ public class LayoutEditTests
                     Add(view, 300, 200, 60, 20);
                     Band(view, 80, 80, 400, 300);
                     SaveExport(file);
-                    Click(form, "ButtonItem306");
+                    Ui.Click(form, 306);
                 }
             });
             using (Bitmap image = new Bitmap(file))
@@ -202,18 +193,18 @@ public class LayoutEditTests
                 NShape a = Add(view, 100, 100, 50, 50), b = Add(view, 200, 100, 50, 50), c = Add(view, 400, 100, 50, 50);
                 Band(view, 80, 80, 270, 170);
                 EditStyle<NColorFillStyle>("Fill Style", s => s.Color = Color.Red);
-                Click(form, "ButtonItem307");
+                Ui.Click(form, 307);
                 EditStyle<NStrokeStyle>("Stroke Style", s => s.Width = new NLength(3));
-                Click(form, "ButtonItem308");
+                Ui.Click(form, 308);
                 EditStyle<NTextStyle>("Text Style", s => s.Color = Color.Green);
-                Click(form, "ButtonItem309");
+                Ui.Click(form, 309);
                 Assert.All(new[] { a, b }, s => Assert.Equal(Color.Red, ((NColorFillStyle)s.Style.FillStyle).Color));
                 Assert.All(new[] { a, b }, s => Assert.Equal(3f, s.Style.StrokeStyle.Width.Value));
                 Assert.All(new[] { a, b }, s => Assert.Equal(Color.Green, s.Style.TextStyle.Color));
                 Assert.Null(c.Style.FillStyle);
-                Click(form, "ButtonItem310");
+                Ui.Click(form, 310);
                 Assert.Equal(new Nevron.Dom.NNode[] { c, a, b }, view.Document.ActiveLayer.Cast<Nevron.Dom.NNode>().Skip(1));
-                Click(form, "ButtonItem311");
+                Ui.Click(form, 311);
                 Assert.Equal(new Nevron.Dom.NNode[] { a, b }, view.Document.ActiveLayer.Cast<Nevron.Dom.NNode>().Take(2));
             }
         });
@@ -284,9 +275,9 @@ public class LayoutEditTests
                 NShape shape = Add(view, 100, 100, 50, 50);
                 Click(view, MouseButtons.Left, shape);
                 EditStyle<NStrokeStyle>("Stroke Style", s => s.Color = Color.Red);
-                Click(form, "ButtonItem308");
+                Ui.Click(form, 308);
                 EditStyle<NTextStyle>("Text Style", s => s.Color = Color.Red);
-                Click(form, "ButtonItem309");
+                Ui.Click(form, 309);
                 Assert.Equal(Color.Red, shape.Style.StrokeStyle.Color);
                 Assert.Equal(Color.Red, shape.Style.TextStyle.Color);
             }
@@ -305,7 +296,7 @@ public class LayoutEditTests
                 {
                     Open(form, 1);
                     SaveExport(file);
-                    Click(form, "ButtonItem306");
+                    Ui.Click(form, 306);
                 }
             });
             using (Bitmap image = new Bitmap(file)) Assert.Equal(new Size(1400, 1000), image.Size);

@@ -13,7 +13,6 @@ using static Ui;
 
 public class PrintArrangeGroupTests
 {
-
     private static T Field<T>(Form dialog, int index) where T : Control
     {
         return dialog.Controls.OfType<TableLayoutPanel>().Single().Controls.OfType<T>().ElementAt(index);

@@ -94,4 +94,13 @@ internal static class Ui
         };
         timer.Start();
     }
+    /// <summary>The view point of a document point of a diagram view.</summary>
+    public static System.Drawing.PointF ToView(Nevron.Diagram.WinForm.NDrawingView view, float x, float y) { return (System.Drawing.PointF)Call(view, "ToView", new System.Drawing.PointF(x, y)); }
+
+    /// <summary>Raises the view's mouse event what (OnMouseDown, OnMouseMove, OnMouseUp) at a document point.</summary>
+    public static void Mouse(Nevron.Diagram.WinForm.NDrawingView view, string what, MouseButtons button, float x, float y)
+    {
+        System.Drawing.Point p = System.Drawing.Point.Round(ToView(view, x, y));
+        Call(view, what, new MouseEventArgs(button, 1, p.X, p.Y, 0));
+    }
 }

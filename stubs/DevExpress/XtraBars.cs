@@ -163,12 +163,23 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A sub item opens a menu of its own links.</summary>
-    public partial class BarSubItem : BarItem
+    /// <summary>An item holding links of its own; in a menu they open as its drop-down.</summary>
+    public partial class BarLinkContainerItem : BarItem
     {
-        private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
+        protected readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
         public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
         public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
+        protected internal override ToolStripItem CreateMenuItem(BarItemLink link)
+        {
+            ToolStripMenuItem entry = (ToolStripMenuItem)base.CreateMenuItem(link);
+            entry.DropDownItems.AddRange(itemLinks.CreateMenuItems());
+            return entry;
+        }
+    }
+
+    /// <summary>A sub item opens a menu of its own links.</summary>
+    public partial class BarSubItem : BarLinkContainerItem
+    {
         protected internal override Control CreateControl(BarItemLink link)
         {
             Button button = (Button)base.CreateControl(link);
@@ -180,32 +191,17 @@ namespace DevExpress.XtraBars
             };
             return button;
         }
-        protected internal override ToolStripItem CreateMenuItem(BarItemLink link)
-        {
-            ToolStripMenuItem entry = (ToolStripMenuItem)base.CreateMenuItem(link);
-            entry.DropDownItems.AddRange(itemLinks.CreateMenuItems());
-            return entry;
-        }
     }
 
     /// <summary>Items in a button group show as one row; the group runs no command.</summary>
-    public partial class BarButtonGroup : BarItem
+    public partial class BarButtonGroup : BarLinkContainerItem
     {
-        private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
-        public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
-        public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
         protected internal override Control CreateControl(BarItemLink link)
         {
             FlowLayoutPanel row = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Margin = Padding.Empty };
             foreach (BarItemLink inner in itemLinks) row.Controls.Add(inner.Item.CreateControl(inner));
             Track(row);
             return row;
-        }
-        protected internal override ToolStripItem CreateMenuItem(BarItemLink link)
-        {
-            ToolStripMenuItem entry = (ToolStripMenuItem)base.CreateMenuItem(link);
-            entry.DropDownItems.AddRange(itemLinks.CreateMenuItems());
-            return entry;
         }
     }
 
