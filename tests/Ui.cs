@@ -17,6 +17,9 @@ internal static class Ui
 
     static Ui()
     {
+        // Mono's file dialogs reopen the last folder they saved in this file; one left by a run in
+        // a checkout that is gone since leaves them stuck, so every run starts without it.
+        System.IO.File.Delete(System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
         Thread thread = new Thread(() => { foreach (Action action in queue.GetConsumingEnumerable()) action(); });
         thread.SetApartmentState(ApartmentState.STA);
         thread.IsBackground = true;
