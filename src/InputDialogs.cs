@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraTreeList.Nodes;
 
 /// <summary>Offers fixed options in a list; the chosen option's text is handed to store (null when cancelled).</summary>
 internal abstract class OptionDialog : ModalDialog
@@ -50,14 +49,7 @@ internal sealed class DetailsInputDialog : ModalDialog
 
     public DetailsInputDialog(ProjectSession session)
     {
-        inputs = owners.Select(owner => AddField(owner.Name.Replace("EditDialog", "").Replace("InputDialog", ""), new ComboBox())).ToArray();
-        foreach (TreeListNode node in session.Nodes)
-        {
-            foreach (ComboBox input in inputs)
-            {
-                input.Items.Add(node.GetDisplayText(0));
-            }
-        }
+        inputs = owners.Select(owner => OfferEntries(session, AddField(owner.Name.Replace("EditDialog", "").Replace("InputDialog", ""), new ComboBox()))).ToArray();
     }
 
     protected override void Store(bool accepted)
