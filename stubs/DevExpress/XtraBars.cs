@@ -62,8 +62,8 @@ namespace DevExpress.XtraBars
         public Image LargeGlyph { get; set; }
         public int ImageIndex { get; set; }
         public int LargeImageIndex { get; set; }
-        public string Caption { get { return caption; } set { caption = value ?? ""; Refresh(); } }
-        public bool Enabled { get { return enabled; } set { enabled = value; Refresh(); } }
+        public string Caption { get { return caption; } set { if (caption == (value ?? "")) return; caption = value ?? ""; Refresh(); } }
+        public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; Refresh(); } }
         public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Refresh(); } }
         public event ItemClickEventHandler ItemClick;
         public void PerformClick() { OnClick(null); }
