@@ -25,6 +25,14 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         // A focused node is required. Node is read in every comparison with no null test, so with
         // no focused node the first GetDisplayText call throws.
         DevExpress.XtraTreeList.Nodes.TreeListNode node = ToolSet1.FocusedNode;
+        // An entry whose window is open brings that window forward; a closed one opens anew below.
+        foreach (Form open in MdiChildren) {
+            if (open.Text == node.GetDisplayText(TreeColumn20)) {
+                open.Activate();
+                activeFormText = open.Text;
+                return;
+            }
+        }
         // String == compares exactly and case-sensitively, so the text shown in TreeColumn20 must
         // equal the resource string character for character.
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600055822)) {
@@ -59,13 +67,13 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             diagramView1.MouseDown += DiagramView1_MouseDown;
         }
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600055836)) {
-            // CreateDiagramForm runs on every selection and its result replaces whatever
-            // diagramForm2 held before.
+            // CreateDiagramForm runs when no window of this entry is open, and its result
+            // replaces whatever diagramForm2 held before.
             diagramForm2 = CreateDiagramForm(ResourceStrings.GetString(600055836));
             // activeFormText holds the caption of the form opened most recently.
             activeFormText = diagramForm2.Text;
             // A control has only one parent, so setting Parent moves the view out of any earlier
-            // form. Reselecting this entry leaves the previous window without its view.
+            // form.
             diagramView2.Parent = diagramForm2;
             diagramView2.Document = diagramDocument2;
             diagramView2.Dock = DockStyle.Fill;
@@ -103,8 +111,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             DrawDiagram(diagramDocument2);
             //initializare evenimente
             diagramDocument2.EventSinkService.NodeInserted += HandleChildNodeAdded;
-            // Every call adds these handlers again. After selecting the same entry twice, each
-            // handler runs twice per event on this document and view.
+            // Every window created adds these handlers again, so they are attached only when no
+            // window of this entry is open.
             diagramDocument2.EventSinkService.NodeRemoving += HandleChildNodeAdding;
             // Selection events come from the view's sink, while insert and remove events come from
             // the document's sink. HandleChildNodeAdded, HandleChildNodeAdding, UpdateToolbarState
@@ -124,7 +132,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         // coming before the subscriptions has to be made in every block, or the diagrams will
         // start to differ.
         if (node.GetDisplayText(TreeColumn20) == ResourceStrings.GetString(600055864)) {
-            // As above, a new form replaces diagramForm3 each time this entry is chosen, and the
+            // As above, a new form replaces diagramForm3 each time this entry opens, and the
             // view moves into it.
             diagramForm3 = CreateDiagramForm(ResourceStrings.GetString(600055864));
             activeFormText = diagramForm3.Text;

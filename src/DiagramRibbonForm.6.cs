@@ -420,6 +420,9 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
     {
         try
         {
+            // The layout commands follow the new selection first; the commands below are then
+            // enabled for it.
+            UpdateLayoutCommandStates(e);
             // The active tab is found by comparing its caption with activeFormText. The null check
             // skips tabs that were never created. If two tabs share a caption, both are refreshed.
             if ((diagramForm1 != null) && (activeFormText == diagramForm1.Text))

@@ -586,8 +586,8 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             ButtonItem34.Enabled = Flag17;
         }
         // This list runs after both passes on every call, whether or not a form matched. These
-        // commands are therefore off after every selection change, even if other code had enabled
-        // them in between.
+        // commands are therefore off after every deselection, and after a selection until
+        // UpdateToolbarState, which calls this first, enables them again.
         ButtonItem113.Enabled = false;
         ButtonItem114.Enabled = false;
         ButtonItem115.Enabled = false;

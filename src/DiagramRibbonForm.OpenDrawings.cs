@@ -202,8 +202,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 }
             }
             if (diagramForm5 != null || diagramForm5 == null) {
-                // Same pattern as slot 2. The move handler here is ClickSecondBarButton1, as
-                // attached below.
+                // Same pattern as slot 2, with this slot's file name and title.
                 string filePath = DataPaths.GetDataFolder() + ResourceStrings.Get(600107191);
                 System.IO.FileInfo fileInfo = new System.IO.FileInfo(filePath);
                 Nevron.Diagram.Extensions.NPersistencyManager persistencyManager = new Nevron.Diagram.Extensions.NPersistencyManager();
@@ -240,7 +239,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView5.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView5.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView5_MouseUp);
                     diagramForm5.Enter += new System.EventHandler(DiagramForm5_Enter);
-                    diagramView5.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickSecondBarButton1);
+                    diagramView5.MouseMove += new System.Windows.Forms.MouseEventHandler(DiagramView5_MouseMove);
                     diagramView5.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView5_MouseDown);
                 }
             }
@@ -282,7 +281,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView6.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView6.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView6_MouseUp);
                     diagramForm6.Enter += new System.EventHandler(DiagramForm6_Enter);
-                    diagramView6.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickThirdBarButton2);
+                    diagramView6.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView6_MouseDown);
                 }
             }
             if (diagramForm7 != null || diagramForm7 == null) {
@@ -324,8 +323,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView7.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView7.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView7_MouseUp);
                     diagramForm7.Enter += new System.EventHandler(DiagramForm7_Enter);
-                    diagramView7.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickFirstBarButton5);
-                    diagramView7.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickFourthBarButton4);
+                    diagramView7.MouseMove += new System.Windows.Forms.MouseEventHandler(DiagramView7_MouseMove);
+                    diagramView7.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView7_MouseDown);
                 }
             }
             if (diagramForm8 != null || diagramForm8 == null) {
@@ -343,6 +342,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView8.Parent = diagramForm8;
                     diagramView8.Document = diagramDocument8;
                     diagramView8.Dock = System.Windows.Forms.DockStyle.Fill;
+                    diagramForm8.Show();
                     diagramView8.BeginInit();
                     diagramDocument8.BeginInit();
                     diagramDocument8.Settings.PageSettings.Landscape = true;
@@ -365,12 +365,12 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView8.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView8.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView8_MouseUp);
                     diagramForm8.Enter += new System.EventHandler(DiagramForm8_Enter);
-                    diagramView8.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickThirdBarButton7);
-                    diagramView8.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickSecondBarButton6);
+                    diagramView8.MouseMove += new System.Windows.Forms.MouseEventHandler(DiagramView8_MouseMove);
+                    diagramView8.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView8_MouseDown);
                 }
             }
             if (diagramForm9 != null || diagramForm9 == null) {
-                // Same pattern as slot 2. The down handler here is ClickActionMenuItem8.
+                // Same pattern as slot 2, with this slot's file name and title.
                 string filePath = DataPaths.GetDataFolder() + ResourceStrings.Get(600106813);
                 System.IO.FileInfo fileInfo = new System.IO.FileInfo(filePath);
                 Nevron.Diagram.Extensions.NPersistencyManager persistencyManager = new Nevron.Diagram.Extensions.NPersistencyManager();
@@ -407,8 +407,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView9.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView9.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView9_MouseUp);
                     diagramForm9.Enter += new System.EventHandler(DiagramForm9_Enter);
-                    diagramView9.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickFourthBarButton9);
-                    diagramView9.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickActionMenuItem8);
+                    diagramView9.MouseMove += new System.Windows.Forms.MouseEventHandler(DiagramView9_MouseMove);
+                    diagramView9.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView9_MouseDown);
                 }
             }
             if (diagramForm10 != null || diagramForm10 == null) {
@@ -449,8 +449,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView10.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView10.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView10_MouseUp);
                     diagramForm10.Enter += new System.EventHandler(DiagramForm10_Enter);
-                    diagramView10.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickSecondBarButton11);
-                    diagramView10.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickFirstBarButton10);
+                    diagramView10.MouseMove += new System.Windows.Forms.MouseEventHandler(DiagramView10_MouseMove);
+                    diagramView10.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView10_MouseDown);
                 }
             }
             if (diagramForm11 != null || diagramForm11 == null) {
@@ -508,6 +508,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView12.Parent = diagramForm12;
                     diagramView12.Document = diagramDocument12;
                     diagramView12.Dock = System.Windows.Forms.DockStyle.Fill;
+                    diagramForm12.Show();
                     diagramView12.BeginInit();
                     diagramDocument12.BeginInit();
                     diagramDocument12.Settings.PageSettings.Landscape = true;
@@ -530,8 +531,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView12.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView12.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView12_MouseUp);
                     diagramForm12.Enter += new System.EventHandler(DiagramForm12_Enter);
-                    diagramView12.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickFirstBarButton15);
-                    diagramView12.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickFourthBarButton14);
+                    diagramView12.MouseMove += new System.Windows.Forms.MouseEventHandler(DiagramView12_MouseMove);
+                    diagramView12.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView12_MouseDown);
                 }
             }
             if (diagramForm13 != null || diagramForm13 == null) {
@@ -550,8 +551,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView13.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView13.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView13_MouseUp);
                     diagramForm13.Enter += new System.EventHandler(DiagramForm13_Enter);
-                    diagramView13.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickThirdBarButton17);
-                    diagramView13.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickSecondBarButton16);
+                    diagramView13.MouseMove += new System.Windows.Forms.MouseEventHandler(DiagramView13_MouseMove);
+                    diagramView13.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView13_MouseDown);
                 }
                 else if (fileInfo.Exists && diagramForm13 == null) {
                     // When no window exists yet, creation and setup follow the same order as the
@@ -584,8 +585,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     diagramView13.EventSinkService.NodeDeselected += new Nevron.Dom.NodeEventHandler(UpdateLayoutCommandStates);
                     diagramView13.MouseUp += new System.Windows.Forms.MouseEventHandler(DiagramView13_MouseUp);
                     diagramForm13.Enter += new System.EventHandler(DiagramForm13_Enter);
-                    diagramView13.MouseMove += new System.Windows.Forms.MouseEventHandler(ClickThirdBarButton17);
-                    diagramView13.MouseDown += new System.Windows.Forms.MouseEventHandler(ClickSecondBarButton16);
+                    diagramView13.MouseMove += new System.Windows.Forms.MouseEventHandler(DiagramView13_MouseMove);
+                    diagramView13.MouseDown += new System.Windows.Forms.MouseEventHandler(DiagramView13_MouseDown);
                 }
             }
         }

@@ -73,6 +73,10 @@ public class DiagramWindowTests
                 first.Activate();
                 Application.DoEvents();
                 Assert.Equal(first.Text, Ui.Get<string>(form, "activeFormText"));
+                OpenEntry(form, 600055836);
+                Assert.Same(second, Ui.Get<XtraForm>(form, "diagramForm2"));
+                Assert.Equal(second.Text, Ui.Get<string>(form, "activeFormText"));
+                Assert.Equal(1, Ui.Get<NDrawingDocument>(form, "diagramDocument2").ActiveLayer.ChildrenCount(null));
                 first.Close();
                 OpenEntry(form, 600055822);
                 NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView1");
@@ -194,26 +198,26 @@ public class DiagramWindowTests
     }
 
     [Fact]
-    public void ViewsOfLoadedDrawingsForwardMouseEventsToTheirItems()
+    public void DrawingsReopenedAtStartShowTheirWindowsAndAPressInAViewSelects()
     {
-        string path6 = WriteDrawing(ResourceStrings.Get(600106841));
+        string[] paths = { WriteDrawing(ResourceStrings.Get(600106784)), WriteDrawing(ResourceStrings.Get(600106813)), WriteDrawing(ResourceStrings.Get(600106911)) };
         try
         {
             Ui.Run(() =>
             {
                 using (DiagramRibbonForm form = Ui.MainWindow())
                 {
-                    List<string> clicked = new List<string>();
-                    Ui.Get<BarItem>(form, "ButtonItem38").ItemClick += (s, e) => clicked.Add("ButtonItem38");
-                    Ui.Call(Ui.Get<NDrawingView>(form, "diagramView6"), "OnMouseDown", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
-                    Assert.Equal(new[] { "ButtonItem38" }, clicked);
-                    Ui.Get<XtraForm>(form, "diagramForm6").Activate();
-                    Application.DoEvents();
-                    Assert.Equal(ResourceStrings.GetString(600055958), Ui.Get<string>(form, "activeFormText"));
+                    Assert.All(new[] { 8, 9, 12 }, n => Assert.True(Ui.Get<XtraForm>(form, "diagramForm" + n).Visible));
+                    NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView9");
+                    Ui.Mouse(view, "OnMouseDown", MouseButtons.Left, 100, 80);
+                    Ui.Mouse(view, "OnMouseUp", MouseButtons.Left, 100, 80);
+                    Assert.Equal(3, view.Document.ActiveLayer.ChildrenCount(null));
+                    Assert.Equal(1, view.Selection.NodesCount);
+                    Assert.Equal(Ui.Get<XtraForm>(form, "diagramForm9").Text, Ui.Get<string>(form, "activeFormText"));
                 }
             });
         }
-        finally { File.Delete(path6); }
+        finally { Array.ForEach(paths, File.Delete); }
     }
 
     [Fact]
@@ -287,7 +291,7 @@ public class DiagramWindowTests
                 Ui.Call(view, "OnMouseMove", to);
                 Ui.Call(view, "OnMouseUp", to);
                 Assert.Equal(2, view.Selection.NodesCount);
-                Ui.Call(form, "UpdateLayoutCommandStates", new Nevron.Dom.NNodeEventArgs(null));
+                Assert.True(Ui.Get<BarItem>(form, "ButtonItem113").Enabled);
                 Assert.False(Ui.Get<BarItem>(form, "ButtonItem138").Enabled);
                 Assert.True(Ui.Get<BarItem>(form, "ButtonItem141").Enabled);
                 Assert.True(Ui.Get<BarItem>(form, "ButtonItem131").Enabled);
