@@ -10,16 +10,26 @@ public sealed partial class DiagramRibbonForm
     private void FunctionEditorItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
         new FunctionEditorForm(XPCollection2).ShowDialog();
+        SaveAdded(XPCollection2);
     }
 
     private void AttributeEntryItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
         new AttributeEntryForm(XPCollection1).ShowDialog();
+        SaveAdded(XPCollection1);
     }
 
     private void ClassAttributeAddItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
         new ClassAttributeEditForm(XPCollection3, null, String.Empty).ShowDialog();
+        SaveAdded(XPCollection3);
+    }
+
+    /// <summary>Stores the records a dialog added to one of the collections; the dialogs leave that to their caller.</summary>
+    private static void SaveAdded(XPCollection collection)
+    {
+        foreach (XPObject record in collection)
+            if (record.Oid == 0) record.Save();
     }
 
     private void ClassAttributeEditItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

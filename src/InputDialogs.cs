@@ -24,7 +24,11 @@ internal sealed class LayoutChoiceDialog : OptionDialog { public LayoutChoiceDia
 /// <summary>Chooses how the selection is grouped: in a framed group, into a pool of lanes, or under a show/hide toggle (AppConfigValues.advc).</summary>
 internal sealed class GroupOptionsDialog : OptionDialog { public GroupOptionsDialog() : base(AppConfigValues.advc, 600522469, 600542022, 600542394) { } }
 
-/// <summary>Asks how many ports a shape gets and how many exceptions it handles; both are kept as text (DialogTextStore.advy, adwa).</summary>
+/// <summary>
+/// Asks how many ports a shape gets and how many exceptions it handles; both are kept as text
+/// (DialogTextStore.advy, adwa). Its caller adds the ports whatever way it closes, so it offers no
+/// Cancel and always hands on its fields.
+/// </summary>
 internal sealed class PortCountDialog : ModalDialog
 {
     private readonly TextBox ports, exceptions;
@@ -33,9 +37,12 @@ internal sealed class PortCountDialog : ModalDialog
     {
         ports = AddField("Ports", new TextBox { Text = "2" });
         exceptions = AddField("Exceptions", new TextBox { Text = "0" });
+        ControlBox = false;
+        ((Control)CancelButton).Visible = false;
+        CancelButton = null;
     }
 
-    protected override void Store(bool accepted) { DialogTextStore.SetPortCounts(accepted ? ports.Text : null, accepted ? exceptions.Text : null); }
+    protected override void Store(bool accepted) { DialogTextStore.SetPortCounts(ports.Text, exceptions.Text); }
 }
 
 /// <summary>

@@ -12,11 +12,11 @@ using Xunit;
 public class DialogTests
 {
     [Fact]
-    public void FunctionEditorAddsTwoFunctionsToTheMainWindowsCollection()
+    public void FunctionEditorAddsTwoFunctionsToTheMainWindowsCollectionAndStoresThem()
     {
         Ui.Run(() =>
         {
-            Dialogs.FreshDataFile();
+            string file = Dialogs.FreshDataFile();
             using (DiagramRibbonForm main = Ui.MainWindow())
             {
                 Dialogs.When<FunctionEditorForm>(form =>
@@ -35,15 +35,16 @@ public class DialogTests
                 Assert.Equal(new[] { "Open", "Save" }, functions.Select(f => f.FuntionName));
                 Assert.Equal("Save the file", functions[1].FunctionDescription);
             }
+            Assert.Equal(new[] { "Open", "Save" }, Dialogs.Stored<ObjectFuntion>(file).Select(f => f.FuntionName));
         });
     }
 
     [Fact]
-    public void AttributeEntryAddsTwoAttributesToTheMainWindowsCollection()
+    public void AttributeEntryAddsTwoAttributesToTheMainWindowsCollectionAndStoresThem()
     {
         Ui.Run(() =>
         {
-            Dialogs.FreshDataFile();
+            string file = Dialogs.FreshDataFile();
             using (DiagramRibbonForm main = Ui.MainWindow())
             {
                 Dialogs.When<AttributeEntryForm>(form =>
@@ -62,6 +63,7 @@ public class DialogTests
                 Assert.Equal(new[] { "the width", "the height" }, attributes.Select(a => a.AttributeDescription));
                 Assert.Equal(ResourceStrings.mdr(600509811), attributes[0].AttributeType);
             }
+            Assert.Equal(new[] { "width", "height" }, Dialogs.Stored<ObjectAttribute>(file).Select(a => a.AttributeName));
         });
     }
 
@@ -87,8 +89,7 @@ public class DialogTests
                 });
                 Dialogs.Click(main, "ButtonItem469");
             }
-            Session.DefaultSession.DataFile = file;
-            ClassAttribute[] stored = new XPCollection { ObjectType = typeof(ClassAttribute) }.Cast<ClassAttribute>().ToArray();
+            ClassAttribute[] stored = Dialogs.Stored<ClassAttribute>(file);
             Assert.Equal(new[] { "total", "other" }, stored.Select(a => a.AttributeName));
             Assert.Equal(new[] { "The sum", "Left alone" }, stored.Select(a => a.AttributeDescription));
             Assert.Equal(ResourceStrings.GetString(600510105), stored[0].AttributeType);
@@ -197,7 +198,7 @@ public class DialogTests
     }
 
     [Fact]
-    public void ClassAttributeAddModeAddsToTheCollectionKeepsTheChoicesAndStoresNothing()
+    public void ClassAttributeAddModeAddsToTheCollectionKeepsTheChoicesAndStoresThem()
     {
         Ui.Run(() =>
         {
@@ -221,7 +222,34 @@ public class DialogTests
                 ClassAttribute[] added = Ui.Get<XPCollection>(main, "XPCollection3").Cast<ClassAttribute>().ToArray();
                 Assert.Equal(new[] { "x", "y" }, added.Select(a => a.AttributeName));
                 Assert.All(added, a => Assert.Equal(ResourceStrings.GetString(600567201), a.AccessModifier));
-                Assert.False(File.Exists(file));
+            }
+            Assert.Equal(new[] { "x", "y" }, Dialogs.Stored<ClassAttribute>(file).Select(a => a.AttributeName));
+        });
+    }
+
+    [Fact]
+    public void ClassAttributeAddedThroughTheRibbonIsTheOneEditShows()
+    {
+        Ui.Run(() =>
+        {
+            Dialogs.FreshDataFile();
+            using (DiagramRibbonForm main = Ui.MainWindow())
+            {
+                Dialogs.When<ClassAttributeEditForm>(form =>
+                {
+                    Ui.Get<TextBox>(form, "textEdit_AttributeName").Text = "price";
+                    Ui.Get<Button>(form, "simpleButton_save").PerformClick();
+                    Ui.Get<Button>(form, "simpleButton_cancel").PerformClick();
+                });
+                Dialogs.Click(main, "ButtonItem468");
+                string shown = null;
+                Dialogs.When<ClassAttributeEditForm>(form =>
+                {
+                    shown = Ui.Get<TextBox>(form, "textEdit_AttributeName").Text;
+                    Ui.Get<Button>(form, "simpleButton_cancel").PerformClick();
+                });
+                Dialogs.Click(main, "ButtonItem469");
+                Assert.Equal("price", shown);
             }
         });
     }
@@ -265,6 +293,13 @@ internal static class Dialogs
     {
         if (dataFile != null) File.Delete(dataFile);
         return Session.DefaultSession.DataFile = dataFile = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
+    }
+
+    /// <summary>The records of type T in the data file, read anew as after a restart.</summary>
+    public static T[] Stored<T>(string file)
+    {
+        Session.DefaultSession.DataFile = file;
+        return new XPCollection { ObjectType = typeof(T) }.Cast<T>().ToArray();
     }
 
     public static void StoreClassAttribute(string name, string description)
