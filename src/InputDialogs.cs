@@ -42,6 +42,13 @@ internal sealed class PortCountDialog : ModalDialog
         CancelButton = null;
     }
 
+    /// <summary>Only OK closes it; a window manager's close box does not.</summary>
+    protected override void OnFormClosing(FormClosingEventArgs e)
+    {
+        e.Cancel = DialogResult != DialogResult.OK;
+        base.OnFormClosing(e);
+    }
+
     protected override void Store(bool accepted) { DialogTextStore.SetPortCounts(ports.Text, exceptions.Text); }
 }
 
