@@ -19,10 +19,20 @@ internal abstract class OptionDialog : ModalDialog
 }
 
 /// <summary>Chooses how two selected shapes are arranged: aligned and merged, or stacked and joined to a new junction (AppConfigValues.lbp).</summary>
-internal sealed class LayoutChoiceDialog : OptionDialog { public LayoutChoiceDialog() : base(AppConfigValues.lbp, 600105773, 600105863) { } }
+internal sealed class LayoutChoiceDialog : OptionDialog
+{
+    public LayoutChoiceDialog() : base(AppConfigValues.lbp, 600105773, 600105863)
+    {
+    }
+}
 
 /// <summary>Chooses how the selection is grouped: in a framed group, into a pool of lanes, or under a show/hide toggle (AppConfigValues.advc).</summary>
-internal sealed class GroupOptionsDialog : OptionDialog { public GroupOptionsDialog() : base(AppConfigValues.advc, 600522469, 600542022, 600542394) { } }
+internal sealed class GroupOptionsDialog : OptionDialog
+{
+    public GroupOptionsDialog() : base(AppConfigValues.advc, 600522469, 600542022, 600542394)
+    {
+    }
+}
 
 /// <summary>
 /// Asks how many ports a shape gets and how many exceptions it handles; both are kept as text

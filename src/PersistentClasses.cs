@@ -81,14 +81,6 @@ namespace SoftwareSystemDesignModeling
     {
     }
 
-    public class SystemInput : XPObject
-    {
-    }
-
-    public class SystemOutput : XPObject
-    {
-    }
-
     /// <summary>
     /// A file attached to the project, listed in the attachment trees.
     /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
@@ -286,6 +287,7 @@ internal static class Dialogs
     [DllImport("libX11")] private static extern int XFlush(IntPtr display);
     private static IntPtr display;
     private static Exception error;
+    private static readonly List<System.Windows.Forms.Timer> waiting = new List<System.Windows.Forms.Timer>();
     private static string dataFile;
 
     /// <summary>Points the session at a new data file (and drops the one the last test used).</summary>
@@ -322,15 +324,18 @@ internal static class Dialogs
 
     /// <summary>
     /// Once a visible form of type T shows (also inside a modal loop), activates it and runs act
-    /// on it; a failure closes the form and is thrown by the next Click.
+    /// on it; a failure closes the form and is thrown by the next Click, as is a form that has not
+    /// shown by the time that Click returns.
     /// </summary>
     public static void When<T>(Action<T> act, Func<T, bool> fits = null) where T : Form
     {
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        waiting.Add(timer);
         timer.Tick += delegate
         {
             T form = Application.OpenForms.Cast<Form>().ToArray().OfType<T>().FirstOrDefault(f => f.Visible && (fits == null || fits(f)));
             if (form == null) return;
+            waiting.Remove(timer);
             timer.Dispose();
             Form previous = Form.ActiveForm;
             Activate(form);
@@ -351,6 +356,9 @@ internal static class Dialogs
     {
         error = null;
         Ui.Get<BarItem>(main, item).PerformClick();
+        if (error == null && waiting.Count != 0) error = new Exception(waiting.Count + " awaited window(s) did not show on " + item);
+        waiting.ForEach(timer => timer.Dispose());
+        waiting.Clear();
         if (error != null) throw new Exception(error.Message, error);
     }
 

@@ -38,35 +38,21 @@ public class LayoutEditTests
         Mouse(view, "OnMouseUp", button, p.X, p.Y);
     }
 
-    /// <summary>Acts on the modal dialog titled title as soon as it shows.</summary>
-    private static void When(string title, Action<Form> act)
-    {
-        Timer timer = new Timer { Interval = 50 };
-        timer.Tick += delegate
-        {
-            Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == title && f.Visible);
-            if (dialog == null) return;
-            timer.Dispose();
-            act(dialog);
-        };
-        timer.Start();
-    }
-
     private static void EditStyle<T>(string title, Action<T> edit)
     {
-        When(title, dialog => { edit((T)dialog.Controls.OfType<PropertyGrid>().Single().SelectedObject); ((Button)dialog.AcceptButton).PerformClick(); });
+        Dialogs.When<Form>(dialog => { edit((T)dialog.Controls.OfType<PropertyGrid>().Single().SelectedObject); ((Button)dialog.AcceptButton).PerformClick(); }, dialog => dialog.Text == title);
     }
 
     /// <summary>Chooses the last area offered by the export dialog and saves the image as file.</summary>
     private static void SaveExport(string file)
     {
-        When("Export", dialog => ((Button)dialog.AcceptButton).PerformClick());
-        When("Save As", dialog =>
+        Dialogs.When<Form>(dialog => ((Button)dialog.AcceptButton).PerformClick(), dialog => dialog.Text == "Export");
+        Dialogs.When<Form>(dialog =>
         {
             Control[] all = dialog.Controls.Cast<Control>().ToArray();
             all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == string.Empty).Text = file;
             all.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-        });
+        }, dialog => dialog.Text == "Save As");
     }
 
     private static ContextMenuStrip ShownMenu(DiagramRibbonForm form)
@@ -170,7 +156,7 @@ public class LayoutEditTests
                     Add(view, 300, 200, 60, 20);
                     Band(view, 80, 80, 400, 300);
                     SaveExport(file);
-                    Ui.Click(form, 306);
+                    Dialogs.Click(form, "ButtonItem306");
                 }
             });
             using (Bitmap image = new Bitmap(file))
@@ -193,11 +179,11 @@ public class LayoutEditTests
                 NShape a = Add(view, 100, 100, 50, 50), b = Add(view, 200, 100, 50, 50), c = Add(view, 400, 100, 50, 50);
                 Band(view, 80, 80, 270, 170);
                 EditStyle<NColorFillStyle>("Fill Style", s => s.Color = Color.Red);
-                Ui.Click(form, 307);
+                Dialogs.Click(form, "ButtonItem307");
                 EditStyle<NStrokeStyle>("Stroke Style", s => s.Width = new NLength(3));
-                Ui.Click(form, 308);
+                Dialogs.Click(form, "ButtonItem308");
                 EditStyle<NTextStyle>("Text Style", s => s.Color = Color.Green);
-                Ui.Click(form, 309);
+                Dialogs.Click(form, "ButtonItem309");
                 Assert.All(new[] { a, b }, s => Assert.Equal(Color.Red, ((NColorFillStyle)s.Style.FillStyle).Color));
                 Assert.All(new[] { a, b }, s => Assert.Equal(3f, s.Style.StrokeStyle.Width.Value));
                 Assert.All(new[] { a, b }, s => Assert.Equal(Color.Green, s.Style.TextStyle.Color));
@@ -275,9 +261,9 @@ public class LayoutEditTests
                 NShape shape = Add(view, 100, 100, 50, 50);
                 Click(view, MouseButtons.Left, shape);
                 EditStyle<NStrokeStyle>("Stroke Style", s => s.Color = Color.Red);
-                Ui.Click(form, 308);
+                Dialogs.Click(form, "ButtonItem308");
                 EditStyle<NTextStyle>("Text Style", s => s.Color = Color.Red);
-                Ui.Click(form, 309);
+                Dialogs.Click(form, "ButtonItem309");
                 Assert.Equal(Color.Red, shape.Style.StrokeStyle.Color);
                 Assert.Equal(Color.Red, shape.Style.TextStyle.Color);
             }
@@ -296,7 +282,7 @@ public class LayoutEditTests
                 {
                     Open(form, 1);
                     SaveExport(file);
-                    Ui.Click(form, 306);
+                    Dialogs.Click(form, "ButtonItem306");
                 }
             });
             using (Bitmap image = new Bitmap(file)) Assert.Equal(new Size(1400, 1000), image.Size);
