@@ -381,6 +381,10 @@ namespace DevExpress.XtraBars.Ribbon
                     GroupBox box = new GroupBox { Text = group.Text, AutoSize = true, Height = 100, MinimumSize = new Size(60, 100) };
                     FlowLayoutPanel cells = new FlowLayoutPanel { Location = new Point(3, 16), FlowDirection = FlowDirection.TopDown, AutoSize = true, MaximumSize = new Size(0, 80) };
                     foreach (BarItemLink link in group.ItemLinks) cells.Controls.Add(link.Item.CreateControl(link));
+                    // Mono's preferred size of a top-down flow counts one column; the cells are widened to the last column laid out.
+                    int width = 0;
+                    foreach (Control cell in cells.Controls) width = Math.Max(width, cell.Right + cell.Margin.Right);
+                    cells.MinimumSize = new Size(width, 0);
                     box.Controls.Add(cells);
                     strip.Controls.Add(box);
                 }
