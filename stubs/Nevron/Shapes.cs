@@ -400,7 +400,7 @@ namespace Nevron.Diagram
             double cx = (a.X + b.X) / 2 - dy / chord * h, cy = (a.Y + b.Y) / 2 + dx / chord * h;
             double a0 = Math.Atan2(a.Y - cy, a.X - cx);
             PointF[] pts = new PointF[25];
-            for (int i = 0; i <= 24; i++) { double t = a0 - th * i / 24; pts[i] = new PointF((float)(cx + Math.Abs(r) * Math.Cos(t)), (float)(cy + Math.Abs(r) * Math.Sin(t))); }
+            for (int i = 0; i <= 24; i++) { double t = a0 + th * i / 24; pts[i] = new PointF((float)(cx + Math.Abs(r) * Math.Cos(t)), (float)(cy + Math.Abs(r) * Math.Sin(t))); }
             pts[0] = a; pts[24] = b;
             return pts;
         }
