@@ -83,6 +83,25 @@ public class DiagramWindowTests
     }
 
     [Fact]
+    public void CommandsActOnTheWindowBroughtForwardByCtrlF6()
+    {
+        Ui.Run(() =>
+        {
+            using (DiagramRibbonForm form = Ui.MainWindow())
+            {
+                OpenEntry(form, 600055822);
+                OpenEntry(form, 600055836);
+                Ui.Call(Ui.Get<XtraForm>(form, "diagramForm2"), "ProcessCmdKey", new Message(), Keys.Control | Keys.F6);
+                Application.DoEvents();
+                Assert.Same(Ui.Get<XtraForm>(form, "diagramForm1"), form.ActiveMdiChild);
+                Ui.Click(form, 99);
+                Assert.False(Ui.Get<NDrawingView>(form, "diagramView1").Grid.Visible);
+                Assert.True(Ui.Get<NDrawingView>(form, "diagramView2").Grid.Visible);
+            }
+        });
+    }
+
+    [Fact]
     public void DrawingFileInTheDataFolderIsLoadedAtStart()
     {
         string path = WriteDrawing(ResourceStrings.Get(600107248));

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraForm as a tabbed MDI child: when the parent activates it, the child raises Enter, as the tabbed MDI manager does (Mono raises no Enter for MDI children).
+// Stand-in for DevExpress XtraForm as a tabbed MDI child: whenever it becomes the active MDI child, however activated, the child raises Enter, as the tabbed MDI manager does (Mono raises no Enter for MDI children, but focuses the child on every switch).
 using System;
 using System.Windows.Forms;
 
@@ -6,14 +6,10 @@ namespace DevExpress.XtraEditors
 {
     public partial class XtraForm
     {
-        protected override void OnLoad(EventArgs e)
+        protected override void OnGotFocus(EventArgs e)
         {
-            base.OnLoad(e);
-            Form parent = MdiParent;
-            if (parent == null) return;
-            EventHandler activated = (s, a) => { if (parent.ActiveMdiChild == this) OnEnter(a); };
-            parent.MdiChildActivate += activated;
-            FormClosed += (s, a) => parent.MdiChildActivate -= activated;
+            base.OnGotFocus(e);
+            if (MdiParent != null) OnEnter(e);
         }
     }
 }
