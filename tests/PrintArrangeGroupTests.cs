@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -83,14 +84,15 @@ public class PrintArrangeGroupTests
                 Assert.Equal(6, pixels.Count);
                 Assert.Equal(Color.Red.ToArgb(), pixels[0].ToArgb());
                 Assert.Equal(Color.White.ToArgb(), pixels[1].ToArgb());
-                Answer(shown, d => d.Close());
-                Click(form, 82);
-                Answer(shown, d => d.Close());
-                Click(form, 381);
-                Assert.Equal(4, shown.Count);
-                Assert.Equal(new[] { "Page Setup", "Print Preview" }, shown.Take(2));
-                Assert.Equal(shown[2], shown[3]);
-                Assert.Contains("Print", shown[2]);
+                foreach (int item in new[] { 82, 381 })
+                {
+                    Click(form, item);
+                    string[] pages = Directory.GetFiles(DataPaths.GetDataFolder(), ResourceStrings.GetString(600055822) + "-*.png");
+                    Assert.Equal(6, pages.Length);
+                    using (Bitmap first = new Bitmap(pages.Single(p => p.EndsWith("-1.png")))) Assert.Equal(Color.Red.ToArgb(), first.GetPixel(464, 547).ToArgb());
+                    foreach (string page in pages) File.Delete(page);
+                }
+                Assert.Equal(new[] { "Page Setup", "Print Preview" }, shown);
             }
         });
     }

@@ -1,4 +1,4 @@
-// Stand-in for Nevron Diagram (printing, image export, style editors): page setup, preview and print of a drawing, export to an image file, and modal style editors.
+// Stand-in for Nevron Diagram (printing, image export, style editors): page setup, preview and print of a drawing (with no printer installed, the stand-in printer NImagePrinter writes each page as a PNG file beside the executable), export to an image file, and modal style editors.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -29,9 +29,33 @@ namespace Nevron.Diagram.WinForm
         public void ShowPrintPreview()
         {
             if (new PrinterSettings().IsValid) { using (PrintPreviewDialog dialog = new PrintPreviewDialog { Document = CreatePrintDocument() }) dialog.ShowDialog(); return; }
+            FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+            foreach (Bitmap bmp in DrawPages())
+                pages.Controls.Add(new PictureBox { Image = bmp, SizeMode = PictureBoxSizeMode.Zoom, Size = new Size(bmp.Width / 2, bmp.Height / 2), Margin = new Padding(10), BorderStyle = BorderStyle.FixedSingle });
+            using (Form form = new Form { Text = "Print Preview", Size = new Size(1000, 700), StartPosition = FormStartPosition.CenterParent })
+            {
+                form.Controls.Add(pages);
+                form.ShowDialog();
+            }
+        }
+        /// <summary>Prints the pages; with no printer installed NImagePrinter writes them, named after the drawing's window.</summary>
+        public void Print()
+        {
+            if (!new PrinterSettings().IsValid)
+            {
+                Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Controls.OfType<NDrawingView>().Any(v => v.Document == document));
+                NImagePrinter.Print(window == null ? "Drawing" : window.Text, DrawPages());
+                return;
+            }
+            PrintDocument pd = CreatePrintDocument();
+            using (PrintDialog dialog = new PrintDialog { Document = pd }) if (dialog.ShowDialog() == DialogResult.OK) pd.Print();
+        }
+        /// <summary>The pages drawn on the document's paper and margins, as a printer would print them.</summary>
+        private List<Bitmap> DrawPages()
+        {
             NPageSettings ps = document.Settings.PageSettings;
             Size size = ps.Landscape ? new Size(ps.PaperSize.Height, ps.PaperSize.Width) : ps.PaperSize;
-            FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+            List<Bitmap> pages = new List<Bitmap>();
             int page = 0;
             PrintPageEventArgs e;
             do
@@ -43,18 +67,9 @@ namespace Nevron.Diagram.WinForm
                     e = new PrintPageEventArgs(g, new Rectangle(ps.Margin, ps.Margin, size.Width - 2 * ps.Margin, size.Height - 2 * ps.Margin), new Rectangle(Point.Empty, size), Settings);
                     PrintPage(e, ref page);
                 }
-                pages.Controls.Add(new PictureBox { Image = bmp, SizeMode = PictureBoxSizeMode.Zoom, Size = new Size(size.Width / 2, size.Height / 2), Margin = new Padding(10), BorderStyle = BorderStyle.FixedSingle });
+                pages.Add(bmp);
             } while (e.HasMorePages);
-            using (Form form = new Form { Text = "Print Preview", Size = new Size(1000, 700), StartPosition = FormStartPosition.CenterParent })
-            {
-                form.Controls.Add(pages);
-                form.ShowDialog();
-            }
-        }
-        public void Print()
-        {
-            PrintDocument pd = CreatePrintDocument();
-            using (PrintDialog dialog = new PrintDialog { Document = pd }) if (dialog.ShowDialog() == DialogResult.OK) pd.Print();
+            return pages;
         }
         private PrintDocument CreatePrintDocument()
         {
@@ -78,6 +93,15 @@ namespace Nevron.Diagram.WinForm
             NDrawingView.PaintShapes(e.Graphics, document, false);
             page++;
             e.HasMorePages = page < cols * rows;
+        }
+    }
+
+    /// <summary>Stands in for a printer where none is installed: each page of a job is written as Job-1.png, Job-2.png, ... into the folder beside the executable.</summary>
+    internal static class NImagePrinter
+    {
+        internal static void Print(string job, List<Bitmap> pages)
+        {
+            for (int i = 0; i < pages.Count; i++) using (pages[i]) pages[i].Save(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, job + "-" + (i + 1) + ".png"), ImageFormat.Png);
         }
     }
 }
