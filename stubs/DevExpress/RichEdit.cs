@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraRichEdit: a rich text box as the editor, ribbon items that run their command on it, the page groups that hold them, and the bar controller that joins items to an editor.
+// Stand-in for DevExpress XtraRichEdit: a rich text box as the editor, ribbon items that run their command on it (on a read-only editor, only those that leave the text and its format as they are), the page groups that hold them, and the bar controller that joins items to an editor.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -122,32 +122,33 @@ namespace DevExpress.XtraRichEdit
 
 namespace DevExpress.XtraRichEdit.UI
 {
-    /// <summary>A ribbon item that runs its command on its rich edit control when clicked.</summary>
+    /// <summary>A ribbon item that runs its command on its rich edit control when clicked; a command that changes the text or its format leaves a read-only editor as it is.</summary>
     public abstract partial class RichEditCommandBarButtonItem : BarButtonItem
     {
         public RichEditControl RichEditControl { get; set; }
         protected internal override void OnClick(BarItemLink link)
         {
-            if (RichEditControl != null) Execute(RichEditControl);
+            if (RichEditControl != null && !(RichEditControl.ReadOnly && Edits)) Execute(RichEditControl);
             base.OnClick(link);
         }
         protected abstract void Execute(RichEditControl editor);
+        protected virtual bool Edits { get { return true; } }
     }
 
     public partial class UndoItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Undo(); } }
     public partial class RedoItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Redo(); } }
     public partial class CutItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Cut(); } }
-    public partial class CopyItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Copy(); } }
+    public partial class CopyItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Copy(); } protected override bool Edits { get { return false; } } }
     public partial class PasteItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.PasteClipboard(); } }
     public partial class FileNewItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Clear(); editor.FileName = null; } }
 
     public partial class FileOpenItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.LoadDocument(); } }
-    public partial class FileSaveAsItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.SaveDocumentAs(); } }
+    public partial class FileSaveAsItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.SaveDocumentAs(); } protected override bool Edits { get { return false; } } }
     /// <summary>Saves to the editor's file, asking for one the first time.</summary>
     public partial class FileSaveItem : FileSaveAsItem { protected override void Execute(RichEditControl editor) { editor.SaveDocument(); } }
-    public partial class QuickPrintItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Print(false); } }
-    public partial class PrintItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Print(true); } }
-    public partial class PrintPreviewItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.ShowPrintPreview(); } }
+    public partial class QuickPrintItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Print(false); } protected override bool Edits { get { return false; } } }
+    public partial class PrintItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.Print(true); } protected override bool Edits { get { return false; } } }
+    public partial class PrintPreviewItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { editor.ShowPrintPreview(); } protected override bool Edits { get { return false; } } }
 
     /// <summary>A ribbon page group for a rich edit control's items.</summary>
     public partial class RichEditControlRibbonPageGroupBase : RibbonPageGroup

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress XtraRichEdit font, paragraph and find commands, the editor's options and the home page: each item acts on its rich text box's selection.
+// Stand-in for DevExpress XtraRichEdit font, paragraph and find commands, the editor's options and the home page: each item acts on its rich text box's selection (a read-only box's text and format are left as they are).
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -42,10 +42,10 @@ namespace DevExpress.XtraRichEdit.UI
     /// <summary>Until the designer gives one, an item's caption is its command's name (CutItem shows "Cut").</summary>
     public abstract partial class RichEditCommandBarButtonItem { protected RichEditCommandBarButtonItem() { Caption = GetType().Name.Replace("Toggle", "").Replace("Item", ""); } }
 
-    /// <summary>An edit item whose value, once changed, is applied to its rich edit control's selection.</summary>
+    /// <summary>An edit item whose value, once changed, is applied to its rich edit control's selection (unless the control is read-only).</summary>
     public abstract partial class RichEditCommandBarEditItem : BarEditItem
     {
-        protected RichEditCommandBarEditItem() { Caption = GetType().Name.Replace("Change", "").Replace("Item", ""); EditValueChanged += delegate { if (RichEditControl != null && EditValue != null && EditValue.ToString() != "") Apply(RichEditControl, EditValue.ToString()); }; }
+        protected RichEditCommandBarEditItem() { Caption = GetType().Name.Replace("Change", "").Replace("Item", ""); EditValueChanged += delegate { if (RichEditControl != null && !RichEditControl.ReadOnly && EditValue != null && EditValue.ToString() != "") Apply(RichEditControl, EditValue.ToString()); }; }
         public RichEditControl RichEditControl { get; set; }
         protected abstract void Apply(RichEditControl editor, string value);
     }
@@ -92,7 +92,7 @@ namespace DevExpress.XtraRichEdit.UI
     /// <summary>The paragraph settings dialog is not rebuilt; alignment, lists and indents have their own items.</summary>
     public partial class ShowParagraphFormItem : BarButtonItem { }
 
-    public partial class FindItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { new FindForm(editor, false).Show(editor.FindForm()); } }
+    public partial class FindItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { new FindForm(editor, false).Show(editor.FindForm()); } protected override bool Edits { get { return false; } } }
     public partial class ReplaceItem : RichEditCommandBarButtonItem { protected override void Execute(RichEditControl editor) { new FindForm(editor, true).Show(editor.FindForm()); } }
 
     /// <summary>Finds the next match after the selection (from the start once past the end); with replace, replaces every match.</summary>
