@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoHeight { get; set; }
         public bool ReadOnly { get; set; }
     }
-    public partial class RepositoryItemCheckEdit : RepositoryItem { public string Caption { get; set; } }
+    public partial class RepositoryItemCheckEdit : RepositoryItem { }
     public partial class RepositoryItemComboBox : RepositoryItem
     {
         private readonly List<object> items = new List<object>();
@@ -55,7 +55,6 @@ namespace DevExpress.XtraTabbedMdi
     /// <summary>Shows the MDI children of its parent; the children stay ordinary MDI windows.</summary>
     public partial class XtraTabbedMdiManager : Component
     {
-        public XtraTabbedMdiManager() { }
         public XtraTabbedMdiManager(IContainer container) { container.Add(this); }
         public Form MdiParent { get; set; }
     }
@@ -81,7 +80,6 @@ namespace DevExpress.XtraTreeList.Columns
         private readonly DevExpress.XtraTreeList.TreeList owner;
         public TreeListColumnCollection(DevExpress.XtraTreeList.TreeList owner) { this.owner = owner; }
         public void AddRange(TreeListColumn[] columns) { foreach (TreeListColumn column in columns) Add(column); }
-        public TreeListColumn this[string fieldName] { get { foreach (TreeListColumn column in this) if (column.FieldName == fieldName || column.Name == fieldName) return column; return null; } }
         protected override void InsertItem(int index, TreeListColumn item) { base.InsertItem(index, item); item.AbsoluteIndex = index; item.TreeList = owner; }
     }
 }
@@ -105,16 +103,11 @@ namespace DevExpress.XtraTreeList.Nodes
         public DevExpress.XtraTreeList.TreeList TreeList { get; private set; }
         public TreeListNode ParentNode { get; private set; }
         public TreeListNodes Nodes { get; private set; }
-        public object Tag { get; set; }
         public int Id { get; internal set; }
-        public bool HasChildren { get { return Nodes.Count > 0; } }
-        public bool Expanded { get { return View.IsExpanded; } set { if (value) View.Expand(); else View.Collapse(); } }
         public object GetValue(DevExpress.XtraTreeList.Columns.TreeListColumn column) { int i = column.AbsoluteIndex; return i < values.Length ? values[i] : null; }
         public object GetValue(int index) { return index < values.Length ? values[index] : null; }
-        public void SetValue(DevExpress.XtraTreeList.Columns.TreeListColumn column, object value) { if (column.AbsoluteIndex < values.Length) values[column.AbsoluteIndex] = value; RefreshText(); }
         public string GetDisplayText(DevExpress.XtraTreeList.Columns.TreeListColumn column) { object value = GetValue(column); return value == null ? "" : value.ToString(); }
         public string GetDisplayText(int index) { object value = GetValue(index); return value == null ? "" : value.ToString(); }
-        public object this[object column] { get { DevExpress.XtraTreeList.Columns.TreeListColumn c = column as DevExpress.XtraTreeList.Columns.TreeListColumn; return c != null ? GetValue(c) : GetValue((int)column); } set { DevExpress.XtraTreeList.Columns.TreeListColumn c = column as DevExpress.XtraTreeList.Columns.TreeListColumn; if (c != null) SetValue(c, value); else { values[(int)column] = value; RefreshText(); } } }
         internal void RefreshText() { View.Text = values.Length > 0 && values[0] != null ? values[0].ToString() : ""; }
     }
 
@@ -123,8 +116,6 @@ namespace DevExpress.XtraTreeList.Nodes
         private readonly DevExpress.XtraTreeList.TreeList tree;
         private readonly TreeListNode owner;
         internal TreeListNodes(DevExpress.XtraTreeList.TreeList tree, TreeListNode owner) { this.tree = tree; this.owner = owner; }
-        public TreeListNode FirstNode { get { return Count > 0 ? this[0] : null; } }
-        public TreeListNode LastNode { get { return Count > 0 ? this[Count - 1] : null; } }
         private TreeNodeCollection Views { get { return owner == null ? tree.View.Nodes : owner.View.Nodes; } }
         protected override void InsertItem(int index, TreeListNode item) { base.InsertItem(index, item); Views.Insert(index, item.View); }
         protected override void RemoveItem(int index) { Views.Remove(this[index].View); base.RemoveItem(index); }
@@ -142,7 +133,6 @@ namespace DevExpress.XtraTreeList
     public partial class TreeListHitInfo
     {
         public TreeListNode Node { get; internal set; }
-        public TreeListColumn Column { get; internal set; }
         public HitInfoType HitInfoType { get; internal set; }
     }
 
@@ -204,14 +194,11 @@ namespace DevExpress.XtraTreeList
             foreach (TreeListNode node in nodes) { if (node.Id == id) return node; TreeListNode inner = Find(node.Nodes, id); if (inner != null) return inner; }
             return null;
         }
-        public void DeleteNode(TreeListNode node) { (node.ParentNode == null ? Nodes : node.ParentNode.Nodes).Remove(node); }
         public void ClearNodes() { Nodes.Clear(); }
         public void BeginUnboundLoad() { View.BeginUpdate(); }
         public void EndUnboundLoad() { View.EndUpdate(); }
         public void BeginUpdate() { View.BeginUpdate(); }
         public void EndUpdate() { View.EndUpdate(); }
-        public void ExpandAll() { View.ExpandAll(); }
-        public void CollapseAll() { View.CollapseAll(); }
         public TreeListHitInfo CalcHitInfo(Point point)
         {
             TreeNode view = View.GetNodeAt(point);
@@ -226,15 +213,8 @@ namespace DevExpress.XtraTreeList
 
 namespace DevExpress.Utils
 {
-    /// <summary>Images referred to by index.</summary>
-    public partial class ImageCollection : Component
-    {
-        private readonly List<Image> images = new List<Image>();
-        public ImageCollection() { }
-        public ImageCollection(IContainer container) { container.Add(this); }
-        public List<Image> Images { get { return images; } }
-        public Size ImageSize { get; set; }
-    }
+    /// <summary>Images referred to by index; the program only declares collections, so none holds an image.</summary>
+    public partial class ImageCollection : Component { }
 }
 
 namespace DevExpress.LookAndFeel
@@ -244,7 +224,6 @@ namespace DevExpress.LookAndFeel
         public static readonly UserLookAndFeel Default = new UserLookAndFeel();
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 
     /// <summary>The skin for every control that keeps the default look and feel.</summary>

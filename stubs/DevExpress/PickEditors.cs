@@ -59,7 +59,6 @@ namespace DevExpress.XtraEditors
         public DateEdit() { properties.Owner = this; ShowCheckBox = true; Checked = false; }
         public RepositoryItemDateEdit Properties { get { return properties; } }
         public IStyleController StyleController { get; set; }
-        public object MenuManager { get; set; }
         public object EditValue
         {
             get { return Checked ? (object)Value : null; }

@@ -11,7 +11,6 @@ namespace DevExpress.XtraSpellChecker
     /// <summary>Dictionaries shared by every spell checker; none is loaded here.</summary>
     public partial class SharedDictionaryStorage : Component
     {
-        public SharedDictionaryStorage() { }
         public SharedDictionaryStorage(IContainer container) { container.Add(this); }
     }
 
