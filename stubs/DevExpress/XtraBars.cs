@@ -17,8 +17,6 @@ namespace DevExpress.XtraBars
         public BarItemLink Link { get; private set; }
     }
 
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-
     public partial class BarItemLink
     {
         public BarItemLink(BarItem item) { Item = item; }
@@ -31,7 +29,6 @@ namespace DevExpress.XtraBars
     {
         public BarItemLink Add(BarItem item) { BarItemLink link = new BarItemLink(item); Add(link); return link; }
         public BarItemLink Add(BarItem item, bool beginGroup) { BarItemLink link = Add(item); link.BeginGroup = beginGroup; return link; }
-        public void AddRange(BarItem[] items) { foreach (BarItem item in items) Add(item); }
         internal ToolStripItem[] CreateMenuItems()
         {
             List<ToolStripItem> list = new List<ToolStripItem>();
@@ -46,25 +43,19 @@ namespace DevExpress.XtraBars
 
     /// <summary>
     /// An item of the ribbon. Each place that shows one of its links gets its own control or menu
-    /// entry; Caption, Enabled and Visibility are pushed to all of them.
+    /// entry; Caption and Enabled are pushed to all of them.
     /// </summary>
     public partial class BarItem : Component
     {
         private string caption = "";
         private bool enabled = true;
-        private BarItemVisibility visibility = BarItemVisibility.Always;
         private readonly List<object> views = new List<object>();
         public int Id { get; set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
-        public string Hint { get; set; }
         public Image Glyph { get; set; }
         public Image LargeGlyph { get; set; }
-        public int ImageIndex { get; set; }
-        public int LargeImageIndex { get; set; }
         public string Caption { get { return caption; } set { if (caption == (value ?? "")) return; caption = value ?? ""; Refresh(); } }
         public bool Enabled { get { return enabled; } set { if (enabled == value) return; enabled = value; Refresh(); } }
-        public BarItemVisibility Visibility { get { return visibility; } set { visibility = value; Refresh(); } }
         public event ItemClickEventHandler ItemClick;
         public void PerformClick() { OnClick(null); }
         protected internal virtual void OnClick(BarItemLink link)
@@ -78,8 +69,8 @@ namespace DevExpress.XtraBars
             {
                 Control control = view as Control;
                 ToolStripItem entry = view as ToolStripItem;
-                if (control != null) { control.Enabled = enabled; control.Visible = visibility != BarItemVisibility.Never; if (!(control is Panel)) control.Text = caption; }
-                if (entry != null) { entry.Enabled = enabled; entry.Visible = visibility != BarItemVisibility.Never; entry.Text = caption; }
+                if (control != null) { control.Enabled = enabled; if (!(control is Panel)) control.Text = caption; }
+                if (entry != null) { entry.Enabled = enabled; entry.Text = caption; }
             }
         }
         protected internal virtual Control CreateControl(BarItemLink link)
@@ -98,17 +89,7 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public partial class BarButtonItem : BarItem
-    {
-        public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Caption = caption; }
-        public BarButtonStyle ButtonStyle { get; set; }
-        public PopupMenu DropDownControl { get; set; }
-    }
-
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
-
-    public partial class BarManager : Component { }
+    public partial class BarButtonItem : BarItem { }
 
     /// <summary>A BarCheckItem flips Checked on each click and raises CheckedChanged.</summary>
     public partial class BarCheckItem : BarItem
@@ -168,7 +149,6 @@ namespace DevExpress.XtraBars
     {
         protected readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
         public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
-        public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
         protected internal override ToolStripItem CreateMenuItem(BarItemLink link)
         {
             ToolStripMenuItem entry = (ToolStripMenuItem)base.CreateMenuItem(link);
@@ -262,17 +242,13 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A popup menu shows links to items of the ribbon it is attached to.</summary>
+    /// <summary>A popup menu shows links to items of the ribbon it is attached to; the program links none, so it opens empty.</summary>
     public partial class PopupMenu : Component
     {
         private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
-        public PopupMenu() { }
         public PopupMenu(IContainer container) { container.Add(this); }
-        public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
         public Ribbon.RibbonControl Ribbon { get; set; }
-        public BarManager Manager { get; set; }
         public string Name { get; set; }
-        public BarItemLink AddItem(BarItem item) { return itemLinks.Add(item); }
         public void ShowPopup(Point screenPoint)
         {
             ContextMenuStrip menu = new ContextMenuStrip();
@@ -284,26 +260,20 @@ namespace DevExpress.XtraBars
     /// <summary>Settings shared by the bar and dock managers; it keeps them only.</summary>
     public partial class DefaultBarAndDockingController : Component
     {
-        public DefaultBarAndDockingController() { }
         public DefaultBarAndDockingController(IContainer container) { container.Add(this); }
     }
 }
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, Office2019 }
-
     public partial class RibbonForm : DevExpress.XtraEditors.XtraForm
     {
         public RibbonControl Ribbon { get; set; }
-        public RibbonStatusBar StatusBar { get; set; }
     }
 
     public partial class RibbonPageGroup : Component
     {
         private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
-        public RibbonPageGroup() { }
-        public RibbonPageGroup(string text) { Text = text; }
         public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
         public string Name { get; set; }
         public string Text { get; set; }
@@ -314,8 +284,6 @@ namespace DevExpress.XtraBars.Ribbon
     public partial class RibbonPage : Component
     {
         private readonly List<RibbonPageGroup> groups = new List<RibbonPageGroup>();
-        public RibbonPage() { }
-        public RibbonPage(string text) { Text = text; }
         public List<RibbonPageGroup> Groups { get { return groups; } }
         public string Name { get; set; }
         public string Text { get; set; }
@@ -325,9 +293,7 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>The application button's menu.</summary>
     public partial class ApplicationMenu : PopupMenu
     {
-        public ApplicationMenu() { }
         public ApplicationMenu(IContainer container) : base(container) { }
-        public bool ShowRightPane { get; set; }
     }
 
     /// <summary>
@@ -358,14 +324,8 @@ namespace DevExpress.XtraBars.Ribbon
         public List<DevExpress.XtraEditors.Repository.RepositoryItem> RepositoryItems { get { return repositoryItems; } }
         public object ApplicationButtonDropDownControl { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
-        public RibbonControlStyle RibbonStyle { get; set; }
         public int MaxItemId { get; set; }
         public TabControl PageTabs { get { return tabs; } }
-        public RibbonPage SelectedPage
-        {
-            get { return tabs.SelectedIndex < 0 ? null : (RibbonPage)tabs.SelectedTab.Tag; }
-            set { foreach (TabPage tab in tabs.TabPages) if (tab.Tag == value) tabs.SelectedTab = tab; }
-        }
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -418,7 +378,6 @@ namespace DevExpress.XtraBars.Docking
     public partial class DockManager : Component
     {
         private readonly List<DockPanel> rootPanels = new List<DockPanel>();
-        public DockManager() { }
         public DockManager(IContainer container) { container.Add(this); }
         public ContainerControl Form { get; set; }
         public List<DockPanel> RootPanels { get { return rootPanels; } }
@@ -431,7 +390,6 @@ namespace DevExpress.XtraBars.Docking
         private readonly Label header = new Label { Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText };
         private DockingStyle dockStyle;
         public DockPanel() { Controls.Add(header); Width = 220; }
-        public Guid ID { get; set; }
         public ControlContainer ControlContainer { get; set; }
         public DockingStyle Dock
         {
@@ -442,7 +400,6 @@ namespace DevExpress.XtraBars.Docking
                 base.Dock = value == DockingStyle.Left ? DockStyle.Left : value == DockingStyle.Right ? DockStyle.Right : value == DockingStyle.Top ? DockStyle.Top : value == DockingStyle.Bottom ? DockStyle.Bottom : value == DockingStyle.Fill ? DockStyle.Fill : DockStyle.None;
             }
         }
-        public Size OriginalSize { get; set; }
         public override string Text { get { return header.Text; } set { header.Text = value; } }
         protected override void OnControlAdded(ControlEventArgs e)
         {
