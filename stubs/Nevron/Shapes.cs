@@ -196,13 +196,11 @@ namespace Nevron.Diagram
 
     public class NRectangleShape : NShape
     {
-        public NRectangleShape() : this(0, 0, 80, 50) { }
         public NRectangleShape(float x, float y, float width, float height) { bounds = new RectangleF(x, y, width, height); }
         internal override void PaintShape(Graphics g) { using (GraphicsPath p = new GraphicsPath()) { p.AddRectangle(bounds); FillAndStroke(g, p, true); } }
     }
     public class NEllipseShape : NShape
     {
-        public NEllipseShape() : this(0, 0, 60, 60) { }
         public NEllipseShape(float x, float y, float width, float height) { bounds = new RectangleF(x, y, width, height); }
         internal override void PaintShape(Graphics g) { using (GraphicsPath p = new GraphicsPath()) { p.AddEllipse(bounds); FillAndStroke(g, p, true); } }
         internal override bool HitTest(PointF p, float tolerance)
@@ -215,7 +213,6 @@ namespace Nevron.Diagram
     /// <summary>Text in a box, with no border or fill unless a style gives one.</summary>
     public class NTextShape : NShape
     {
-        public NTextShape() : this(string.Empty, 0, 0, 100, 30) { }
         public NTextShape(string text, float x, float y, float width, float height) { Text = text; bounds = new RectangleF(x, y, width, height); }
         internal override void PaintShape(Graphics g)
         {
@@ -388,7 +385,6 @@ namespace Nevron.Diagram
     /// <summary>A circular arc from the start to the end point, bulging by SweepAngle degrees.</summary>
     public class NCircularArcShape : N1DShape
     {
-        public NCircularArcShape() : this(0, 0, 100, 0, 90) { }
         public NCircularArcShape(float x1, float y1, float x2, float y2, float sweepAngle) { start = new PointF(x1, y1); end = new PointF(x2, y2); SweepAngle = sweepAngle; }
         public float SweepAngle { get; set; }
         internal override PointF[] PathPoints()
