@@ -3,7 +3,6 @@ namespace Dart.PowerTCP.Mail { internal class NamespacePlaceholder { } }
 namespace DevExpress.Skins { internal class NamespacePlaceholder { } }
 namespace DevExpress.SpellChecker { internal class NamespacePlaceholder { } }
 namespace DevExpress.UserSkins { internal class NamespacePlaceholder { } }
-namespace DevExpress.XtraBars.Commands { internal class NamespacePlaceholder { } }
 namespace DevExpress.XtraBars.Localization { internal class NamespacePlaceholder { } }
 namespace DevExpress.XtraEditors.DXErrorProvider { internal class NamespacePlaceholder { } }
 namespace DevExpress.XtraEditors.Registrator { internal class NamespacePlaceholder { } }
