@@ -228,8 +228,7 @@ public class DiagramWindowTests
                 {
                     Assert.All(new[] { 8, 9, 12 }, n => Assert.True(Ui.Get<XtraForm>(form, "diagramForm" + n).Visible));
                     NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView9");
-                    Ui.Mouse(view, "OnMouseDown", MouseButtons.Left, 100, 80);
-                    Ui.Mouse(view, "OnMouseUp", MouseButtons.Left, 100, 80);
+                    Click(view, 100, 80);
                     Assert.Equal(3, view.Document.ActiveLayer.ChildrenCount(null));
                     Assert.Equal(1, view.Selection.NodesCount);
                     Assert.Equal(Ui.Get<XtraForm>(form, "diagramForm9").Text, Ui.Get<string>(form, "activeFormText"));
