@@ -25,9 +25,14 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         // A focused node is required. Node is read in every comparison with no null test, so with
         // no focused node the first GetDisplayText call throws.
         DevExpress.XtraTreeList.Nodes.TreeListNode node = ToolSet1.FocusedNode;
-        // An entry whose window is open brings that window forward; a closed one opens anew below.
+        // An entry whose window exists shows it (again, if the user closed it) and brings it forward;
+        // one never opened opens below.
         foreach (Form open in MdiChildren) {
             if (open.Text == node.GetDisplayText(TreeColumn20)) {
+                open.Show();
+                // Mono shows a hidden window again beneath the others while counting it first;
+                // sent back, it is raised by Activate.
+                open.SendToBack();
                 open.Activate();
                 activeFormText = open.Text;
                 return;

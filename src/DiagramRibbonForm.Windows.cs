@@ -13,8 +13,8 @@ using Nevron.GraphicsCore;
 public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.RibbonForm
 {
     /// <summary>
-    /// A child window of the main window, titled with the entry that opens it. Closing it hands
-    /// its view back before the window is disposed, so the entry can open the view again.
+    /// A child window of the main window, titled with the entry that opens it. The user's close
+    /// hides it, so the entry shows it again with its drawing as it was.
     /// </summary>
     private XtraForm CreateDiagramForm(string title)
     {
@@ -22,7 +22,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         form.Text = title;
         form.MdiParent = this;
         form.Size = new Size(900, 600);
-        form.FormClosing += delegate { form.Controls.Clear(); };
+        form.FormClosing += delegate(object sender, FormClosingEventArgs e) { if (e.CloseReason == CloseReason.UserClosing) { e.Cancel = true; form.Hide(); } };
         return form;
     }
 

@@ -77,11 +77,6 @@ public class DiagramWindowTests
                 Assert.Same(second, Ui.Get<XtraForm>(form, "diagramForm2"));
                 Assert.Equal(second.Text, Ui.Get<string>(form, "activeFormText"));
                 Assert.Equal(1, Ui.Get<NDrawingDocument>(form, "diagramDocument2").ActiveLayer.ChildrenCount(null));
-                first.Close();
-                OpenEntry(form, 600055822);
-                NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView1");
-                Assert.False(view.IsDisposed);
-                Assert.Same(Ui.Get<XtraForm>(form, "diagramForm1"), view.Parent);
             }
         });
     }
@@ -236,6 +231,32 @@ public class DiagramWindowTests
             });
         }
         finally { Array.ForEach(paths, File.Delete); }
+    }
+
+    [Fact]
+    public void WindowClosedByTheUserReopensFromTheTreeAsItWas()
+    {
+        string path = WriteDrawing(ResourceStrings.Get(600106813));
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (DiagramRibbonForm form = Ui.MainWindow())
+                {
+                    XtraForm window = Ui.Get<XtraForm>(form, "diagramForm9");
+                    window.Close();
+                    Assert.False(window.Visible);
+                    OpenEntry(form, 600063851);
+                    NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView9");
+                    Assert.Same(window, Ui.Get<XtraForm>(form, "diagramForm9"));
+                    Assert.True(window.Visible);
+                    Assert.Equal(3, view.Document.ActiveLayer.ChildrenCount(null));
+                    Click(view, 100, 80);
+                    Assert.Equal(1, view.Selection.NodesCount);
+                }
+            });
+        }
+        finally { File.Delete(path); }
     }
 
     [Fact]

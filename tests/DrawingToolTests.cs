@@ -128,6 +128,25 @@ public class DrawingToolTests
     }
 
     [Fact]
+    public void ConnectorEndsReleasedOnEmptyPageStayWhereReleased()
+    {
+        Ui.Run(() =>
+        {
+            using (DiagramRibbonForm form = Ui.MainWindow())
+            {
+                NDrawingView view = Open(form, 10);
+                Click(form, 197);
+                Drag(view, new PointF(600, 500), new PointF(800, 700));
+                N1DShape connector = (N1DShape)Last(view);
+                Assert.Null(connector.FromShape);
+                Assert.Null(connector.ToShape);
+                Assert.Equal(new PointF(600, 500), (PointF)connector.StartPoint);
+                Assert.Equal(new PointF(800, 700), (PointF)connector.EndPoint);
+            }
+        });
+    }
+
+    [Fact]
     public void SameSizeCommandsTakeTheAnchorsSizeAndCentreCommandsCentreOnThePage()
     {
         Ui.Run(() =>

@@ -49,6 +49,25 @@ public class WorkspaceTests
     }
 
     [Fact]
+    public void ItalicFunctionDescriptionStaysItalicWhenItsTabIsShownAndIsSavedSo()
+    {
+        Ui.Run(() =>
+        {
+            Dialogs.FreshDataFile();
+            new SystemComponent { FunctionDescription = @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0\i Checks\i0\par}" }.Save();
+            using (DiagramRibbonForm main = Ui.MainWindow())
+            using (DesignWorkspaceForm form = Workspace.Open<DesignWorkspaceForm>(main, "ButtonItem430"))
+            {
+                Ui.Get<TabControl>(form, "mainTabs").SelectedIndex = 1;
+                Application.DoEvents();
+                Assert.Contains(@"\i ", Ui.Get<RichTextBox>(form, "richEditor").Rtf);
+                Ui.Get<BarItem>(form, "enableEditingItem").PerformClick();
+            }
+            Assert.Contains(@"\i ", new XPCollection { ObjectType = typeof(SystemComponent) }.Cast<SystemComponent>().Single().FunctionDescription);
+        });
+    }
+
+    [Fact]
     public void RibbonItemsBoldCutPasteAndPrintInTheEditorLastEntered()
     {
         Ui.Run(() =>

@@ -22,9 +22,13 @@ namespace DevExpress.XtraRichEdit
             FileName = fileName;
         }
 
-        /// <summary>Mono's RTF reader turns a document's closing \par into a line break of its own; it is dropped.</summary>
+        /// <summary>
+        /// Mono's RTF reader turns a document's closing \par into a line break of its own; it is dropped.
+        /// The handle is made first: Mono drops the format of RTF set before it (on a hidden tab page).
+        /// </summary>
         internal void ReadRtf(string rtf)
         {
+            if (!IsHandleCreated) CreateHandle();
             Rtf = rtf;
             if (rtf.TrimEnd().TrimEnd('}').TrimEnd().EndsWith("\\par") && Text.EndsWith("\n")) DropLastBreak();
         }

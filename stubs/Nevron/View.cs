@@ -397,12 +397,12 @@ namespace Nevron.Diagram.WinForm
             if (e.KeyCode == Keys.Escape && drag == Drag.Polyline) { drag = Drag.None; polyline = null; Invalidate(); }
         }
 
-        /// <summary>Connects a plug to the port under p, else glues it to the shape under p.</summary>
+        /// <summary>Connects a plug to the port under p, else glues it to the selectable shape under p.</summary>
         private void Glue(N1DShape line, NPlug plug, PointF p)
         {
             NPort port = PortAt(p);
             if (port != null && port.Shape != line) { plug.Connect(port); return; }
-            NShape target = document.Shapes.Reverse().FirstOrDefault(s => s != line && !(s is N1DShape) && s.HitTest(p, Tolerance));
+            NShape target = document.Shapes.Reverse().FirstOrDefault(s => s != line && !(s is N1DShape) && !s.Protection.Select && s.HitTest(p, Tolerance));
             if (target != null) plug.Glue(target);
         }
         private void Insert(NShape shape)
