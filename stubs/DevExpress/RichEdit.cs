@@ -24,11 +24,17 @@ namespace DevExpress.XtraRichEdit
 
         /// <summary>
         /// Mono's RTF reader turns a document's closing \par into a line break of its own; it is dropped.
-        /// The handle is made first: Mono drops the format of RTF set before it (on a hidden tab page).
+        /// The handles are made first, from the outermost control that lacks one inward: Mono drops the
+        /// format of RTF set before the editor has its handle (as on a hidden tab page).
         /// </summary>
         internal void ReadRtf(string rtf)
         {
-            if (!IsHandleCreated) CreateHandle();
+            Stack<Control> unmade = new Stack<Control>();
+            for (Control c = this; c != null && !c.IsHandleCreated; c = c.Parent) unmade.Push(c);
+            foreach (Control c in unmade)
+            {
+                IntPtr handle = c.Handle;
+            }
             Rtf = rtf;
             if (rtf.TrimEnd().TrimEnd('}').TrimEnd().EndsWith("\\par") && Text.EndsWith("\n")) DropLastBreak();
         }
