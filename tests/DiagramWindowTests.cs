@@ -42,12 +42,21 @@ public class DiagramWindowTests
         Ui.Call(view, "OnMouseUp", e);
     }
 
-    private static string WriteDrawing(string name)
+    /// <summary>Writes a small drawing under each file name id in the data folder, runs body on the main window started with them, and deletes them after.</summary>
+    private static void WithDrawings(Action<DiagramRibbonForm> body, params int[] files)
     {
-        string path = DataPaths.GetDataFolder() + name;
-        File.WriteAllText(path, "<drawing width=\"1200\" height=\"900\"><shape type=\"rectangle\" id=\"1\" x=\"50\" y=\"60\" width=\"100\" height=\"40\" text=\"Loaded\" tag=\"T\" />"
-            + "<shape type=\"ellipse\" id=\"2\" x=\"300\" y=\"60\" width=\"60\" height=\"60\" /><shape type=\"line\" from=\"1\" to=\"2\" arrow=\"true\" /></drawing>");
-        return path;
+        string[] paths = files.Select(id => DataPaths.GetDataFolder() + ResourceStrings.Get(id)).ToArray();
+        foreach (string path in paths)
+            File.WriteAllText(path, "<drawing width=\"1200\" height=\"900\"><shape type=\"rectangle\" id=\"1\" x=\"50\" y=\"60\" width=\"100\" height=\"40\" text=\"Loaded\" tag=\"T\" />"
+                + "<shape type=\"ellipse\" id=\"2\" x=\"300\" y=\"60\" width=\"60\" height=\"60\" /><shape type=\"line\" from=\"1\" to=\"2\" arrow=\"true\" /></drawing>");
+        try
+        {
+            Ui.Run(() =>
+            {
+                using (DiagramRibbonForm form = Ui.MainWindow()) body(form);
+            });
+        }
+        finally { Array.ForEach(paths, File.Delete); }
     }
 
     [Fact]
@@ -103,26 +112,18 @@ public class DiagramWindowTests
     [Fact]
     public void DrawingFileInTheDataFolderIsLoadedAtStart()
     {
-        string path = WriteDrawing(ResourceStrings.Get(600107248));
-        try
+        WithDrawings(form =>
         {
-            Ui.Run(() =>
-            {
-                using (DiagramRibbonForm form = Ui.MainWindow())
-                {
-                    XtraForm window = Ui.Get<XtraForm>(form, "diagramForm3");
-                    NDrawingDocument document = Ui.Get<NDrawingDocument>(form, "diagramDocument3");
-                    Assert.True(window.Visible);
-                    Assert.Equal(ResourceStrings.GetString(600055864), window.Text);
-                    Assert.Same(document, Ui.Get<NDrawingView>(form, "diagramView3").Document);
-                    Assert.Equal(1200, document.Width);
-                    Assert.Equal(new[] { "Loaded", null, null }, document.ActiveLayer.Cast<NShape>().Select(s => s.Text));
-                    Assert.Null(Ui.Get<XtraForm>(form, "diagramForm2"));
-                    Assert.False(Ui.Get<bool>(form, "isInitialized"));
-                }
-            });
-        }
-        finally { File.Delete(path); }
+            XtraForm window = Ui.Get<XtraForm>(form, "diagramForm3");
+            NDrawingDocument document = Ui.Get<NDrawingDocument>(form, "diagramDocument3");
+            Assert.True(window.Visible);
+            Assert.Equal(ResourceStrings.GetString(600055864), window.Text);
+            Assert.Same(document, Ui.Get<NDrawingView>(form, "diagramView3").Document);
+            Assert.Equal(1200, document.Width);
+            Assert.Equal(new[] { "Loaded", null, null }, document.ActiveLayer.Cast<NShape>().Select(s => s.Text));
+            Assert.Null(Ui.Get<XtraForm>(form, "diagramForm2"));
+            Assert.False(Ui.Get<bool>(form, "isInitialized"));
+        }, 600107248);
     }
 
     [Fact]
@@ -214,49 +215,33 @@ public class DiagramWindowTests
     [Fact]
     public void DrawingsReopenedAtStartShowTheirWindowsAndAPressInAViewSelects()
     {
-        string[] paths = { WriteDrawing(ResourceStrings.Get(600106784)), WriteDrawing(ResourceStrings.Get(600106813)), WriteDrawing(ResourceStrings.Get(600106911)) };
-        try
+        WithDrawings(form =>
         {
-            Ui.Run(() =>
-            {
-                using (DiagramRibbonForm form = Ui.MainWindow())
-                {
-                    Assert.All(new[] { 8, 9, 12 }, n => Assert.True(Ui.Get<XtraForm>(form, "diagramForm" + n).Visible));
-                    NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView9");
-                    Click(view, 100, 80);
-                    Assert.Equal(3, view.Document.ActiveLayer.ChildrenCount(null));
-                    Assert.Equal(1, view.Selection.NodesCount);
-                    Assert.Equal(Ui.Get<XtraForm>(form, "diagramForm9").Text, Ui.Get<string>(form, "activeFormText"));
-                }
-            });
-        }
-        finally { Array.ForEach(paths, File.Delete); }
+            Assert.All(new[] { 8, 9, 12 }, n => Assert.True(Ui.Get<XtraForm>(form, "diagramForm" + n).Visible));
+            NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView9");
+            Click(view, 100, 80);
+            Assert.Equal(3, view.Document.ActiveLayer.ChildrenCount(null));
+            Assert.Equal(1, view.Selection.NodesCount);
+            Assert.Equal(Ui.Get<XtraForm>(form, "diagramForm9").Text, Ui.Get<string>(form, "activeFormText"));
+        }, 600106784, 600106813, 600106911);
     }
 
     [Fact]
     public void WindowClosedByTheUserReopensFromTheTreeAsItWas()
     {
-        string path = WriteDrawing(ResourceStrings.Get(600106813));
-        try
+        WithDrawings(form =>
         {
-            Ui.Run(() =>
-            {
-                using (DiagramRibbonForm form = Ui.MainWindow())
-                {
-                    XtraForm window = Ui.Get<XtraForm>(form, "diagramForm9");
-                    window.Close();
-                    Assert.False(window.Visible);
-                    OpenEntry(form, 600063851);
-                    NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView9");
-                    Assert.Same(window, Ui.Get<XtraForm>(form, "diagramForm9"));
-                    Assert.True(window.Visible);
-                    Assert.Equal(3, view.Document.ActiveLayer.ChildrenCount(null));
-                    Click(view, 100, 80);
-                    Assert.Equal(1, view.Selection.NodesCount);
-                }
-            });
-        }
-        finally { File.Delete(path); }
+            XtraForm window = Ui.Get<XtraForm>(form, "diagramForm9");
+            window.Close();
+            Assert.False(window.Visible);
+            OpenEntry(form, 600063851);
+            NDrawingView view = Ui.Get<NDrawingView>(form, "diagramView9");
+            Assert.Same(window, Ui.Get<XtraForm>(form, "diagramForm9"));
+            Assert.True(window.Visible);
+            Assert.Equal(3, view.Document.ActiveLayer.ChildrenCount(null));
+            Click(view, 100, 80);
+            Assert.Equal(1, view.Selection.NodesCount);
+        }, 600106813);
     }
 
     [Fact]
