@@ -79,9 +79,9 @@ public sealed partial class ClassAttributeEditForm : DevExpress.XtraEditors.Xtra
 
         if (IsEditMode == true && ObjectKey != String.Empty)
         {
-            // ObjectKey must be a number within the 16-bit range; "40000" throws OverflowException
+            // ObjectKey must be a number within the 32-bit range; larger values throw OverflowException
             // and non-digits throw FormatException.
-            int StagesID = Convert.ToInt16(ObjectKey);
+            int StagesID = Convert.ToInt32(ObjectKey);
             var CriteriaUpdate = new BinaryOperator(ResourceStrings.GetString(600599640), StagesID, BinaryOperatorType.Equal);
             // The filter narrows the collection to the one record whose key matches, so the
             // bindings below show that record.
@@ -95,7 +95,7 @@ public sealed partial class ClassAttributeEditForm : DevExpress.XtraEditors.Xtra
 
         if (IsEditMode == false && ObjectKey != String.Empty)
         {
-            int StagesID = Convert.ToInt16(ObjectKey);
+            int StagesID = Convert.ToInt32(ObjectKey);
             var CriteriaUpdate = new BinaryOperator(ResourceStrings.GetString(600599640), StagesID, BinaryOperatorType.Equal);
             xPCollection_ClassAttribute.Criteria = CriteriaUpdate;
 
