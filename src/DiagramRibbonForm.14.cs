@@ -585,8 +585,11 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
 
         // The loop body always ends in break, so the fill editor opens at most once per click. An
         // empty selection skips it entirely. selectedNodes must have been set by one of the blocks
-        // above; if no form matched, it is still null here and the foreach throws
-        // NullReferenceException.
+        // above; if no form matched, it is still null here and the handler does nothing.
+        if (selectedNodes == null)
+        {
+            return;
+        }
         foreach (object node in selectedNodes)
         {
             // The first selected node is cast to NShape before the editor opens, so a selection
@@ -598,8 +601,11 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
             Nevron.GraphicsCore.NFillStyle fillStyle = new Nevron.
                 GraphicsCore.NColorFillStyle(Color.LimeGreen);
             Nevron.GraphicsCore.NFillStyle editedFillStyle;
-            Nevron.Editors.NFillStyleTypeEditor.Edit(fillStyle, false,
-                out editedFillStyle);
+            if (!Nevron.Editors.NFillStyleTypeEditor.Edit(fillStyle, false,
+                out editedFillStyle))
+            {
+                break;
+            }
             // This check runs only after the user has closed the editor, so a batch that cannot
             // take the style discards whatever was picked.
             if (!batchFormat.CanChangeStyle(true))

@@ -175,6 +175,7 @@ public class LayoutEditTests
         {
             using (DiagramRibbonForm form = Ui.MainWindow())
             {
+                Ui.Click(form, 307);
                 NDrawingView view = Open(form, 1);
                 NShape a = Add(view, 100, 100, 50, 50), b = Add(view, 200, 100, 50, 50), c = Add(view, 400, 100, 50, 50);
                 Band(view, 80, 80, 270, 170);
