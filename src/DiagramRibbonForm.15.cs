@@ -114,7 +114,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
 			// A fresh default style is passed in, so the editor opens on defaults rather than on
 			// the current stroke of any selected shape.
 			strokeStyle = new Nevron.GraphicsCore.NStrokeStyle();
-			Nevron.Editors.NStrokeStyleTypeEditor.Edit(strokeStyle, out editedStrokeStyle);
+			if (!Nevron.Editors.NStrokeStyleTypeEditor.Edit(strokeStyle, out editedStrokeStyle))
+			{
+				break;
+			}
 			// This check runs after the user has closed the editor. When the batch reports that
 			// the style cannot change, the edited style is dropped and nothing on the diagram
 			// changes.
@@ -144,7 +147,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
 		// The editor opens before the active diagram is looked up. It is shown even when no window
 		// matches or nothing is selected, and the result is then discarded by the null check at
 		// the end.
-		Nevron.Editors.NTextStyleTypeEditor.Edit(textStyle, out editedTextStyle);
+		if (!Nevron.Editors.NTextStyleTypeEditor.Edit(textStyle, out editedTextStyle))
+		{
+			return;
+		}
 		NBatchFormat batchFormat = null;
 		NNodeList selectedNodes = null;
 		// Same title matching as in ApplyStrokeStyle: independent ifs, so with duplicate titles
