@@ -98,10 +98,8 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
 
         if (diagramForm10 != null && this.activeFormText == diagramForm10.Text)
         {
-            // The tenth form's view is the field qty, not a diagramView10. This pairing repeats in
-            // every handler, so a change to this form's view has to be made in all four.
-            selectedObjects = qty.Selection.Nodes;
-            qty.Cut(selectedObjects);
+            selectedObjects = diagramView10.Selection.Nodes;
+            diagramView10.Cut(selectedObjects);
             pos.Enabled = true;
             ButtonItem161.Enabled = true;
             ButtonItem162.Enabled = true;
@@ -207,7 +205,7 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
 
         if (diagramForm10 != null && this.activeFormText == diagramForm10.Text)
         {
-            qty.Selection.BatchDelete.Delete(false);
+            diagramView10.Selection.BatchDelete.Delete(false);
             ButtonItem161.Enabled = true;
             ButtonItem162.Enabled = true;
         }
@@ -408,7 +406,7 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
 
         if (diagramForm10 != null && this.activeFormText == diagramForm10.Text)
         {
-            Nevron.Dom.NNodeList selectedNodes = qty.Selection.Nodes;
+            Nevron.Dom.NNodeList selectedNodes = diagramView10.Selection.Nodes;
             Nevron.Diagram.Extensions.NImageExporter imageExporter = new
                 Nevron.Diagram.Extensions.NImageExporter(diagramDocument10);
             if (selectedNodes.Count == 0)
@@ -558,7 +556,7 @@ public sealed partial class DiagramRibbonForm:DevExpress.XtraBars.Ribbon.RibbonF
         if (diagramForm10 != null && this.activeFormText == diagramForm10.Text)
         {
             batchFormat = new Nevron.Diagram.Batches.NBatchFormat(diagramDocument10);
-            selectedNodes = qty.Selection.Nodes;
+            selectedNodes = diagramView10.Selection.Nodes;
             batchFormat.Build(selectedNodes);
         }
 

@@ -51,12 +51,9 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         NCreateConnectorTool connectorTool9 = this.diagramView9.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool9.ConnectorType = ConnectorType.SingleArrow;
         this.diagramView9.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
-        // The tenth view is the field qty, not a diagramView field. A search or rename over the
-        // diagramView names will miss it, but it must stay in this list and in the matching block
-        // of the other three handlers.
-        NCreateConnectorTool connectorTool10 = this.qty.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
+        NCreateConnectorTool connectorTool10 = this.diagramView10.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool10.ConnectorType = ConnectorType.SingleArrow;
-        this.qty.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
+        this.diagramView10.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
         NCreateConnectorTool connectorTool11 = this.diagramView11.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool11.ConnectorType = ConnectorType.SingleArrow;
         this.diagramView11.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
@@ -104,9 +101,9 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         NCreateConnectorTool connectorTool9 = this.diagramView9.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool9.ConnectorType = ConnectorType.Line;
         this.diagramView9.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
-        NCreateConnectorTool connectorTool10 = this.qty.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
+        NCreateConnectorTool connectorTool10 = this.diagramView10.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool10.ConnectorType = ConnectorType.Line;
-        this.qty.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
+        this.diagramView10.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
         NCreateConnectorTool connectorTool11 = this.diagramView11.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool11.ConnectorType = ConnectorType.Line;
         this.diagramView11.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
@@ -150,9 +147,9 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         NCreateConnectorTool connectorTool9 = this.diagramView9.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool9.ConnectorType = ConnectorType.TopToBottom;
         this.diagramView9.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
-        NCreateConnectorTool connectorTool10 = this.qty.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
+        NCreateConnectorTool connectorTool10 = this.diagramView10.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool10.ConnectorType = ConnectorType.TopToBottom;
-        this.qty.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
+        this.diagramView10.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
         NCreateConnectorTool connectorTool11 = this.diagramView11.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool11.ConnectorType = ConnectorType.TopToBottom;
         this.diagramView11.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
@@ -197,9 +194,9 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         NCreateConnectorTool connectorTool9 = this.diagramView9.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool9.ConnectorType = ConnectorType.TopBottomToSide;
         this.diagramView9.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
-        NCreateConnectorTool connectorTool10 = this.qty.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
+        NCreateConnectorTool connectorTool10 = this.diagramView10.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool10.ConnectorType = ConnectorType.TopBottomToSide;
-        this.qty.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
+        this.diagramView10.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);
         NCreateConnectorTool connectorTool11 = this.diagramView11.Controller.Tools.GetToolByName(NDWFR.ToolCreateConnector) as NCreateConnectorTool;
         connectorTool11.ConnectorType = ConnectorType.TopBottomToSide;
         this.diagramView11.Controller.Tools.SingleEnableTool(NDWFR.ToolCreateConnector);

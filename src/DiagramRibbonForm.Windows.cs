@@ -135,9 +135,6 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         OpenDrawings(sender, null);
     }
 
-    /// <summary>Window 10's view, under the name the connector handlers (5.cs) and the edit handlers (14.cs) use for it.</summary>
-    private Nevron.Diagram.WinForm.NDrawingView qty { get { return diagramView10; } }
-
     // Entering a window, or pressing the mouse in its view, makes it the active one; a mouse move
     // or release in a view brings the commands in line with that view's selection, and a release
     // opens the context menu of the selected shape.

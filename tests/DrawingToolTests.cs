@@ -103,7 +103,6 @@ public class DrawingToolTests
         {
             using (DiagramRibbonForm form = Ui.MainWindow())
             {
-                // Window 10's view is the one the connector-type handlers call qty.
                 NDrawingView view = Open(form, 10);
                 NRectangleShape from = Box(view, 100, 100, 80, 60), to = Box(view, 400, 300, 80, 60);
                 // item, type drawn, points on its path, first segment vertical, arrow at the end
