@@ -4,10 +4,10 @@
 internal static class AppConfigValues
 {
     /// <summary>Side in pixels of the junction master, as text (read with Convert.ToInt16).</summary>
-    internal static string adtm() { return "20"; }
+    internal static string JunctionSize() { return "20"; }
 
     /// <summary>Length in pixels of the return and disconnect line masters.</summary>
-    internal static float lbb() { return 100f; }
+    internal static float LineMasterLength() { return 100f; }
 
     private static bool dialogSuppressed;
     private static float scaleFactor;
@@ -34,13 +34,13 @@ internal static class AppConfigValues
     private static string groupOption;
 
     /// <summary>The layout last chosen in LayoutChoiceDialog; null when it was cancelled.</summary>
-    internal static string lbp() { return layoutChoice; }
-    internal static void lbp(string choice) { layoutChoice = choice; }
+    internal static string LayoutChoice() { return layoutChoice; }
+    internal static void LayoutChoice(string choice) { layoutChoice = choice; }
 
     /// <summary>The option last chosen in GroupOptionsDialog; null when it was cancelled.</summary>
-    internal static string advc() { return groupOption; }
-    internal static void advc(string option) { groupOption = option; }
+    internal static string GroupOption() { return groupOption; }
+    internal static void GroupOption(string option) { groupOption = option; }
 
     /// <summary>Caption preset for the text row of a wrapped text shape; none is preset, so the row takes the default caption.</summary>
-    internal static string lbu() { return null; }
+    internal static string TextRowCaption() { return null; }
 }

@@ -286,11 +286,11 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         {
              LayoutChoiceDialog advForm = new LayoutChoiceDialog();
              advForm.ShowDialog();
-             // The dialog's choice is read back through lbp, not from the ShowDialog result. A
+             // The dialog's choice is read back through LayoutChoice, not from the ShowDialog result. A
              // null or empty value means no layout runs.
-             if (AppConfigValues.lbp() != null && AppConfigValues.lbp() != string.Empty)
+             if (AppConfigValues.LayoutChoice() != null && AppConfigValues.LayoutChoice() != string.Empty)
              {
-                 if (AppConfigValues.lbp() == ResourceStrings.mdr(600105773))
+                 if (AppConfigValues.LayoutChoice() == ResourceStrings.mdr(600105773))
                  {
                      NShape FromShape1 = view.Selection.FirstNode as NShape;
                      NShape ToShape1 = view.Selection.LastNode as NShape;
@@ -441,7 +441,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                  }
                  // This is not an else. It is tested even after the first layout ran, against a
                  // different mdr value.
-                 if (AppConfigValues.lbp() == ResourceStrings.mdr(600105863))
+                 if (AppConfigValues.LayoutChoice() == ResourceStrings.mdr(600105863))
                  {
                      NShape FromShape1 = view.Selection.FirstNode as NShape;
                      NShape ToShape1 = view.Selection.LastNode as NShape;
@@ -506,9 +506,9 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                      view.Selection.DeselectAll();
                  }
              }
-             // lbp gets string.Empty after every two-shape run, whether or not a layout was
+             // LayoutChoice gets string.Empty after every two-shape run, whether or not a layout was
              // chosen, so a choice never carries into the next call.
-             AppConfigValues.lbp(string.Empty);
+             AppConfigValues.LayoutChoice(string.Empty);
         }
     }
 }

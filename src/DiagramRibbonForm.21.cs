@@ -98,7 +98,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 interactionStyle3.Rotation = false;
                 nGroup.InteractionStyle = interactionStyle3;
                 nGroup.Name = "Ellipse";
-                nGroup.Tag = ElementTagProvider.dvo();
+                nGroup.Tag = ElementTagProvider.JoinedGroupTag();
                 return;
             }
             if (firstNode.Name == "Rectangle" || firstNode.Name == "module" || firstNode.Name == "Ellipse")
@@ -189,8 +189,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             float y = nDynamicPort2.Location.Y;
             // A non-numeric count throws FormatException, and one outside the Int16 range throws
             // OverflowException.
-            short num2 = Convert.ToInt16(DialogTextStore.advy());
-            Convert.ToInt16(DialogTextStore.adwa());
+            short num2 = Convert.ToInt16(DialogTextStore.GetPortCount());
+            Convert.ToInt16(DialogTextStore.GetExceptionCount());
             // Three ports already exist, and each extra one needs 25 more height: a count of 4
             // adds 50, 2 adds nothing, and 1 shrinks the shape by 25.
             nShape.Height += (float)(25 * num2 - 50);

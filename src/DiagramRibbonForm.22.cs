@@ -175,9 +175,9 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                             // Each non-empty field overwrites the one before, so the last
                             // non-empty field in this order wins. If all are empty the factory
                             // text stays and no numbered fallback is applied.
-                            if (DialogTextStore.yeq() != null && DialogTextStore.yeq() != String.Empty)
+                            if (DialogTextStore.GetDetailsDialogText() != null && DialogTextStore.GetDetailsDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yeq();
+                                textShape.Text = DialogTextStore.GetDetailsDialogText();
 
                             }
                             if (DialogTextStore.GetFieldDialogText() != null && DialogTextStore.GetFieldDialogText() != String.Empty)
@@ -337,9 +337,9 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                             DetailsInputDialog detailsDialog = new DetailsInputDialog(ToolSet2);
                             detailsDialog.ShowDialog();
 
-                            if (DialogTextStore.yeq() != null && DialogTextStore.yeq() != String.Empty)
+                            if (DialogTextStore.GetDetailsDialogText() != null && DialogTextStore.GetDetailsDialogText() != String.Empty)
                             {
-                                textShape.Text = DialogTextStore.yeq();
+                                textShape.Text = DialogTextStore.GetDetailsDialogText();
 
                             }
                             if (DialogTextStore.GetFieldDialogText() != null && DialogTextStore.GetFieldDialogText() != String.Empty)
@@ -405,14 +405,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                         {
                             new LinkEditDialog(false, ToolSet2);
 
-                            // Here the caption comes from AppConfigValues.lbu(), not from
+                            // Here the caption comes from AppConfigValues.TextRowCaption(), not from
                             // DialogTextStore. An empty but non-null value leaves the factory text
                             // in place.
-                            if (AppConfigValues.lbu() != null && AppConfigValues.lbu() != string.Empty)
+                            if (AppConfigValues.TextRowCaption() != null && AppConfigValues.TextRowCaption() != string.Empty)
                             {
-                                textShape.Text = AppConfigValues.lbu();
+                                textShape.Text = AppConfigValues.TextRowCaption();
                             }
-                            else if (AppConfigValues.lbu() == null)
+                            else if (AppConfigValues.TextRowCaption() == null)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112112);
                             }
@@ -485,7 +485,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
     }
 
     /// <summary>
-    /// The choice made in GroupOptionsDialog is read back through AppConfigValues.advc(). A null or
+    /// The choice made in GroupOptionsDialog is read back through AppConfigValues.GroupOption(). A null or
     /// unmatched value does nothing.
     /// </summary>
     private void GroupSelectedShapes(NDrawingView view, NDrawingDocument document)
@@ -493,7 +493,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         GroupOptionsDialog optionsDialog = new GroupOptionsDialog();
         optionsDialog.ShowDialog();
 
-        if (AppConfigValues.advc() != null && AppConfigValues.advc() == ResourceStrings.mdr(600522469))
+        if (AppConfigValues.GroupOption() != null && AppConfigValues.GroupOption() == ResourceStrings.mdr(600522469))
         {
             NNodeList selectedNodes = view.Selection.Nodes;
             NBatchGroup batchGroup = new NBatchGroup();
@@ -556,7 +556,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             // children.
             group.AutoUpdateModelBounds = true;
         }
-        else if (AppConfigValues.advc() != null && AppConfigValues.advc() == ResourceStrings.mdr(600542022))
+        else if (AppConfigValues.GroupOption() != null && AppConfigValues.GroupOption() == ResourceStrings.mdr(600542022))
         {
             NNodeList selectedShapes = view.Selection.Nodes.Filter(NFilters.Shape2D);
             NNodeList selectedNodes = view.Selection.Nodes;
@@ -607,7 +607,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                 group.Name = groupName; group.Tag = groupTag;
             }
         }
-        else if (AppConfigValues.advc() != null && AppConfigValues.advc() == ResourceStrings.mdr(600542394))
+        else if (AppConfigValues.GroupOption() != null && AppConfigValues.GroupOption() == ResourceStrings.mdr(600542394))
         {
             NNodeList selectedNodes = view.Selection.Nodes;
             // Only the first selected node receives the toggle.

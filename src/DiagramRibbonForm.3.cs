@@ -47,7 +47,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 		// that range, or one it cannot convert, throws here. The method then stops with
 		// LibraryDocument3 already holding the three masters added above, and every library filled
 		// after this point stays without its masters.
-		NCompositeShape decisionShape7 = new ConvertedCompositeShapeFactory().rvx(System.Convert.ToInt16(AppConfigValues.adtm()));
+		NCompositeShape decisionShape7 = new ConvertedCompositeShapeFactory().rvx(System.Convert.ToInt16(AppConfigValues.JunctionSize()));
 		NMaster decisionMaster7 = new NMaster(decisionShape7, NGraphicsUnit.Pixel, ResourceStrings.mdr(600511005), ResourceStrings.mdr(600103536));
 		LibraryDocument3.AddChild(decisionMaster7);
 
@@ -756,16 +756,16 @@ public sealed partial class DiagramRibbonForm : RibbonForm
 		NMaster compositeMaster = new NMaster(compositeShape, NGraphicsUnit.Pixel, ResourceStrings.mdr(600107971), ResourceStrings.mdr(600107981));
 		LibraryDocument8.AddChild(compositeMaster);
 
-		// AppConfigValues.lbb() is read separately for each of these two line shapes, at the
+		// AppConfigValues.LineMasterLength() is read separately for each of these two line shapes, at the
 		// moment the libraries are built. Both masters also share description 600107951 and differ
 		// in name, tag and icon.
-		NLineShape lineShape16 = new LineShapeFactoryB().hwm(AppConfigValues.lbb());
+		NLineShape lineShape16 = new LineShapeFactoryB().hwm(AppConfigValues.LineMasterLength());
 		lineShape16.Tag = ResourceStrings.mdr(600108011);
 		NMaster lineMaster16 = new NMaster(lineShape16, NGraphicsUnit.Pixel, ResourceStrings.mdr(600107908), ResourceStrings.mdr(600107951));
 		lineMaster16.IconImage = ImageResources.naa();
 		LibraryDocument8.AddChild(lineMaster16);
 
-		NLineShape lineShape17 = new LineShapeFactoryC().lpv(AppConfigValues.lbb());
+		NLineShape lineShape17 = new LineShapeFactoryC().lpv(AppConfigValues.LineMasterLength());
 		lineShape17.Tag = ResourceStrings.mdr(600107589);
 		NMaster lineMaster17 = new NMaster(lineShape17, NGraphicsUnit.Pixel, ResourceStrings.mdr(600107616), ResourceStrings.mdr(600107951));
 		lineMaster17.IconImage = ImageResources.nab();

@@ -30,11 +30,11 @@ internal static class DialogTextStore
     internal static string GetLabelDialogText() { return GetDialogText(typeof(LabelEditDialog)); }
     internal static string GetShapeDialogText() { return GetDialogText(typeof(ShapeEditDialog)); }
     internal static string GetCounterDialogText() { return GetDialogText(typeof(CounterDialog)); }
-    internal static string yeq() { return GetDialogText(typeof(DetailsInputDialog)); }
+    internal static string GetDetailsDialogText() { return GetDialogText(typeof(DetailsInputDialog)); }
 
     /// <summary>The two counts last entered in PortCountDialog, as text (null when it was cancelled).</summary>
-    internal static string advy() { return portCount; }
-    internal static string adwa() { return exceptionCount; }
+    internal static string GetPortCount() { return portCount; }
+    internal static string GetExceptionCount() { return exceptionCount; }
     internal static void SetPortCounts(string ports, string exceptions) { portCount = ports; exceptionCount = exceptions; }
 
     internal static decimal GetOperatorNumber() { return operatorNumber; }

@@ -2,5 +2,5 @@
 internal static class ElementTagProvider
 {
     /// <summary>Tag of a group joined from two boxes (named "Ellipse", so it can be joined again).</summary>
-    internal static string dvo() { return "EllipseTag"; }
+    internal static string JoinedGroupTag() { return "EllipseTag"; }
 }

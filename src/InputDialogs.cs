@@ -18,25 +18,25 @@ internal abstract class OptionDialog : ModalDialog
     protected override void Store(bool accepted) { store(accepted ? (string)options.SelectedItem : null); }
 }
 
-/// <summary>Chooses how two selected shapes are arranged: aligned and merged, or stacked and joined to a new junction (AppConfigValues.lbp).</summary>
+/// <summary>Chooses how two selected shapes are arranged: aligned and merged, or stacked and joined to a new junction (AppConfigValues.LayoutChoice).</summary>
 internal sealed class LayoutChoiceDialog : OptionDialog
 {
-    public LayoutChoiceDialog() : base(AppConfigValues.lbp, 600105773, 600105863)
+    public LayoutChoiceDialog() : base(AppConfigValues.LayoutChoice, 600105773, 600105863)
     {
     }
 }
 
-/// <summary>Chooses how the selection is grouped: in a framed group, into a pool of lanes, or under a show/hide toggle (AppConfigValues.advc).</summary>
+/// <summary>Chooses how the selection is grouped: in a framed group, into a pool of lanes, or under a show/hide toggle (AppConfigValues.GroupOption).</summary>
 internal sealed class GroupOptionsDialog : OptionDialog
 {
-    public GroupOptionsDialog() : base(AppConfigValues.advc, 600522469, 600542022, 600542394)
+    public GroupOptionsDialog() : base(AppConfigValues.GroupOption, 600522469, 600542022, 600542394)
     {
     }
 }
 
 /// <summary>
 /// Asks how many ports a shape gets and how many exceptions it handles; both are kept as text
-/// (DialogTextStore.advy, adwa). Its caller adds the ports whatever way it closes, so it offers no
+/// (DialogTextStore.GetPortCount, GetExceptionCount). Its caller adds the ports whatever way it closes, so it offers no
 /// Cancel and always hands on its fields.
 /// </summary>
 internal sealed class PortCountDialog : ModalDialog

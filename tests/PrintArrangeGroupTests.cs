@@ -146,7 +146,7 @@ public class PrintArrangeGroupTests
                 Assert.Same(junction, exit.FromShape);
                 Assert.Equal(new NPointF(550, 225), exit.EndPoint);
                 Assert.Equal(0, View(form).Selection.NodesCount);
-                Assert.Equal(string.Empty, AppConfigValues.lbp());
+                Assert.Equal(string.Empty, AppConfigValues.LayoutChoice());
             }
         });
     }
