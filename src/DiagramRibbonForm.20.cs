@@ -326,8 +326,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                              FromShape1 = view.Selection.LastNode as NShape;
                              ToShape1 = view.Selection.FirstNode as NShape;
                          }
-                         JunctionShapeFactory form = new JunctionShapeFactory();
-                         NEllipseShape processShape1 = form.acsy();
+                         JunctionShapeFactory junctionFactory = new JunctionShapeFactory();
+                         NEllipseShape processShape1 = junctionFactory.Create();
                          processShape1.Text = ResourceStrings.mdr(600105945);
                          doc.ActiveLayer.AddChild(processShape1);
                          processShape1.Location = new NPointF(370, 187);
@@ -457,8 +457,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                          FromShape1 = view.Selection.LastNode as NShape;
                          ToShape1 = view.Selection.FirstNode as NShape;
                      }
-                     JunctionShapeFactory form = new JunctionShapeFactory();
-                     NEllipseShape processShape1 = form.acsy();
+                     JunctionShapeFactory junctionFactory = new JunctionShapeFactory();
+                     NEllipseShape processShape1 = junctionFactory.Create();
                      processShape1.Text = ResourceStrings.mdr(600105945);
                      doc.ActiveLayer.AddChild(processShape1);
                      processShape1.Location = new NPointF(370, 187);

@@ -131,8 +131,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             nGroup2.Shapes.AddChild(firstNode);
             nGroup2.Shapes.AddChild(lastNode);
             nGroup2.UpdateModelBounds();
-            RectangleShapeFactory tools = new RectangleShapeFactory();
-            NRectangleShape nRectangleShape = tools.syn();
+            RectangleShapeFactory rectangleFactory = new RectangleShapeFactory();
+            NRectangleShape nRectangleShape = rectangleFactory.Create();
             nRectangleShape.Width = nSizeF.Width;
             nRectangleShape.Height = nSizeF.Height;
             // The group and both shapes are hidden, so only the new rectangle shows, placed at the

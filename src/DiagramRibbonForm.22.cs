@@ -101,7 +101,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                     NGroup group = new NGroup();
 
                     RectangleShapeFactory rectangleFactory = new RectangleShapeFactory();
-                    NRectangleShape textShape = rectangleFactory.syn();
+                    NRectangleShape textShape = rectangleFactory.Create();
                     NInteractionStyle interactionStyle = textShape.InteractionStyle;
                     interactionStyle.Rotation = false;
                     interactionStyle.RotatedBounds = false;
@@ -598,7 +598,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                     shape.Visible = false;
                 }
                 GroupShapeFactory groupFactory = new GroupShapeFactory();
-                NGroup group = groupFactory.yyh(1);
+                NGroup group = groupFactory.Create(1);
                 // Name and tag are swapped while the group is added to the layer, then restored.
                 string groupName = group.Name; string groupTag = group.Tag.ToString();
                 group.Name = ResourceStrings.mdr(600111604);

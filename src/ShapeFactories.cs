@@ -60,7 +60,7 @@ internal static class ShapeKit
 /// <summary>A lane: a long band with a caption strip, lying down when horizontal is true.</summary>
 internal sealed class RootCompositeShapeFactory
 {
-    public NCompositeShape yyp(bool horizontal)
+    public NCompositeShape Create(bool horizontal)
     {
         return horizontal
             ? ShapeKit.Composite(ResourceStrings.mdr(600103919), Color.White, new NRectangleShape(0, 0, 600, 150), new NRectangleShape(0, 0, 30, 150))
@@ -70,18 +70,18 @@ internal sealed class RootCompositeShapeFactory
 /// <summary>A standing lane, named apart from the lying one.</summary>
 internal sealed class PrimaryCompositeShapeFactory
 {
-    public NCompositeShape yyg() { NCompositeShape lane = new RootCompositeShapeFactory().yyp(false); lane.Name = ResourceStrings.mdr(600105920); return lane; }
+    public NCompositeShape Create() { NCompositeShape lane = new RootCompositeShapeFactory().Create(false); lane.Name = ResourceStrings.mdr(600105920); return lane; }
 }
 /// <summary>A pool: a caption strip with the given number of lying lanes stacked beside it.</summary>
 internal sealed class GroupShapeFactory
 {
-    public NGroup yyh(int lanes)
+    public NGroup Create(int lanes)
     {
         NGroup pool = new NGroup();
         pool.Shapes.AddChild(new NRectangleShape(0, 0, 30, 150 * lanes));
         for (int i = 0; i < lanes; i++)
         {
-            NCompositeShape lane = new RootCompositeShapeFactory().yyp(true);
+            NCompositeShape lane = new RootCompositeShapeFactory().Create(true);
             lane.Location = new NPointF(30, 150 * i);
             pool.Shapes.AddChild(lane);
         }
@@ -94,7 +94,7 @@ internal sealed class GroupShapeFactory
 /// <summary>A junction: a square of the given side with a circle in it.</summary>
 internal sealed class ConvertedCompositeShapeFactory
 {
-    public NCompositeShape rvx(short size)
+    public NCompositeShape Create(short size)
     {
         NCompositeShape junction = ShapeKit.Composite(ResourceStrings.mdr(600511005), Color.White, new NRectangleShape(0, 0, size, size), new NEllipseShape(size / 4f, size / 4f, size / 2f, size / 2f));
         junction.Tag = ResourceStrings.mdr(600511005);
@@ -103,13 +103,13 @@ internal sealed class ConvertedCompositeShapeFactory
 }
 internal sealed class CompositeLabelShapeFactory
 {
-    public NCompositeShape oxk() { return ShapeKit.Composite(ResourceStrings.mdr(600103438), Color.Lavender, new NRectangleShape(0, 0, 120, 50), new NTextShape(ResourceStrings.mdr(600103438), 0, 0, 120, 50)); }
+    public NCompositeShape Create() { return ShapeKit.Composite(ResourceStrings.mdr(600103438), Color.Lavender, new NRectangleShape(0, 0, 120, 50), new NTextShape(ResourceStrings.mdr(600103438), 0, 0, 120, 50)); }
 }
-internal sealed class RectangleShapeFactoryA { public NRectangleShape yyv() { return ShapeKit.Rect(ResourceStrings.mdr(600521693), 140, 60, Color.LightSteelBlue); } }
+internal sealed class RectangleShapeFactoryA { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600521693), 140, 60, Color.LightSteelBlue); } }
 /// <summary>A table of rows by columns cells.</summary>
 internal sealed class CompositeShapeFactoryB
 {
-    public NCompositeShape yyy(int rows, int columns)
+    public NCompositeShape Create(int rows, int columns)
     {
         NCompositeShape table = ShapeKit.Composite(ResourceStrings.mdr(600558813), Color.Beige);
         for (int r = 0; r < rows; r++)
@@ -119,118 +119,118 @@ internal sealed class CompositeShapeFactoryB
         return table;
     }
 }
-internal sealed class RectangleShapeFactoryC { public NRectangleShape aamt() { return ShapeKit.Rect(ResourceStrings.mdr(600103665), 140, 60, Color.LightSteelBlue); } }
-internal sealed class RectangleShapeFactoryD { public NRectangleShape aand() { return ShapeKit.Rect(ResourceStrings.mdr(600103595), 140, 60, Color.LightSteelBlue); } }
-internal sealed class RectangleShapeFactoryE { public NRectangleShape aanm() { return ShapeKit.Rect(ResourceStrings.mdr(600103259), 140, 60, Color.LightSteelBlue); } }
-internal sealed class RectangleShapeFactoryF { public NRectangleShape aanj() { return ShapeKit.Rect(ResourceStrings.mdr(600103173), 140, 60, Color.LightSteelBlue); } }
-internal sealed class RectangleShapeFactoryG { public NRectangleShape aamv() { return ShapeKit.Rect("Rectangle", 100, 60, Color.WhiteSmoke, "RectangleTag"); } }
-internal sealed class RectangleShapeFactoryH { public NRectangleShape aans() { return ShapeKit.Rect(ResourceStrings.mdr(600103406), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryI { public NRectangleShape aany() { return ShapeKit.Rect(ResourceStrings.mdr(600103312), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryJ { public NRectangleShape abpo() { return ShapeKit.Rect(ResourceStrings.mdr(600103354), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryK { public NRectangleShape abpu() { return ShapeKit.Rect(ResourceStrings.mdr(600550698), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryL { public NRectangleShape abqa() { return ShapeKit.Rect(ResourceStrings.mdr(600103035), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryM { public NRectangleShape abqj() { return ShapeKit.Rect(ResourceStrings.mdr(600102947), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryN { public NRectangleShape abqd() { return ShapeKit.Rect(ResourceStrings.mdr(600103111), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryO { public NRectangleShape abqq() { return ShapeKit.Rect(ResourceStrings.mdr(600550475), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryP { public NRectangleShape abqt() { return ShapeKit.Rect(ResourceStrings.mdr(600103046), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryQ { public NRectangleShape acqn() { return ShapeKit.Rect(ResourceStrings.mdr(600103076), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryS { public NRectangleShape acqz() { return ShapeKit.Rect(ResourceStrings.mdr(600102764), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryT { public NRectangleShape acrl() { return ShapeKit.Rect(ResourceStrings.mdr(600102668), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryU { public NRectangleShape acrf() { return ShapeKit.Rect(ResourceStrings.mdr(600549840), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryV { public NRectangleShape acrr() { return ShapeKit.Rect(ResourceStrings.mdr(600102862), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryW { public NRectangleShape acru() { return ShapeKit.Rect(ResourceStrings.mdr(600102900), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryX { public NRectangleShape hrh() { return ShapeKit.Rect(ResourceStrings.mdr(600102812), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryY { public NRectangleShape hrw() { return ShapeKit.Rect(ResourceStrings.mdr(600102474), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryZ { public NRectangleShape hsf() { return ShapeKit.Rect(ResourceStrings.mdr(600102514), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryAA { public NRectangleShape htf() { return ShapeKit.Rect(ResourceStrings.mdr(600102432), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryAB { public NRectangleShape hso() { return ShapeKit.Rect("module", 100, 60, Color.WhiteSmoke, "ModuleTag"); } }
-internal sealed class RectangleShapeFactoryAC { public NRectangleShape hti() { return ShapeKit.Rect(ResourceStrings.mdr(600102639), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryAD { public NRectangleShape hub() { return ShapeKit.Rect(ResourceStrings.mdr(600062471), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryAE { public NRectangleShape llj() { return ShapeKit.Rect(ResourceStrings.mdr(600102575), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryAF { public NRectangleShape lmb() { return ShapeKit.Rect(ResourceStrings.mdr(600102229), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryAG { public NRectangleShape lmn() { return ShapeKit.Rect(ResourceStrings.mdr(600102151), 120, 30, Color.LightYellow); } }
-internal sealed class RectangleShapeFactoryAH { public NRectangleShape aaos() { return ShapeKit.Rect("Rectangle", 100, 60, Color.WhiteSmoke, "RectangleTag"); } }
-internal sealed class RectangleShapeFactoryAI { public NRectangleShape lnf() { return ShapeKit.Rect(ResourceStrings.mdr(600102387), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAJ { public NRectangleShape lmu() { return ShapeKit.Rect(ResourceStrings.mdr(600508833), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAK { public NRectangleShape lnq() { return ShapeKit.Rect(ResourceStrings.mdr(600600140), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAL { public NRectangleShape lnz() { return ShapeKit.Rect(ResourceStrings.mdr(600101963), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAM { public NRectangleShape hrb() { return ShapeKit.Rect(ResourceStrings.mdr(600101995), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAN { public NRectangleShape hrq() { return ShapeKit.Rect(ResourceStrings.mdr(600101897), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAO { public NRectangleShape hrz() { return ShapeKit.Rect(ResourceStrings.mdr(600101933), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAP { public NRectangleShape htc() { return ShapeKit.Rect(ResourceStrings.mdr(600102102), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAQ { public NRectangleShape hst() { return ShapeKit.Rect(ResourceStrings.mdr(600102139), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAR { public NRectangleShape htl() { return ShapeKit.Rect(ResourceStrings.mdr(600102041), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAS { public NRectangleShape htt() { return ShapeKit.Rect(ResourceStrings.mdr(600102075), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAT { public NRectangleShape lls() { return ShapeKit.Rect(ResourceStrings.mdr(600101717), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAU { public NRectangleShape llv() { return ShapeKit.Rect(ResourceStrings.mdr(600101757), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAV { public NRectangleShape lmh() { return ShapeKit.Rect(ResourceStrings.mdr(600101665), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAW { public NRectangleShape lnc() { return ShapeKit.Rect(ResourceStrings.mdr(600101835), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAX { public NRectangleShape lmr() { return ShapeKit.Rect(ResourceStrings.mdr(600540708), 140, 40, Color.Honeydew); } }
-internal sealed class RectangleShapeFactoryAY { public NRectangleShape lnt() { return ShapeKit.Rect(ResourceStrings.mdr(600520703), 140, 40, Color.Honeydew); } }
-internal sealed class gi { public NRectangleShape lod() { return ShapeKit.Rect(ResourceStrings.mdr(600101810), 100, 60, Color.AliceBlue); } }
-internal sealed class jh { public NRectangleShape ovi() { return ShapeKit.Rect(ResourceStrings.mdr(600101465), 100, 60, Color.AliceBlue); } }
-internal sealed class jj { public NRectangleShape ovn() { return ShapeKit.Rect(ResourceStrings.mdr(600101386), 100, 60, Color.AliceBlue); } }
-internal sealed class jm { public NRectangleShape ovu() { return ShapeKit.Rect(ResourceStrings.mdr(600101435), 100, 60, Color.AliceBlue); } }
-internal sealed class jp { public NRectangleShape owc() { return ShapeKit.Rect(ResourceStrings.mdr(600101606), 100, 60, Color.AliceBlue); } }
-internal sealed class jo { public NRectangleShape ovz() { return ShapeKit.Rect(ResourceStrings.mdr(600101517), 100, 60, Color.AliceBlue); } }
-internal sealed class js { public NRectangleShape owi() { return ShapeKit.Rect(ResourceStrings.mdr(600101186), 100, 60, Color.AliceBlue); } }
-internal sealed class jt { public NRectangleShape owl() { return ShapeKit.Rect(ResourceStrings.mdr(600101229), 100, 60, Color.AliceBlue); } }
-internal sealed class lf { public NRectangleShape ruo() { return ShapeKit.Rect("module", 100, 60, Color.WhiteSmoke, "ModuleTag"); } }
-internal sealed class lg { public NRectangleShape rur() { return ShapeKit.Rect(ResourceStrings.mdr(600101324), 100, 60, Color.AliceBlue); } }
-internal sealed class li { public NRectangleShape ruw() { return ShapeKit.Rect(ResourceStrings.mdr(600101375), 100, 60, Color.AliceBlue); } }
-internal sealed class lm { public NRectangleShape rve() { return ShapeKit.Rect(ResourceStrings.mdr(600101296), 100, 60, Color.AliceBlue); } }
-internal sealed class lk { public NRectangleShape rva() { return ShapeKit.Rect(ResourceStrings.mdr(600100961), 100, 60, Color.AliceBlue); } }
-internal sealed class lo { public NRectangleShape rvi() { return ShapeKit.Rect(ResourceStrings.mdr(600059310), 100, 60, Color.AliceBlue); } }
-internal sealed class lq { public NRectangleShape rvm() { return ShapeKit.Rect(ResourceStrings.mdr(600101835), 100, 60, Color.AliceBlue); } }
-internal sealed class RectangleShapeFactoryAZ { public NRectangleShape sxa() { return ShapeKit.Rect(ResourceStrings.mdr(600101076), 100, 60, Color.AliceBlue); } }
-internal sealed class RectangleShapeFactoryBA { public NRectangleShape sxf() { return ShapeKit.Rect(ResourceStrings.mdr(600100999), 100, 60, Color.AliceBlue); } }
-internal sealed class RectangleShapeFactoryBB { public NRectangleShape sxk() { return ShapeKit.Rect(ResourceStrings.mdr(600101045), 100, 60, Color.AliceBlue); } }
-internal sealed class RectangleShapeFactoryBC { public NRectangleShape sxu() { return ShapeKit.Rect(ResourceStrings.mdr(600108904), 100, 60, Color.AliceBlue); } }
-internal sealed class RectangleShapeFactoryBD { public NRectangleShape sxp() { return ShapeKit.Rect(ResourceStrings.mdr(600108835), 100, 60, Color.AliceBlue); } }
+internal sealed class RectangleShapeFactoryC { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103665), 140, 60, Color.LightSteelBlue); } }
+internal sealed class RectangleShapeFactoryD { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103595), 140, 60, Color.LightSteelBlue); } }
+internal sealed class RectangleShapeFactoryE { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103259), 140, 60, Color.LightSteelBlue); } }
+internal sealed class RectangleShapeFactoryF { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103173), 140, 60, Color.LightSteelBlue); } }
+internal sealed class RectangleShapeFactoryG { public NRectangleShape Create() { return ShapeKit.Rect("Rectangle", 100, 60, Color.WhiteSmoke, "RectangleTag"); } }
+internal sealed class RectangleShapeFactoryH { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103406), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryI { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103312), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryJ { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103354), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryK { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600550698), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryL { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103035), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryM { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102947), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryN { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103111), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryO { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600550475), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryP { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103046), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryQ { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600103076), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryS { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102764), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryT { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102668), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryU { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600549840), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryV { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102862), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryW { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102900), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryX { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102812), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryY { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102474), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryZ { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102514), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryAA { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102432), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryAB { public NRectangleShape Create() { return ShapeKit.Rect("module", 100, 60, Color.WhiteSmoke, "ModuleTag"); } }
+internal sealed class RectangleShapeFactoryAC { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102639), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryAD { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600062471), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryAE { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102575), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryAF { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102229), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryAG { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102151), 120, 30, Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryAH { public NRectangleShape Create() { return ShapeKit.Rect("Rectangle", 100, 60, Color.WhiteSmoke, "RectangleTag"); } }
+internal sealed class RectangleShapeFactoryAI { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102387), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAJ { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600508833), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAK { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600600140), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAL { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101963), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAM { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101995), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAN { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101897), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAO { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101933), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAP { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102102), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAQ { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102139), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAR { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102041), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAS { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102075), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAT { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101717), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAU { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101757), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAV { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101665), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAW { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101835), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAX { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600540708), 140, 40, Color.Honeydew); } }
+internal sealed class RectangleShapeFactoryAY { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600520703), 140, 40, Color.Honeydew); } }
+internal sealed class gi { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101810), 100, 60, Color.AliceBlue); } }
+internal sealed class jh { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101465), 100, 60, Color.AliceBlue); } }
+internal sealed class jj { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101386), 100, 60, Color.AliceBlue); } }
+internal sealed class jm { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101435), 100, 60, Color.AliceBlue); } }
+internal sealed class jp { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101606), 100, 60, Color.AliceBlue); } }
+internal sealed class jo { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101517), 100, 60, Color.AliceBlue); } }
+internal sealed class js { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101186), 100, 60, Color.AliceBlue); } }
+internal sealed class jt { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101229), 100, 60, Color.AliceBlue); } }
+internal sealed class lf { public NRectangleShape Create() { return ShapeKit.Rect("module", 100, 60, Color.WhiteSmoke, "ModuleTag"); } }
+internal sealed class lg { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101324), 100, 60, Color.AliceBlue); } }
+internal sealed class li { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101375), 100, 60, Color.AliceBlue); } }
+internal sealed class lm { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101296), 100, 60, Color.AliceBlue); } }
+internal sealed class lk { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600100961), 100, 60, Color.AliceBlue); } }
+internal sealed class lo { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600059310), 100, 60, Color.AliceBlue); } }
+internal sealed class lq { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101835), 100, 60, Color.AliceBlue); } }
+internal sealed class RectangleShapeFactoryAZ { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101076), 100, 60, Color.AliceBlue); } }
+internal sealed class RectangleShapeFactoryBA { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600100999), 100, 60, Color.AliceBlue); } }
+internal sealed class RectangleShapeFactoryBB { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600101045), 100, 60, Color.AliceBlue); } }
+internal sealed class RectangleShapeFactoryBC { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600108904), 100, 60, Color.AliceBlue); } }
+internal sealed class RectangleShapeFactoryBD { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600108835), 100, 60, Color.AliceBlue); } }
 /// <summary>A container: a box with a caption line.</summary>
 internal sealed class CompositeShapeFactoryE
 {
-    public NCompositeShape ynz() { return ShapeKit.Composite(ResourceStrings.mdr(600108852), Color.WhiteSmoke, new NRectangleShape(0, 0, 200, 120), new NLineShape(0, 24, 200, 24)); }
+    public NCompositeShape Create() { return ShapeKit.Composite(ResourceStrings.mdr(600108852), Color.WhiteSmoke, new NRectangleShape(0, 0, 200, 120), new NLineShape(0, 24, 200, 24)); }
 }
-internal sealed class RectangleShapeFactoryBE { public NRectangleShape sxz() { return ShapeKit.Rect(ResourceStrings.mdr(600515283), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBF { public NRectangleShape sye() { return ShapeKit.Rect(ResourceStrings.mdr(600515084), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBG { public NRectangleShape ymm() { return ShapeKit.Rect(ResourceStrings.mdr(600515545), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBH { public NRectangleShape ymt() { return ShapeKit.Rect(ResourceStrings.mdr(600515557), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBI { public NRectangleShape ymx() { return ShapeKit.Rect(ResourceStrings.mdr(600077137), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBJ { public NRectangleShape yne() { return ShapeKit.Rect(ResourceStrings.mdr(600102639), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBK { public NRectangleShape yna() { return ShapeKit.Rect(ResourceStrings.mdr(600102606), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBL { public NRectangleShape ynj() { return ShapeKit.Rect(ResourceStrings.mdr(600515469), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBM { public NRectangleShape ynn() { return ShapeKit.Rect(ResourceStrings.mdr(600108547), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBN { public NRectangleShape yzf() { return ShapeKit.Rect(ResourceStrings.mdr(600515458), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBO { public NRectangleShape yzi() { return ShapeKit.Rect(ResourceStrings.mdr(600515293), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBP { public NRectangleShape yzm() { return ShapeKit.Rect(ResourceStrings.mdr(600108763), 140, 50, Color.MistyRose); } }
-internal sealed class RectangleShapeFactoryBQ { public NRectangleShape yzs() { return ShapeKit.Rect(ResourceStrings.mdr(600108673), 140, 50, Color.MistyRose); } }
-internal sealed class LineShapeFactoryD { public NLineShape yzu() { return ShapeKit.Line(ResourceStrings.mdr(600108727), 120, 0, 1, Color.Black, false); } }
-internal sealed class LineShapeFactoryE { public NLineShape yzo() { return ShapeKit.Line(ResourceStrings.mdr(600550053), 120, 0, 1, Color.Black, true); } }
-internal sealed class LineShapeFactoryF { public NLineShape yzx() { return ShapeKit.Line(ResourceStrings.mdr(600108290), 0, 80, 1, Color.Black, false); } }
-internal sealed class LineShapeFactoryG { public NLineShape aaoc() { return ShapeKit.Line(ResourceStrings.mdr(600101229), 0, 80, 1, Color.Black, true); } }
-internal sealed class LineShapeFactoryH { public NLineShape aaof() { return ShapeKit.Line(ResourceStrings.mdr(600540708), 100, 60, 1, Color.Black, false); } }
-internal sealed class LineShapeFactoryI { public NLineShape abqx() { return ShapeKit.Line(ResourceStrings.mdr(600520703), 100, 60, 1, Color.Black, true); } }
-internal sealed class LineShapeFactoryJ { public NLineShape aaoi() { return ShapeKit.Line(ResourceStrings.mdr(600108537), 120, 0, 3, Color.Black, false); } }
-internal sealed class LineShapeFactoryK { public NLineShape aaom() { return ShapeKit.Line(ResourceStrings.mdr(600058384), 120, 0, 3, Color.Black, true); } }
-internal sealed class LineShapeFactoryL { public NLineShape aaok() { return ShapeKit.Line(ResourceStrings.mdr(600108479), 0, 80, 3, Color.Black, false); } }
-internal sealed class LineShapeFactoryM { public NLineShape aaoo() { return ShapeKit.Line(ResourceStrings.mdr(600108105), 120, 0, 1, Color.DarkBlue, false); } }
-internal sealed class LineShapeFactoryN { public NLineShape aaop() { return ShapeKit.Line(ResourceStrings.mdr(600108118), 120, 0, 1, Color.DarkBlue, true); } }
-internal sealed class LineShapeFactoryO { public NLineShape abrf() { return ShapeKit.Line(ResourceStrings.mdr(600108124), 120, 0, 1, Color.Gray, false); } }
-internal sealed class LineShapeFactoryP { public NLineShape abqz() { return ShapeKit.Line(ResourceStrings.mdr(600108034), 160, 0, 2, Color.Black, true); } }
-internal sealed class LineShapeFactoryQ { public NLineShape abrb() { return ShapeKit.Line(ResourceStrings.mdr(600108079), 0, 120, 2, Color.Black, true); } }
-internal sealed class ArcShapeFactoryA { public NCircularArcShape lkn() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 100, 0, 90); } }
-internal sealed class ArcShapeFactoryB { public NCircularArcShape lkb() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 100, 0, 180); } }
-internal sealed class ArcShapeFactoryC { public NCircularArcShape lku() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 100, 0, -90); } }
-internal sealed class ArcShapeFactoryD { public NCircularArcShape lkz() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 100, 0, -180); } }
-internal sealed class ArcShapeFactoryE { public NCircularArcShape hop() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 0, 100, 90); } }
-internal sealed class ArcShapeFactoryF { public NCircularArcShape hov() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 0, 100, -90); } }
-internal sealed class TextShapeFactory { public NTextShape actc() { return new NTextShape(ResourceStrings.mdr(600108280), 0, 0, 100, 30); } }
-internal sealed class EllipseShapeFactory { public NEllipseShape yzy() { return ShapeKit.Named(new NEllipseShape(0, 0, 60, 60), "Ellipse", Color.LightYellow); } }
+internal sealed class RectangleShapeFactoryBE { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600515283), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBF { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600515084), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBG { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600515545), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBH { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600515557), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBI { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600077137), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBJ { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102639), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBK { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600102606), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBL { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600515469), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBM { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600108547), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBN { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600515458), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBO { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600515293), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBP { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600108763), 140, 50, Color.MistyRose); } }
+internal sealed class RectangleShapeFactoryBQ { public NRectangleShape Create() { return ShapeKit.Rect(ResourceStrings.mdr(600108673), 140, 50, Color.MistyRose); } }
+internal sealed class LineShapeFactoryD { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108727), 120, 0, 1, Color.Black, false); } }
+internal sealed class LineShapeFactoryE { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600550053), 120, 0, 1, Color.Black, true); } }
+internal sealed class LineShapeFactoryF { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108290), 0, 80, 1, Color.Black, false); } }
+internal sealed class LineShapeFactoryG { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600101229), 0, 80, 1, Color.Black, true); } }
+internal sealed class LineShapeFactoryH { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600540708), 100, 60, 1, Color.Black, false); } }
+internal sealed class LineShapeFactoryI { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600520703), 100, 60, 1, Color.Black, true); } }
+internal sealed class LineShapeFactoryJ { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108537), 120, 0, 3, Color.Black, false); } }
+internal sealed class LineShapeFactoryK { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600058384), 120, 0, 3, Color.Black, true); } }
+internal sealed class LineShapeFactoryL { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108479), 0, 80, 3, Color.Black, false); } }
+internal sealed class LineShapeFactoryM { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108105), 120, 0, 1, Color.DarkBlue, false); } }
+internal sealed class LineShapeFactoryN { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108118), 120, 0, 1, Color.DarkBlue, true); } }
+internal sealed class LineShapeFactoryO { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108124), 120, 0, 1, Color.Gray, false); } }
+internal sealed class LineShapeFactoryP { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108034), 160, 0, 2, Color.Black, true); } }
+internal sealed class LineShapeFactoryQ { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600108079), 0, 120, 2, Color.Black, true); } }
+internal sealed class ArcShapeFactoryA { public NCircularArcShape Create() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 100, 0, 90); } }
+internal sealed class ArcShapeFactoryB { public NCircularArcShape Create() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 100, 0, 180); } }
+internal sealed class ArcShapeFactoryC { public NCircularArcShape Create() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 100, 0, -90); } }
+internal sealed class ArcShapeFactoryD { public NCircularArcShape Create() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 100, 0, -180); } }
+internal sealed class ArcShapeFactoryE { public NCircularArcShape Create() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 0, 100, 90); } }
+internal sealed class ArcShapeFactoryF { public NCircularArcShape Create() { return ShapeKit.Arc(ResourceStrings.mdr(600549840), 0, 100, -90); } }
+internal sealed class TextShapeFactory { public NTextShape Create() { return new NTextShape(ResourceStrings.mdr(600108280), 0, 0, 100, 30); } }
+internal sealed class EllipseShapeFactory { public NEllipseShape Create() { return ShapeKit.Named(new NEllipseShape(0, 0, 60, 60), "Ellipse", Color.LightYellow); } }
 /// <summary>A grid group of rows by columns boxes, gap pixels apart.</summary>
 internal sealed class GroupShapeFactoryB
 {
-    public NGroup actd(int rows, int columns, int gap)
+    public NGroup Create(int rows, int columns, int gap)
     {
         NGroup grid = new NGroup();
         for (int r = 0; r < rows; r++)
@@ -248,12 +248,12 @@ internal sealed class GroupShapeFactoryB
         return ShapeKit.Ports(grid);
     }
 }
-internal sealed class LineShapeFactoryA { public NLineShape abrx() { return ShapeKit.Line(ResourceStrings.mdr(600107777), 100, 0, 1, Color.Black, false); } }
-internal sealed class TextShapeFactoryB { public NTextShape abre() { return new NTextShape(ResourceStrings.mdr(600600140), 0, 0, 120, 30); } }
+internal sealed class LineShapeFactoryA { public NLineShape Create() { return ShapeKit.Line(ResourceStrings.mdr(600107777), 100, 0, 1, Color.Black, false); } }
+internal sealed class TextShapeFactoryB { public NTextShape Create() { return new NTextShape(ResourceStrings.mdr(600600140), 0, 0, 120, 30); } }
 /// <summary>A stick figure.</summary>
 internal sealed class CompositeShapeFactoryC
 {
-    public NCompositeShape yzz()
+    public NCompositeShape Create()
     {
         NCompositeShape figure = ShapeKit.Composite("Humanoid", Color.White, new NEllipseShape(10, 0, 20, 20), new NLineShape(20, 20, 20, 50),
             new NLineShape(0, 30, 40, 30), new NLineShape(20, 50, 5, 75), new NLineShape(20, 50, 35, 75));
@@ -261,12 +261,12 @@ internal sealed class CompositeShapeFactoryC
         return figure;
     }
 }
-internal sealed class LineShapeFactoryB { public NLineShape hwm(float length) { return ShapeKit.Line(ResourceStrings.mdr(600107908), length, 0, 2, Color.Black, true); } }
-internal sealed class LineShapeFactoryC { public NLineShape lpv(float length) { return ShapeKit.Line(ResourceStrings.mdr(600107616), length, 0, 2, Color.DarkRed, false); } }
+internal sealed class LineShapeFactoryB { public NLineShape Create(float length) { return ShapeKit.Line(ResourceStrings.mdr(600107908), length, 0, 2, Color.Black, true); } }
+internal sealed class LineShapeFactoryC { public NLineShape Create(float length) { return ShapeKit.Line(ResourceStrings.mdr(600107616), length, 0, 2, Color.DarkRed, false); } }
 /// <summary>A module: a box with two tabs on its left side.</summary>
 internal sealed class CompositeShapeFactoryD
 {
-    public NCompositeShape yog()
+    public NCompositeShape Create()
     {
         NCompositeShape module = ShapeKit.Composite("module", Color.LightCyan, new NRectangleShape(10, 0, 100, 60), new NRectangleShape(0, 12, 20, 10), new NRectangleShape(0, 38, 20, 10));
         module.Tag = "ModuleTag";
@@ -275,7 +275,7 @@ internal sealed class CompositeShapeFactoryD
 }
 
 /// <summary>Junction of the layout commands: a small circle.</summary>
-internal sealed class JunctionShapeFactory { public NEllipseShape acsy() { return ShapeKit.Named(new NEllipseShape(0, 0, 40, 40), null, Color.White); } }
+internal sealed class JunctionShapeFactory { public NEllipseShape Create() { return ShapeKit.Named(new NEllipseShape(0, 0, 40, 40), null, Color.White); } }
 /// <summary>A one-line text row for groups.</summary>
-internal sealed class RectangleShapeFactory { public NRectangleShape syn() { NRectangleShape row = new NRectangleShape(0, 0, 100, 20); row.Style.FillStyle = new NColorFillStyle(Color.White); return row; } }
+internal sealed class RectangleShapeFactory { public NRectangleShape Create() { NRectangleShape row = new NRectangleShape(0, 0, 100, 20); row.Style.FillStyle = new NColorFillStyle(Color.White); return row; } }
 internal sealed class ShapeFactoryR { }

@@ -46,7 +46,7 @@ public class PrintArrangeGroupTests
         foreach (NShape shape in shapes) Ui.Call(View(form).Selection, "Select", shape);
     }
 
-    private static NRectangleShape Box(DiagramRibbonForm form, float x, float y) { return Put(form, new RectangleShapeFactoryG().aamv(), x, y); }
+    private static NRectangleShape Box(DiagramRibbonForm form, float x, float y) { return Put(form, new RectangleShapeFactoryG().Create(), x, y); }
     private static List<NShape> Layer(DiagramRibbonForm form) { return Document(form).ActiveLayer.Cast<NShape>().ToList(); }
 
     /// <summary>Answers the next preview by reading each page's color where drawing point (x, y) lies on the first page (pages are in hundredths of an inch, margins 1 inch).</summary>
@@ -223,7 +223,7 @@ public class PrintArrangeGroupTests
                 Assert.Equal(300, cover.Width);
                 Assert.Equal(group.Location, cover.Location);
 
-                NShape figure = Put(form, new CompositeShapeFactoryC().yzz(), 100, 400), box2 = Box(form, 300, 400);
+                NShape figure = Put(form, new CompositeShapeFactoryC().Create(), 100, 400), box2 = Box(form, 300, 400);
                 Select(form, box2, figure);
                 Click(form, 385);
                 Assert.Equal(new[] { "CLASS- INCORRECT SHAPES !" }, shown);
@@ -300,7 +300,7 @@ public class PrintArrangeGroupTests
                 Click(form, 388);
                 Assert.Null(box.Decorators.ParentNode);
 
-                NGroup pool = Put(form, new GroupShapeFactory().yyh(2), 300, 300);
+                NGroup pool = Put(form, new GroupShapeFactory().Create(2), 300, 300);
                 Select(form, pool);
                 Answer(shown, d => d.Close());
                 Click(form, 388);
@@ -318,7 +318,7 @@ public class PrintArrangeGroupTests
             using (DiagramRibbonForm form = Ui.MainWindow())
             {
                 OpenEntry(form, 600055822);
-                NRectangleShape entry = Put(form, new RectangleShapeFactoryAX().lmr(), 200, 200);
+                NRectangleShape entry = Put(form, new RectangleShapeFactoryAX().Create(), 200, 200);
                 entry.Tag = ResourceStrings.mdr(600540708);
                 entry.Text = "Customer";
                 Select(form, entry);
