@@ -10,7 +10,7 @@ public sealed partial class DiagramRibbonForm:RibbonForm {
     /// form/view pairs. A fourteenth window would need its own block here and in every handler
     /// below.
     /// </summary>
-    private void ZoomActualSize(object @as,ItemClickEventArgs by) {
+    private void ZoomActualSize(object sender,ItemClickEventArgs e) {
         // A window is recognised only by its title being equal to activeFormText. The comparison
         // is ordinal and case-sensitive. The checks are separate ifs, not else-ifs, so every
         // window whose title matches is changed, and if none match the command does nothing. The
@@ -65,7 +65,7 @@ public sealed partial class DiagramRibbonForm:RibbonForm {
     /// Shows the active diagram at three quarters of actual size. It uses the same per-window
     /// matching and the same reset to Normal before zooming as the 100 percent command.
     /// </summary>
-    private void ZoomThreeQuarters(object @as,ItemClickEventArgs by) {
+    private void ZoomThreeQuarters(object sender,ItemClickEventArgs e) {
         if (diagramForm1!=null&&activeFormText==diagramForm1.Text) {
             // With a factor of 0.75, a shape 400 units wide is drawn 300 wide.
             diagramView1.ViewLayout=ViewLayout.Normal;diagramView1.Zoom(0.75f);
@@ -111,7 +111,7 @@ public sealed partial class DiagramRibbonForm:RibbonForm {
     /// Shows the active diagram at half of actual size. It uses the same matching and the same
     /// reset to Normal as the other zoom commands.
     /// </summary>
-    private void ZoomHalf(object @as,ItemClickEventArgs by) {
+    private void ZoomHalf(object sender,ItemClickEventArgs e) {
         if (diagramForm1!=null&&activeFormText==diagramForm1.Text) {
             // With a factor of 0.5, a shape 400 units wide is drawn 200 wide.
             diagramView1.ViewLayout=ViewLayout.Normal;diagramView1.Zoom(0.5f);
@@ -157,7 +157,7 @@ public sealed partial class DiagramRibbonForm:RibbonForm {
     /// Sets the matching view's layout to Stretch. No zoom factor is passed. Any later zoom command
     /// puts the layout back to Normal, so this choice only lasts until one of those runs.
     /// </summary>
-    private void ApplyViewLayout1(object @as,ItemClickEventArgs by) {
+    private void ApplyViewLayout1(object sender,ItemClickEventArgs e) {
         if (diagramForm1!=null&&activeFormText==diagramForm1.Text) {
             diagramView1.ViewLayout=ViewLayout.Stretch;
         }
@@ -202,7 +202,7 @@ public sealed partial class DiagramRibbonForm:RibbonForm {
     /// Sets the matching view's layout to Fit. Like the other layout commands, it changes only
     /// ViewLayout and leaves the ruler and button captions alone.
     /// </summary>
-    private void ApplyViewLayout2(object @as,ItemClickEventArgs by) {
+    private void ApplyViewLayout2(object sender,ItemClickEventArgs e) {
         if (diagramForm1!=null&&activeFormText==diagramForm1.Text) {
             diagramView1.ViewLayout=ViewLayout.Fit;
         }
@@ -247,7 +247,7 @@ public sealed partial class DiagramRibbonForm:RibbonForm {
     /// Sets the matching view's layout to StretchToWidth. It uses the same title-based matching as
     /// the zoom commands, so a window whose title differs from activeFormText is never affected.
     /// </summary>
-    private void ApplyViewLayout3(object @as,ItemClickEventArgs by) {
+    private void ApplyViewLayout3(object sender,ItemClickEventArgs e) {
         if (diagramForm1!=null&&activeFormText==diagramForm1.Text) {
             diagramView1.ViewLayout=ViewLayout.StretchToWidth;
         }
@@ -293,7 +293,7 @@ public sealed partial class DiagramRibbonForm:RibbonForm {
     /// this covers the four non-Normal layouts. Normal itself is set only through the zoom
     /// commands.
     /// </summary>
-    private void ApplyViewLayout4(object @as,ItemClickEventArgs by) {
+    private void ApplyViewLayout4(object sender,ItemClickEventArgs e) {
         if (diagramForm1!=null&&activeFormText==diagramForm1.Text) {
             diagramView1.ViewLayout=ViewLayout.StretchToHeight;
         }
@@ -339,137 +339,134 @@ public sealed partial class DiagramRibbonForm:RibbonForm {
     /// of ButtonItem252 to match. That caption is only set here and is shared by every window, so
     /// it always reflects the window toggled most recently, not necessarily the active one.
     /// </summary>
-    private void ToggleHorizontalRuler(object @as,ItemClickEventArgs by) {
+    private void ToggleHorizontalRuler(object sender,ItemClickEventArgs e) {
         // This holds the ruler's visibility from before the change. It is assigned inside each
         // matching block, so it is never read uninitialised even when no window matches.
-        bool @do;
-        // HorizontalRuler is cast to NRuler on every read and write. If the view returned a
-        // different ruler type, the cast would throw before the caption changed, leaving the
-        // button as it was.
+        bool wasShown;
         if (diagramForm1!=null&&activeFormText==diagramForm1.Text) {
-            // The old visibility is read into @do once, before anything changes. The two following
+            // The old visibility is read into wasShown once, before anything changes. The two following
             // tests use this snapshot rather than re-reading Visible, so exactly one branch runs.
             // If the second test read the ruler again, it would see the value just written and
             // flip it back.
-            @do=((NRuler)diagramView1.HorizontalRuler).Visible;
+            wasShown=diagramView1.HorizontalRuler.Visible;
             // The ruler was visible, so it is hidden and the caption takes the entry paired with
             // the hidden state. The two resource ids always travel with these two states, so
             // swapping one without the other leaves the button out of step with the ruler.
-            if (@do) {
-                ((NRuler)diagramView1.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            if (wasShown) {
+                diagramView1.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            // This is a second independent test on the same snapshot, not a fallback. Because @do
+            // This is a second independent test on the same snapshot, not a fallback. Because wasShown
             // is unchanged at this point, it is true only when the ruler started hidden.
-            if (!@do) {
-                ((NRuler)diagramView1.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView1.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm2!=null&&activeFormText==diagramForm2.Text) {
-            @do=((NRuler)diagramView2.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView2.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView2.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView2.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView2.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView2.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm3!=null&&activeFormText==diagramForm3.Text) {
-            @do=((NRuler)diagramView3.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView3.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView3.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView3.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView3.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView3.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm4!=null&&activeFormText==diagramForm4.Text) {
-            @do=((NRuler)diagramView4.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView4.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView4.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView4.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView4.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView4.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm5!=null&&activeFormText==diagramForm5.Text) {
-            @do=((NRuler)diagramView5.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView5.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView5.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView5.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView5.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView5.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm6!=null&&activeFormText==diagramForm6.Text) {
-            @do=((NRuler)diagramView6.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView6.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView6.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView6.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView6.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView6.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm7!=null&&activeFormText==diagramForm7.Text) {
-            @do=((NRuler)diagramView7.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView7.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView7.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView7.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView7.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView7.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm8!=null&&activeFormText==diagramForm8.Text) {
-            @do=((NRuler)diagramView8.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView8.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView8.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView8.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView8.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView8.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm9!=null&&activeFormText==diagramForm9.Text) {
-            @do=((NRuler)diagramView9.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView9.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView9.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView9.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView9.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView9.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm10!=null&&activeFormText==diagramForm10.Text) {
-            @do=((NRuler)diagramView10.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView10.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView10.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView10.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView10.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView10.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm11!=null&&activeFormText==diagramForm11.Text) {
-            @do=((NRuler)diagramView11.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView11.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView11.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView11.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView11.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView11.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm12!=null&&activeFormText==diagramForm12.Text) {
-            @do=((NRuler)diagramView12.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView12.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView12.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView12.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView12.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView12.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
         if (diagramForm13!=null&&activeFormText==diagramForm13.Text) {
-            @do=((NRuler)diagramView13.HorizontalRuler).Visible;
-            if (@do) {
-                ((NRuler)diagramView13.HorizontalRuler).Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
+            wasShown=diagramView13.HorizontalRuler.Visible;
+            if (wasShown) {
+                diagramView13.HorizontalRuler.Visible=false;ButtonItem252.Caption=ResourceStrings.mdr(600107290);
             }
-            if (!@do) {
-                ((NRuler)diagramView13.HorizontalRuler).Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
+            if (!wasShown) {
+                diagramView13.HorizontalRuler.Visible=true;ButtonItem252.Caption=ResourceStrings.mdr(600549172);
             }
         }
     }

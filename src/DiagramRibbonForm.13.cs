@@ -23,20 +23,20 @@ public sealed partial class DiagramRibbonForm : RibbonForm
     /// </summary>
     private void ToggleRulers(object submitter, ItemClickEventArgs e)
     {
-        // flag2 holds the state read before the change. Both branches below test this copy rather
+        // wasShown holds the state read before the change. Both branches below test this copy rather
         // than the live property, so exactly one branch runs per block.
-        bool flag2;
+        bool wasShown;
         // The && short-circuits, so the Text of a null form is never read. Only the form is
         // null-checked, so diagramView1 must be non-null whenever diagramForm1 is. The same
         // pairing holds for every number up to 13.
         if ((this.diagramForm1 != null) && (this.activeFormText == this.diagramForm1.Text))
         {
-            // Example: Visible is true, so flag2 is true. The first branch sets Visible to false.
-            // The second test sees !flag2, which is false, so it is skipped. Testing
+            // Example: Visible is true, so wasShown is true. The first branch sets Visible to false.
+            // The second test sees !wasShown, which is false, so it is skipped. Testing
             // VerticalRuler.Visible directly in the second if would turn the ruler straight back
             // on.
-            flag2 = this.diagramView1.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView1.VerticalRuler.Visible;
+            if (wasShown)
             {
                 // Only the vertical ruler is touched. The horizontal ruler keeps whatever state it
                 // had.
@@ -45,9 +45,9 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                 // toggled. It is not updated here when the active window changes without a click.
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            // This is a separate if rather than an else. That is only correct because flag2 was
+            // This is a separate if rather than an else. That is only correct because wasShown was
             // captured before the first branch ran.
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView1.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -57,13 +57,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         // whose Text matches activeFormText is toggled in turn, from 1 to 13.
         if ((this.diagramForm2 != null) && (this.activeFormText == this.diagramForm2.Text))
         {
-            flag2 = this.diagramView2.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView2.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView2.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView2.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -71,13 +71,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm3 != null) && (this.activeFormText == this.diagramForm3.Text))
         {
-            flag2 = this.diagramView3.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView3.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView3.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView3.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -85,13 +85,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm4 != null) && (this.activeFormText == this.diagramForm4.Text))
         {
-            flag2 = this.diagramView4.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView4.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView4.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView4.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -99,13 +99,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm5 != null) && (this.activeFormText == this.diagramForm5.Text))
         {
-            flag2 = this.diagramView5.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView5.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView5.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView5.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -113,13 +113,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm6 != null) && (this.activeFormText == this.diagramForm6.Text))
         {
-            flag2 = this.diagramView6.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView6.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView6.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView6.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -127,13 +127,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm7 != null) && (this.activeFormText == this.diagramForm7.Text))
         {
-            flag2 = this.diagramView7.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView7.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView7.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView7.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -141,13 +141,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm8 != null) && (this.activeFormText == this.diagramForm8.Text))
         {
-            flag2 = this.diagramView8.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView8.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView8.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView8.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -155,13 +155,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm9 != null) && (this.activeFormText == this.diagramForm9.Text))
         {
-            flag2 = this.diagramView9.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView9.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView9.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView9.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -169,13 +169,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm10 != null) && (this.activeFormText == this.diagramForm10.Text))
         {
-            flag2 = this.diagramView10.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView10.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView10.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView10.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -183,13 +183,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm11 != null) && (this.activeFormText == this.diagramForm11.Text))
         {
-            flag2 = this.diagramView11.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView11.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView11.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView11.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -197,13 +197,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm12 != null) && (this.activeFormText == this.diagramForm12.Text))
         {
-            flag2 = this.diagramView12.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView12.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView12.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView12.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -213,13 +213,13 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         // is never toggled by this handler.
         if ((this.diagramForm13 != null) && (this.activeFormText == this.diagramForm13.Text))
         {
-            flag2 = this.diagramView13.VerticalRuler.Visible;
-            if (flag2)
+            wasShown = this.diagramView13.VerticalRuler.Visible;
+            if (wasShown)
             {
                 this.diagramView13.VerticalRuler.Visible = false;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600107310);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView13.VerticalRuler.Visible = true;
                 this.ButtonItem253.Caption = ResourceStrings.mdr(600549354);
@@ -234,15 +234,15 @@ public sealed partial class DiagramRibbonForm : RibbonForm
     /// </summary>
     private void ToggleGrids(object submitter, ItemClickEventArgs e)
     {
-        // As in ToggleRulers, the pre-change state is copied into flag2 so that the two
+        // As in ToggleRulers, the pre-change state is copied into wasShown so that the two
         // independent ifs cannot both fire.
-        bool flag2;
+        bool wasShown;
         if ((this.diagramForm1 != null) && (this.activeFormText == this.diagramForm1.Text))
         {
-            // Example: Grid.Visible is false, so flag2 is false. Only the second branch runs, and
+            // Example: Grid.Visible is false, so wasShown is false. Only the second branch runs, and
             // it leaves the grid visible.
-            flag2 = this.diagramView1.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView1.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView1.Grid.Visible = false;
                 // Unlike the ruler toggle, this path repaints the view with Refresh before the
@@ -253,9 +253,9 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                 // the view.
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            // This is a separate if, not an else. It relies on flag2 still holding the state from
+            // This is a separate if, not an else. It relies on wasShown still holding the state from
             // before the first branch ran.
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView1.Grid.Visible = true;
                 this.diagramView1.Refresh();
@@ -264,14 +264,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm2 != null) && (this.activeFormText == this.diagramForm2.Text))
         {
-            flag2 = this.diagramView2.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView2.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView2.Grid.Visible = false;
                 this.diagramView2.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView2.Grid.Visible = true;
                 this.diagramView2.Refresh();
@@ -280,14 +280,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm3 != null) && (this.activeFormText == this.diagramForm3.Text))
         {
-            flag2 = this.diagramView3.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView3.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView3.Grid.Visible = false;
                 this.diagramView3.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView3.Grid.Visible = true;
                 this.diagramView3.Refresh();
@@ -296,14 +296,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm4 != null) && (this.activeFormText == this.diagramForm4.Text))
         {
-            flag2 = this.diagramView4.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView4.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView4.Grid.Visible = false;
                 this.diagramView4.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView4.Grid.Visible = true;
                 this.diagramView4.Refresh();
@@ -312,14 +312,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm5 != null) && (this.activeFormText == this.diagramForm5.Text))
         {
-            flag2 = this.diagramView5.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView5.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView5.Grid.Visible = false;
                 this.diagramView5.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView5.Grid.Visible = true;
                 this.diagramView5.Refresh();
@@ -328,14 +328,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm6 != null) && (this.activeFormText == this.diagramForm6.Text))
         {
-            flag2 = this.diagramView6.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView6.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView6.Grid.Visible = false;
                 this.diagramView6.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView6.Grid.Visible = true;
                 this.diagramView6.Refresh();
@@ -344,14 +344,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm7 != null) && (this.activeFormText == this.diagramForm7.Text))
         {
-            flag2 = this.diagramView7.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView7.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView7.Grid.Visible = false;
                 this.diagramView7.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView7.Grid.Visible = true;
                 this.diagramView7.Refresh();
@@ -360,14 +360,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm8 != null) && (this.activeFormText == this.diagramForm8.Text))
         {
-            flag2 = this.diagramView8.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView8.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView8.Grid.Visible = false;
                 this.diagramView8.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView8.Grid.Visible = true;
                 this.diagramView8.Refresh();
@@ -376,14 +376,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm9 != null) && (this.activeFormText == this.diagramForm9.Text))
         {
-            flag2 = this.diagramView9.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView9.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView9.Grid.Visible = false;
                 this.diagramView9.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView9.Grid.Visible = true;
                 this.diagramView9.Refresh();
@@ -392,14 +392,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm10 != null) && (this.activeFormText == this.diagramForm10.Text))
         {
-            flag2 = this.diagramView10.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView10.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView10.Grid.Visible = false;
                 this.diagramView10.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView10.Grid.Visible = true;
                 this.diagramView10.Refresh();
@@ -408,14 +408,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm11 != null) && (this.activeFormText == this.diagramForm11.Text))
         {
-            flag2 = this.diagramView11.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView11.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView11.Grid.Visible = false;
                 this.diagramView11.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView11.Grid.Visible = true;
                 this.diagramView11.Refresh();
@@ -424,14 +424,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm12 != null) && (this.activeFormText == this.diagramForm12.Text))
         {
-            flag2 = this.diagramView12.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView12.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView12.Grid.Visible = false;
                 this.diagramView12.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView12.Grid.Visible = true;
                 this.diagramView12.Refresh();
@@ -440,14 +440,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm13 != null) && (this.activeFormText == this.diagramForm13.Text))
         {
-            flag2 = this.diagramView13.Grid.Visible;
-            if (flag2)
+            wasShown = this.diagramView13.Grid.Visible;
+            if (wasShown)
             {
                 this.diagramView13.Grid.Visible = false;
                 this.diagramView13.Refresh();
                 this.ButtonItem99.Caption = ResourceStrings.mdr(600540268);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView13.Grid.Visible = true;
                 this.diagramView13.Refresh();
@@ -463,26 +463,26 @@ public sealed partial class DiagramRibbonForm : RibbonForm
     /// </summary>
     private void TogglePorts(object submitter, ItemClickEventArgs e)
     {
-        // The pre-change ShowPorts value is kept in flag2 so that exactly one of each pair of
+        // The pre-change ShowPorts value is kept in wasShown so that exactly one of each pair of
         // branches runs.
-        bool flag2;
+        bool wasShown;
         if ((this.diagramForm1 != null) && (this.activeFormText == this.diagramForm1.Text))
         {
-            // Example: ShowPorts is true, so flag2 is true. The first branch turns ports off, and
-            // the !flag2 branch is skipped.
-            flag2 = this.diagramView1.GlobalVisibility.ShowPorts;
-            if (flag2)
+            // Example: ShowPorts is true, so wasShown is true. The first branch turns ports off, and
+            // the !wasShown branch is skipped.
+            wasShown = this.diagramView1.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 // In this block the caption is set before the view changes, while the other twelve
                 // blocks set it afterwards. The outcome is the same either way, because both
-                // branches test flag2, not the live property.
+                // branches test wasShown, not the live property.
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
                 // Each view is repainted with Refresh after the ShowPorts change, as in
                 // ToggleGrids.
                 this.diagramView1.GlobalVisibility.ShowPorts = false;
                 this.diagramView1.Refresh();
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 // Caption 600107458 goes with ports hidden and 600548932 with ports shown. The
                 // pairing is the same in all thirteen blocks.
@@ -495,14 +495,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         // the caption.
         if ((this.diagramForm2 != null) && (this.activeFormText == this.diagramForm2.Text))
         {
-            flag2 = this.diagramView2.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView2.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView2.GlobalVisibility.ShowPorts = false;
                 this.diagramView2.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView2.GlobalVisibility.ShowPorts = true;
                 this.diagramView2.Refresh();
@@ -511,14 +511,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm3 != null) && (this.activeFormText == this.diagramForm3.Text))
         {
-            flag2 = this.diagramView3.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView3.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView3.GlobalVisibility.ShowPorts = false;
                 this.diagramView3.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView3.GlobalVisibility.ShowPorts = true;
                 this.diagramView3.Refresh();
@@ -527,14 +527,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm4 != null) && (this.activeFormText == this.diagramForm4.Text))
         {
-            flag2 = this.diagramView4.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView4.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView4.GlobalVisibility.ShowPorts = false;
                 this.diagramView4.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView4.GlobalVisibility.ShowPorts = true;
                 this.diagramView4.Refresh();
@@ -543,14 +543,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm5 != null) && (this.activeFormText == this.diagramForm5.Text))
         {
-            flag2 = this.diagramView5.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView5.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView5.GlobalVisibility.ShowPorts = false;
                 this.diagramView5.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView5.GlobalVisibility.ShowPorts = true;
                 this.diagramView5.Refresh();
@@ -559,14 +559,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm6 != null) && (this.activeFormText == this.diagramForm6.Text))
         {
-            flag2 = this.diagramView6.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView6.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView6.GlobalVisibility.ShowPorts = false;
                 this.diagramView6.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView6.GlobalVisibility.ShowPorts = true;
                 this.diagramView6.Refresh();
@@ -575,14 +575,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm7 != null) && (this.activeFormText == this.diagramForm7.Text))
         {
-            flag2 = this.diagramView7.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView7.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView7.GlobalVisibility.ShowPorts = false;
                 this.diagramView7.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView7.GlobalVisibility.ShowPorts = true;
                 this.diagramView7.Refresh();
@@ -591,14 +591,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm8 != null) && (this.activeFormText == this.diagramForm8.Text))
         {
-            flag2 = this.diagramView8.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView8.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView8.GlobalVisibility.ShowPorts = false;
                 this.diagramView8.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView8.GlobalVisibility.ShowPorts = true;
                 this.diagramView8.Refresh();
@@ -607,14 +607,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm9 != null) && (this.activeFormText == this.diagramForm9.Text))
         {
-            flag2 = this.diagramView9.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView9.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView9.GlobalVisibility.ShowPorts = false;
                 this.diagramView9.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView9.GlobalVisibility.ShowPorts = true;
                 this.diagramView9.Refresh();
@@ -623,14 +623,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm10 != null) && (this.activeFormText == this.diagramForm10.Text))
         {
-            flag2 = this.diagramView10.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView10.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView10.GlobalVisibility.ShowPorts = false;
                 this.diagramView10.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView10.GlobalVisibility.ShowPorts = true;
                 this.diagramView10.Refresh();
@@ -639,14 +639,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm11 != null) && (this.activeFormText == this.diagramForm11.Text))
         {
-            flag2 = this.diagramView11.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView11.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView11.GlobalVisibility.ShowPorts = false;
                 this.diagramView11.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView11.GlobalVisibility.ShowPorts = true;
                 this.diagramView11.Refresh();
@@ -655,14 +655,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm12 != null) && (this.activeFormText == this.diagramForm12.Text))
         {
-            flag2 = this.diagramView12.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView12.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView12.GlobalVisibility.ShowPorts = false;
                 this.diagramView12.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView12.GlobalVisibility.ShowPorts = true;
                 this.diagramView12.Refresh();
@@ -671,14 +671,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         }
         if ((this.diagramForm13 != null) && (this.activeFormText == this.diagramForm13.Text))
         {
-            flag2 = this.diagramView13.GlobalVisibility.ShowPorts;
-            if (flag2)
+            wasShown = this.diagramView13.GlobalVisibility.ShowPorts;
+            if (wasShown)
             {
                 this.diagramView13.GlobalVisibility.ShowPorts = false;
                 this.diagramView13.Refresh();
                 this.ButtonItem105.Caption = ResourceStrings.mdr(600107458);
             }
-            if (!flag2)
+            if (!wasShown)
             {
                 this.diagramView13.GlobalVisibility.ShowPorts = true;
                 this.diagramView13.Refresh();

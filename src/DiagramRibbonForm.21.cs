@@ -17,29 +17,26 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
     private void GroupTwoShapes(NDrawingView view, NDrawingDocument doc)
     {
         NNodeList nodes = view.Selection.Nodes;
-        int num = nodes.Filter(NFilters.Shape2D).Count;
-        int num2 = nodes.Filter(NFilters.Shape1D).Count;
-        if (num == 1)
+        int shapeCount = nodes.Filter(NFilters.Shape2D).Count;
+        int lineCount = nodes.Filter(NFilters.Shape1D).Count;
+        if (shapeCount == 1)
         {
-            string str = "ERROR !";
-            MessageDialogs.ShowError("OOPS ! YOU have selected ONLY 1 rectangle !!\nSelect 2 or more Rectangles and Try Again.", str);
+            MessageDialogs.ShowError("OOPS ! YOU have selected ONLY 1 rectangle !!\nSelect 2 or more Rectangles and Try Again.", "ERROR !");
             return;
         }
-        if (num == 0)
+        if (shapeCount == 0)
         {
-            string str2 = "ERROR !";
-            MessageDialogs.ShowError(" No objects selected - No Action Taken ", str2);
+            MessageDialogs.ShowError(" No objects selected - No Action Taken ", "ERROR !");
             return;
         }
-        if (num > 2)
+        if (shapeCount > 2)
         {
-            string str3 = "ERROR !";
-            MessageDialogs.ShowError("More than 2 objects are selected !\nSelect 2 Rectangles and Try Again", str3);
+            MessageDialogs.ShowError("More than 2 objects are selected !\nSelect 2 Rectangles and Try Again", "ERROR !");
             return;
         }
         // Two 2D shapes with any 1D shape also selected fall through here, so nothing happens and
         // no message is shown.
-        if (num == 2 && num2 == 0)
+        if (shapeCount == 2 && lineCount == 0)
         {
             NShape firstNode = view.Selection.FirstNode as NShape;
             NShape lastNode = view.Selection.LastNode as NShape;
@@ -71,12 +68,12 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                     view.Selection.BatchLayout.IncreaseHorizontalSpacing(view.Selection.AnchorNode, 3f);
                     view.Refresh();
                 }
-                string name = firstNode.Name;
+                string firstName = firstNode.Name;
                 // Both shapes need a non-null Tag here, or ToString throws before anything is
                 // renamed.
-                string obj = firstNode.Tag.ToString();
-                string name2 = lastNode.Name;
-                string obj2 = lastNode.Tag.ToString();
+                string firstTag = firstNode.Tag.ToString();
+                string lastName = lastNode.Name;
+                string lastTag = lastNode.Tag.ToString();
                 // Each name and tag is saved, set to "box"/"BoxTag" while the command runs, and
                 // then restored, so the command only ever sees the pair as boxes.
                 firstNode.Name = "box";
@@ -87,10 +84,10 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 nDiagramCommander.View = view;
                 NDiagramButtonCommand nDiagramButtonCommand = (NDiagramButtonCommand)nDiagramCommander.Commands.GetCommandFromId(130);
                 nDiagramButtonCommand.Execute();
-                firstNode.Name = name;
-                firstNode.Tag = obj;
-                lastNode.Name = name2;
-                lastNode.Tag = obj2;
+                firstNode.Name = firstName;
+                firstNode.Tag = firstTag;
+                lastNode.Name = lastName;
+                lastNode.Tag = lastTag;
                 // The anchor is read with "as", so an anchor that is not an NGroup gives null and
                 // the next line throws.
                 NGroup nGroup = view.Selection.AnchorNode as NGroup;
@@ -105,8 +102,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             {
                 if (lastNode.Name != "Rectangle" && lastNode.Name != "module" && lastNode.Name != "Ellipse")
                 {
-                    string str4 = "CLASS- INCORRECT SHAPES !";
-                    MessageDialogs.ShowError("Cross-Embedding could not be performed\nPlease make sure that you select 2 Rectangles and NOT a Rectangle and any other Shape", str4);
+                    MessageDialogs.ShowError("Cross-Embedding could not be performed\nPlease make sure that you select 2 Rectangles and NOT a Rectangle and any other Shape", "CLASS- INCORRECT SHAPES !");
                     return;
                 }
             }
@@ -114,8 +110,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             {
                 if (firstNode.Name != "Rectangle" && firstNode.Name != "module" && firstNode.Name != "Ellipse")
                 {
-                    string str5 = "CLASS- INCORRECT SHAPES !";
-                    MessageDialogs.ShowError("Cross-Embedding could not be performed\nPlease make sure that you select 2 Rectangles and NOT a Rectangle and any other Shape", str5);
+                    MessageDialogs.ShowError("Cross-Embedding could not be performed\nPlease make sure that you select 2 Rectangles and NOT a Rectangle and any other Shape", "CLASS- INCORRECT SHAPES !");
                     return;
                 }
             }
@@ -148,20 +143,18 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
     private void AddShapePorts(NDrawingView view, NDrawingDocument doc)
     {
         NNodeList nodes = view.Selection.Nodes;
-        int num = nodes.Filter(NFilters.Shape2D).Count;
-        if (num == 0)
+        int shapeCount = nodes.Filter(NFilters.Shape2D).Count;
+        if (shapeCount == 0)
         {
-            string text = "ERROR !";
-            MessageDialogs.ShowError("No Shape has been selected !\nPlease select a shape and then retry exception-handling", text);
+            MessageDialogs.ShowError("No Shape has been selected !\nPlease select a shape and then retry exception-handling", "ERROR !");
             return;
         }
-        if (num > 1)
+        if (shapeCount > 1)
         {
-            string text = "ERROR !";
-            MessageDialogs.ShowError("Multiple Shapes have been selected !\nPlease select ONLY 1 shape and then retry exception-handling", text);
+            MessageDialogs.ShowError("Multiple Shapes have been selected !\nPlease select ONLY 1 shape and then retry exception-handling", "ERROR !");
             return;
         }
-        if (num != 1)
+        if (shapeCount != 1)
         {
             return;
         }
@@ -189,16 +182,16 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             float y = nDynamicPort2.Location.Y;
             // A non-numeric count throws FormatException, and one outside the Int16 range throws
             // OverflowException.
-            short num2 = Convert.ToInt16(DialogTextStore.GetPortCount());
+            short portCount = Convert.ToInt16(DialogTextStore.GetPortCount());
             Convert.ToInt16(DialogTextStore.GetExceptionCount());
             // Three ports already exist, and each extra one needs 25 more height: a count of 4
             // adds 50, 2 adds nothing, and 1 shrinks the shape by 25.
-            nShape.Height += (float)(25 * num2 - 50);
-            if (num2 >= 2)
+            nShape.Height += 25 * portCount - 50;
+            if (portCount >= 2)
             {
                 // Adds count−2 ports, each 25 below the one before it, starting under the bottom
                 // port at +50; a count of 4 puts them at +75 and +100.
-                for (int i = 3; i <= num2; i++)
+                for (int i = 3; i <= portCount; i++)
                 {
                     // The top and bottom ports are reset from the current location on every pass.
                     nDynamicPort.Location = new NPointF(nShape.Location.X, nShape.Location.Y + 25f);
