@@ -259,7 +259,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         // Only 2D shapes are counted, so selected connectors do not count toward the required two.
         // FirstNode and LastNode below are read from the whole selection, not from this filtered
         // list.
-        int count = ((NList)list.Filter(NFilters.Shape2D)).Count;
+        int count = list.Filter(NFilters.Shape2D).Count;
         if (count == 1)
         {
             string sCaption = ResourceStrings.mdr(600106589);
@@ -284,8 +284,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
         // The checks above cover 0, 1 and more than 2, so two is the only count that reaches here.
         if (count == 2)
         {
-             LayoutChoiceDialog advForm = new LayoutChoiceDialog();
-             advForm.ShowDialog();
+             LayoutChoiceDialog layoutDialog = new LayoutChoiceDialog();
+             layoutDialog.ShowDialog();
              // The dialog's choice is read back through LayoutChoice, not from the ShowDialog result. A
              // null or empty value means no layout runs.
              if (AppConfigValues.LayoutChoice() != null && AppConfigValues.LayoutChoice() != string.Empty)
