@@ -9,7 +9,7 @@ using Nevron.Diagram.WinForm;
 using Xunit;
 using static Ui;
 
-/// <summary>Issue 6: the drawing tools and view commands, clicked on the main window's ribbon.</summary>
+/// <summary>The drawing tools and view commands, clicked on the main window's ribbon.</summary>
 public class DrawingToolTests
 {
     private static string Caption(DiagramRibbonForm form, int item) { return Ui.Get<BarItem>(form, "ButtonItem" + item).Caption; }
