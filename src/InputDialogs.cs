@@ -36,8 +36,8 @@ internal sealed class GroupOptionsDialog : OptionDialog
 
 /// <summary>
 /// Asks how many ports a shape gets and how many exceptions it handles; both are kept as text
-/// (DialogTextStore.GetPortCount, GetExceptionCount). Its caller adds the ports whatever way it closes, so it offers no
-/// Cancel and always hands on its fields.
+/// (DialogTextStore.GetPortCount, GetExceptionCount). Its caller adds the ports whatever way it
+/// closes, so it offers no Cancel and always hands on its fields.
 /// </summary>
 internal sealed class PortCountDialog : ModalDialog
 {

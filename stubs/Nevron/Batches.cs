@@ -147,12 +147,11 @@ namespace Nevron.Diagram.Batches
         public void Build(NNodeList nodes) { shapes.Clear(); shapes.AddRange(nodes.OfType<NShape>()); }
         public bool CanChangeStyle(bool composite) { return shapes.Count > 0; }
         /// <summary>Gives each shape a copy of the style; a null style (an editor left with Cancel) changes nothing.</summary>
-        public void ChangeFillStyle(NFillStyle style, bool composite) { Apply(style, s => s.Style.FillStyle = style.Clone()); }
-        public void ChangeStrokeStyle(NStrokeStyle style, bool composite) { Apply(style, s => s.Style.StrokeStyle = style.Clone()); }
-        public void ChangeTextStyle(NTextStyle style, bool composite) { Apply(style, s => s.Style.TextStyle = style.Clone()); }
-        private void Apply(object style, Action<NShape> change)
+        public void ChangeFillStyle(NFillStyle style, bool composite) { Apply(s => s.Style.FillStyle = style.Clone()); }
+        public void ChangeStrokeStyle(NStrokeStyle style, bool composite) { Apply(s => s.Style.StrokeStyle = style.Clone()); }
+        public void ChangeTextStyle(NTextStyle style, bool composite) { Apply(s => s.Style.TextStyle = style.Clone()); }
+        private void Apply(Action<NShape> change)
         {
-            if (style == null) return;
             foreach (NShape s in shapes) change(s);
             document?.OnChanged();
         }
