@@ -40,7 +40,4 @@ internal static class AppConfigValues
     /// <summary>The option last chosen in GroupOptionsDialog; null when it was cancelled.</summary>
     internal static string GroupOption() { return groupOption; }
     internal static void GroupOption(string option) { groupOption = option; }
-
-    /// <summary>Caption preset for the text row of a wrapped text shape; none is preset, so the row takes the default caption.</summary>
-    internal static string TextRowCaption() { return null; }
 }

@@ -40,8 +40,8 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         else if (shapeCount == 1)
         {
             NShape shape = view.Selection.FirstNode as NShape;
-            String originalName = null;
-            String originalTag = null;
+            String originalName = String.Empty;
+            String originalTag = String.Empty;
             if (shape.Name != null)
             {
                 originalName = shape.Name;
@@ -56,7 +56,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
             if (!(shape is NGroup))
             {
                 // Name and tag are replaced only for the checks below. Both are written back
-                // afterwards, whichever branch runs.
+                // afterwards, whichever branch runs; a missing one comes back empty.
                 shape.Name = ResourceStrings.mdr(600105962);
                 shape.Tag = ResourceStrings.mdr(600105973);
                 bool isComposite = true;
@@ -403,16 +403,14 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                         }
                         else if (shape.Tag.ToString() == ResourceStrings.mdr(600048096))
                         {
-                            new LinkEditDialog(false, ToolSet2);
+                            LinkEditDialog textDialog = new LinkEditDialog(false, ToolSet2);
+                            textDialog.ShowDialog();
 
-                            // Here the caption comes from AppConfigValues.TextRowCaption(), not from
-                            // DialogTextStore. An empty but non-null value leaves the factory text
-                            // in place.
-                            if (AppConfigValues.TextRowCaption() != null && AppConfigValues.TextRowCaption() != string.Empty)
+                            if (DialogTextStore.GetLinkDialogText() != null && DialogTextStore.GetLinkDialogText() != string.Empty)
                             {
-                                textShape.Text = AppConfigValues.TextRowCaption();
+                                textShape.Text = DialogTextStore.GetLinkDialogText();
                             }
-                            else if (AppConfigValues.TextRowCaption() == null)
+                            else if (DialogTextStore.GetLinkDialogText() == null || DialogTextStore.GetLinkDialogText() == string.Empty)
                             {
                                 textShape.Text = ResourceStrings.mdr(600112112);
                             }
@@ -610,6 +608,10 @@ public sealed partial class DiagramRibbonForm : RibbonForm
         else if (AppConfigValues.GroupOption() != null && AppConfigValues.GroupOption() == ResourceStrings.mdr(600542394))
         {
             NNodeList selectedNodes = view.Selection.Nodes;
+            if (selectedNodes.Count == 0)
+            {
+                return;
+            }
             // Only the first selected node receives the toggle.
             NShape shape = selectedNodes[0] as NShape;
             shape.CreateShapeElements(ShapeElementsMask.Decorators);
