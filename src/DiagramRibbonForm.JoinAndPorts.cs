@@ -159,8 +159,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             return;
         }
         NShape nShape = view.Selection.FirstNode as NShape;
-        // Only these three tags get ports, and Tag must be non-null.
-        if (nShape.Tag.ToString() == "RectangleTag" || nShape.Tag.ToString() == "ModuleTag" || nShape.Tag.ToString() == "HumanoidTag")
+        // Only these three tags get ports.
+        if (nShape.Tag != null && (nShape.Tag.ToString() == "RectangleTag" || nShape.Tag.ToString() == "ModuleTag" || nShape.Tag.ToString() == "HumanoidTag"))
         {
             PortCountDialog exceptionForm = new PortCountDialog();
             exceptionForm.ShowDialog();
@@ -176,9 +176,7 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
             nShape.Ports.AddChild(nDynamicPort3);
             float height = nShape.Height / 2f;
             NPointF location3 = nDynamicPort3.Location;
-            // Y here is half the height plus 100, not an offset from the shape's location; a
-            // height of 80 gives 140.
-            nDynamicPort3.Location = new NPointF(location3.X, height + 100f);
+            nDynamicPort3.Location = new NPointF(location3.X, location.Y + height);
             float y = nDynamicPort2.Location.Y;
             // A non-numeric count throws FormatException, and one outside the Int16 range throws
             // OverflowException.
