@@ -52,10 +52,12 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 // If the file is missing, neither branch runs and the slot keeps its current
                 // window and document.
                 if (fileInfo.Exists && diagramForm2 != null) {
-                    // For an existing window, only the document is swapped and shown. No event
-                    // handlers are attached to the newly loaded document in this branch.
+                    // For an existing window, the document is swapped and shown, and only the
+                    // document's own handlers are attached; the view and window keep theirs.
                     diagramDocument2 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView2.Document = diagramDocument2;
+                    diagramDocument2.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument2.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm2 == null) {
                     // The window title comes from a resource string, not from the file name.
@@ -125,6 +127,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm3 != null) {
                     diagramDocument3 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView3.Document = diagramDocument3;
+                    diagramDocument3.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument3.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm3 == null) {
                     diagramForm3 = CreateDiagramForm(ResourceStrings.Get(600055864));
@@ -167,6 +171,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm4 != null) {
                     diagramDocument4 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView4.Document = diagramDocument4;
+                    diagramDocument4.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument4.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm4 == null) {
                     diagramForm4 = CreateDiagramForm(ResourceStrings.Get(600056022));
@@ -209,6 +215,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm5 != null) {
                     diagramDocument5 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView5.Document = diagramDocument5;
+                    diagramDocument5.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument5.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm5 == null) {
                     diagramForm5 = CreateDiagramForm(ResourceStrings.Get(600056049));
@@ -251,6 +259,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm6 != null) {
                     diagramDocument6 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView6.Document = diagramDocument6;
+                    diagramDocument6.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument6.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm6 == null) {
                     diagramForm6 = CreateDiagramForm(ResourceStrings.Get(600055958));
@@ -293,6 +303,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm7 != null) {
                     diagramDocument7 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView7.Document = diagramDocument7;
+                    diagramDocument7.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument7.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm7 == null) {
                     diagramForm7 = CreateDiagramForm(ResourceStrings.Get(600055985));
@@ -335,6 +347,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm8 != null) {
                     diagramDocument8 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView8.Document = diagramDocument8;
+                    diagramDocument8.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument8.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm8 == null) {
                     diagramForm8 = CreateDiagramForm(ResourceStrings.Get(600063827));
@@ -377,6 +391,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm9 != null) {
                     diagramDocument9 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView9.Document = diagramDocument9;
+                    diagramDocument9.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument9.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm9 == null) {
                     diagramForm9 = CreateDiagramForm(ResourceStrings.Get(600063851));
@@ -419,6 +435,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm10 != null) {
                     diagramDocument10 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView10.Document = diagramDocument10;
+                    diagramDocument10.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument10.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm10 == null) {
                     diagramForm10 = CreateDiagramForm(ResourceStrings.Get(600063748));
@@ -461,6 +479,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm11 != null) {
                     diagramDocument11 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView11.Document = diagramDocument11;
+                    diagramDocument11.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument11.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm11 == null) {
                     diagramForm11 = CreateDiagramForm(ResourceStrings.Get(600063779));
@@ -501,6 +521,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 if (fileInfo.Exists && diagramForm12 != null) {
                     diagramDocument12 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView12.Document = diagramDocument12;
+                    diagramDocument12.EventSinkService.NodeInserted += new Nevron.Dom.ChildNodeEventHandler(HandleChildNodeAdded);
+                    diagramDocument12.EventSinkService.NodeRemoving += new Nevron.Dom.ChildNodeCancelEventHandler(HandleChildNodeAdding);
                 }
                 else if (fileInfo.Exists && diagramForm12 == null) {
                     diagramForm12 = CreateDiagramForm(ResourceStrings.Get(600063802));
@@ -540,8 +562,8 @@ public sealed partial class DiagramRibbonForm : DevExpress.XtraBars.Ribbon.Ribbo
                 string filePath = DataPaths.GetDataFolder() + ResourceStrings.Get(600106563);
                 System.IO.FileInfo fileInfo = new System.IO.FileInfo(filePath);
                 Nevron.Diagram.Extensions.NPersistencyManager persistencyManager = new Nevron.Diagram.Extensions.NPersistencyManager();
-                // Unlike slots 2 to 12, an existing window here also gets the full set of
-                // document, view and mouse handlers on the reloaded document.
+                // Unlike slots 2 to 12, an existing window here also gets the view, window and
+                // mouse handlers again, besides the document's own.
                 if (fileInfo.Exists && diagramForm13 != null) {
                     diagramDocument13 = persistencyManager.LoadDrawingFromFile(filePath);
                     diagramView13.Document = diagramDocument13;
