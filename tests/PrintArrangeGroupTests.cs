@@ -249,6 +249,17 @@ public class PrintArrangeGroupTests
                 Assert.Equal(110, box.Height);
                 Assert.Equal(new NPointF(100, 200), ((NPort)box.Ports.GetChildAt(8)).Location);
                 Assert.False(box.InteractionStyle.Rotation);
+
+                NRectangleShape low = Box(form, 100, 400);
+                Select(form, low);
+                Answer(shown, Fill<TextBox>(0, "4"));
+                Click(form, 386);
+                Assert.Equal(low.Location.Y + low.Height / 2, ((NPort)low.Ports.GetChildAt(6)).Location.Y);
+
+                NRectangleShape drawn = Put(form, new NRectangleShape(0, 0, 100, 40), 300, 100);
+                Select(form, drawn);
+                Click(form, 386);
+                Assert.Equal(0, drawn.Ports.ChildrenCount(null));
             }
         });
     }
@@ -291,9 +302,11 @@ public class PrintArrangeGroupTests
             using (DiagramRibbonForm form = Ui.MainWindow())
             {
                 OpenEntry(form, 600055822);
+                List<string> shown = new List<string>();
+                Answer(shown, Choose(2));
+                Click(form, 387);
                 NRectangleShape box = Box(form, 100, 100);
                 Select(form, box);
-                List<string> shown = new List<string>();
                 Answer(shown, Choose(2));
                 Click(form, 387);
                 Assert.Single(box.Decorators.Cast<object>().OfType<NShowHideSubtreeDecorator>());
@@ -304,7 +317,7 @@ public class PrintArrangeGroupTests
                 Select(form, pool);
                 Answer(shown, d => d.Close());
                 Click(form, 388);
-                Assert.Equal(new[] { "GroupOptionsDialog", ResourceStrings.mdr(600111507) }, shown);
+                Assert.Equal(new[] { "GroupOptionsDialog", "GroupOptionsDialog", ResourceStrings.mdr(600111507) }, shown);
                 Assert.Contains(pool, Layer(form));
             }
         });
@@ -335,6 +348,13 @@ public class PrintArrangeGroupTests
                 Assert.Equal(140, entry.Width);
                 Assert.Equal("Customer", entry.Text);
                 Assert.IsType<NBoundsLabel>(entry.Labels.GetChildAt(0));
+
+                NRectangleShape drawn = Put(form, new NRectangleShape(0, 0, 100, 40), 200, 500);
+                Select(form, drawn);
+                Click(form, 389);
+                NGroup wrapped = (NGroup)Layer(form).Last();
+                Assert.Same(drawn, wrapped.Shapes.GetChildAt(0));
+                Assert.Equal(ResourceStrings.mdr(600112112), ((NShape)wrapped.Shapes.GetChildAt(1)).Text);
             }
         });
     }
@@ -355,6 +375,14 @@ public class PrintArrangeGroupTests
                 Click(form, 389);
                 Assert.Equal(new[] { "StyleEditDialog" }, shown);
                 Assert.Equal("Remark", ((NGroup)Layer(form).Last()).Shapes.Cast<NShape>().Last().Text);
+
+                NRectangleShape link = Box(form, 200, 400);
+                link.Tag = ResourceStrings.mdr(600048096);
+                Select(form, link);
+                Answer(shown, Fill<ComboBox>(0, "Website"));
+                Click(form, 389);
+                Assert.Equal(new[] { "StyleEditDialog", "LinkEditDialog" }, shown);
+                Assert.Equal("Website", ((NGroup)Layer(form).Last()).Shapes.Cast<NShape>().Last().Text);
             }
         });
     }
