@@ -112,9 +112,10 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                     textProtection.ResizeX = true;
                     textProtection.ResizeY = true;
 
-                    // A name containing this marker makes the anchor node the group to extend: one
-                    // entry is added to it instead of building a new group.
-                    if (shape.Name.Contains(ResourceStrings.mdr(600511005)) == true)
+                    // A name (empty when the shape has none) containing this marker makes the
+                    // anchor node the group to extend: one entry is added to it instead of
+                    // building a new group.
+                    if (originalName.Contains(ResourceStrings.mdr(600511005)) == true)
                     {
                         group = view.Selection.AnchorNode as NGroup;
                         NShape firstChild = group.Shapes.GetChildAt(0) as NShape;
@@ -280,7 +281,7 @@ public sealed partial class DiagramRibbonForm : RibbonForm
                     }
 
 
-                    else if (!(shape.Name.Contains(ResourceStrings.mdr(600511005))))
+                    else if (!(originalName.Contains(ResourceStrings.mdr(600511005))))
                     {
                         groupTag = shape.Tag.ToString();
                         group.Shapes.AddChild(shape);

@@ -355,6 +355,9 @@ public class PrintArrangeGroupTests
                 NGroup wrapped = (NGroup)Layer(form).Last();
                 Assert.Same(drawn, wrapped.Shapes.GetChildAt(0));
                 Assert.Equal(ResourceStrings.mdr(600112112), ((NShape)wrapped.Shapes.GetChildAt(1)).Text);
+                Select(form, wrapped);
+                Click(form, 389);
+                Assert.Same(wrapped, ((NGroup)Layer(form).Last()).Shapes.GetChildAt(0));
             }
         });
     }
